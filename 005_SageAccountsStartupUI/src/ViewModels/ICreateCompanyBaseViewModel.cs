@@ -1,0 +1,7 @@
+namespace Sage.Accounts.Startup.UI.ViewModels
+{
+    public interface ICreateCompanyBaseViewModel
+    {
+        ISnakViewModel SnakViewModel { get; }
+    }
+}

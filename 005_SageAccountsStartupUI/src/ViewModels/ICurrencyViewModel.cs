@@ -1,0 +1,7 @@
+namespace Sage.Accounts.Startup.UI.ViewModels
+{
+    public interface ICurrencyViewModel : ISubViewModelBase
+    {
+        bool ConfirmCurrencyForMTD();
+    }
+}

@@ -1,0 +1,41 @@
+using Sage.WPF.Controls.ViewModel;
+using System;
+using static Sage.WPF.Controls.ViewModel.ObservableObject;
+
+namespace Sage.Accounts.UserManagement.UI.ViewModels
+{
+    /// <summary>
+    /// Base for one page of the user editor: its title, its validity check, and a hook raised
+    /// whenever the page is shown.
+    /// </summary>
+    public abstract class SubViewModelBase : ObservableObject
+    {
+        private string _pageTitle;
+
+        public virtual bool Valid { get; }
+
+        public virtual string PageTitle 
+        { 
+            get => _pageTitle; 
+            set
+            {
+                _pageTitle = value;
+                RaisePropertyChangedEvent(nameof(PageTitle));
+            }
+        }
+
+        internal event Action OnActive;
+
+        /// <summary>
+        /// Overrides must call this base method so OnActive subscribers are still notified.
+        /// </summary>
+        public virtual void Active()
+        {
+            OnActive?.Invoke();
+        }
+
+        internal virtual void Refresh()
+        {
+        }
+    }
+}

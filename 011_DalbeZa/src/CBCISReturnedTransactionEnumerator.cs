@@ -1,0 +1,66 @@
+namespace DalbeZa
+{
+    using global::System;
+    using Debug = global::System.Diagnostics.Debug;
+    using global::System.Runtime.ExceptionServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Linq.Expressions;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+
+    internal unsafe partial class CBCISReturnedTransactionEnumerator : global::System.Collections.Generic.IEnumerator<CBCISReturnedTransaction>
+    {
+        /// <summary>
+        /// Native enumerator handle, public so other partial parts can set and read it.
+        /// </summary>
+        public global::NativeCISReturnedTransactionEnumerator* NativePtr;
+
+        #region Marshalling
+
+        #endregion
+
+        #region Finalize / Dispose
+
+        private void Destroy()
+        {
+            FinalizeNative();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Getter-only auto property, so the value can only be set from a constructor.
+        /// </summary>
+        public virtual CBCISReturnedTransaction Current
+        {
+            get;
+        }
+
+        object global::System.Collections.IEnumerator.Current { get { return (Current); } }
+
+        #region IDispose
+        /// <summary>
+        /// Same release path whether called from Dispose or the finalizer.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                FinalizeNative();
+            }
+            else
+            {
+                FinalizeNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            GC.SuppressFinalize(this);
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace DalbeZa
+{
+	public partial class CBCREDITRATE : CDPersistentCREDITRATE
+	{
+		/// <summary>
+		/// Casts to the persistent base pointer; the base class stores it and the ownership flag.
+		/// </summary>
+		public unsafe CBCREDITRATE(global::CBCREDITRATE* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
+			: base((global::CDPersistentCREDITRATE*)native, ownNativeInstance)
+		{
+		}
+
+		public unsafe CBCREDITRATE(global::CBCREDITRATE* native)
+			: base((global::CDPersistentCREDITRATE*)native)
+		{
+		}
+
+		/// <summary>
+		/// Pass true only if this wrapper should free the native object on disposal.
+		/// </summary>
+		public unsafe static CBCREDITRATE __CreateInstance(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+		{
+			return new CBCREDITRATE((global::CBCREDITRATE*)native.ToPointer(), __ownsNativeInstance);
+		}
+
+		public unsafe static CBCREDITRATE __CreateInstance(IntPtr native)
+		{
+			return new CBCREDITRATE((global::CBCREDITRATE*)native.ToPointer());
+		}
+
+		private void DestroyInstance()
+		{
+			FreeNativeInstance();
+		}
+
+		/// <summary>
+		/// Native faults during cleanup can reach this method.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				// The finally block makes base cleanup run even when freeing throws or returns
+				// early.
+				try
+				{
+					FreeNativeInstance();
+					return;
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			// Finalizer path: free here, then always let the base clean up with disposing false.
+			try
+			{
+				FreeNativeInstance();
+			}
+			finally
+			{
+				base.Dispose(false);
+			}
+		}
+	}
+}

@@ -1,0 +1,174 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace DalbeZa
+{
+	public partial class CBControlCollection : ICppInstance, IDisposable
+	{
+		/// <summary>
+		/// Raw native pointer; every paging and delete call passes it unchecked, so it must be
+		/// valid until disposal.
+		/// </summary>
+		private unsafe global::CBControlCollection* _native;
+
+		/// <summary>
+		/// Whether disposal should free the native object; false means another owner controls its
+		/// lifetime.
+		/// </summary>
+		protected bool __ownsNativeInstance;
+
+		public unsafe global::CBControlCollection* NativePtr
+		{
+			get
+			{
+				return _native;
+			}
+			// Replacing the pointer does not free the previous native object or change the
+			// ownership flag.
+			set
+			{
+				_native = value;
+			}
+		}
+
+		public virtual unsafe IntPtr __Instance
+		{
+			get
+			{
+				return new global::System.IntPtr(_native);
+			}
+			// The IntPtr is reinterpreted as this collection type with no type check; passing
+			// another object's pointer is not detected.
+			set
+			{
+				_native = (global::CBControlCollection*)value.ToPointer();
+			}
+		}
+
+		/// <summary>
+		/// Wraps an existing native pointer; pass true only if this wrapper should free it on
+		/// disposal.
+		/// </summary>
+		public unsafe static CBControlCollection __CreateInstance(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+		{
+			return new CBControlCollection((global::CBControlCollection*)native.ToPointer(), __ownsNativeInstance);
+		}
+
+		/// <summary>
+		/// Ownership is left to the constructor's default.
+		/// </summary>
+		public unsafe static CBControlCollection __CreateInstance(IntPtr native)
+		{
+			return new CBControlCollection((global::CBControlCollection*)native.ToPointer());
+		}
+
+		private void DestroyInstance()
+		{
+			FreeNativeInstance();
+		}
+
+		/// <summary>
+		/// <para>Gets the page size of this collection.</para>
+		/// </summary>
+		public unsafe uint GetPageSize()
+		{
+			// The pointer is reinterpreted as the native control collection layout expected by the
+			// native call.
+			return Module1.nut((NativeControlCollection*)_native);
+		}
+
+		/// <summary>
+		/// <para>Sets the page size of this collection.</para>
+		/// <para>PARAMETERS:</para>
+		/// <param name="uiPageSize">
+		/// <para>- size of the page.</para>
+		/// </param>
+		/// </summary>
+		public unsafe void SetPageSize(uint uiPageSize)
+		{
+			// The value is forwarded as is; zero or very large sizes are not checked here.
+			Module1.nus((NativeControlCollection*)_native, uiPageSize);
+		}
+
+		/// <summary>
+		/// <para>Sets the index to use when enumerating the collection.</para>
+		/// <para>PARAMETERS:</para>
+		/// <param name="uiIndexNo">
+		/// <para>- index number.</para>
+		/// </param>
+		/// </summary>
+		public unsafe void SetIndexHint(uint uiIndexNo)
+		{
+			// The hint applies to later enumeration, so set it before enumerating.
+			Module1.nur((NativeControlCollection*)_native, uiIndexNo);
+		}
+
+		/// <summary>
+		/// <para>Sets the initial page start in the enumerated collection</para>
+		/// <para>PARAMETERS:</para>
+		/// <param name="uiPageStart">
+		/// <para>- required page start</para>
+		/// </param>
+		/// </summary>
+		public unsafe void SetPageStart(uint uiPageStart)
+		{
+			// Set before enumerating; the value is passed through without range checks.
+			Module1.nuq((NativeControlCollection*)_native, uiPageStart);
+		}
+
+		/// <summary>
+		/// <para>Return the page start for this collection</para>
+		/// </summary>
+		public unsafe uint GetPageStart()
+		{
+			return Module1.nup((NativeControlCollection*)_native);
+		}
+
+		/// <summary>
+		/// <para>Deletes all memebers in the collection.</para>
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool Delete()
+		{
+			// Removes every member; the result is the native call's success flag, marshalled as a
+			// one-byte bool.
+			return Module1.nuo((NativeControlCollection*)_native);
+		}
+
+		/// <summary>
+		/// <para>If called any progress events are not actually update until the next calll to 'Next'.</para>
+		/// </summary>
+		public unsafe void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
+		{
+			// The flag is marshalled as a single byte to match the native bool.
+			Module1.nun((NativeControlCollection*)_native, updateIt);
+		}
+
+		/// <summary>
+		/// Allows native access violations raised while freeing to reach this method rather than
+		/// tearing down the process.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			// Both branches free the native instance; the flag only follows the standard dispose
+			// pattern.
+			if (disposing)
+			{
+				FreeNativeInstance();
+				return;
+			}
+			FreeNativeInstance();
+		}
+
+		/// <summary>
+		/// Suppressing finalization prevents a second free after explicit disposal.
+		/// </summary>
+		public void Dispose()
+		{
+			Dispose(disposing: true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Linq.Expressions;
+namespace DalbeZa
+{
+    internal unsafe partial class CBESubmissionSettingsEnumerator : IEnumerator<CBESubmissionSettings>
+    {
+        /// <summary>
+        /// Raw pointer to the native settings enumerator.
+        /// </summary>
+        public global::SettingsEnumeratorNative* NativePtr;
+        private void __CleanupManaged()
+        {
+            __CleanupUnmanaged();
+        }
+        
+        /// <summary>
+        /// Read-only auto property, settable only from a constructor.
+        /// </summary>
+        public virtual CBESubmissionSettings Current { get; }
+        
+        /// <summary>
+        /// The non-generic Current returns the same object as the typed one.
+        /// </summary>
+        object System.Collections.IEnumerator.Current
+        {
+            get { return Current; }
+        }
+        
+        /// <summary>
+        /// Both paths only release unmanaged state.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                __CleanupUnmanaged();
+                return;
+            }
+            __CleanupUnmanaged();
+        }
+        
+        /// <summary>
+        /// Disposes and then suppresses finalization, so cleanup runs once.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace DalbeZa
+{
+    internal unsafe partial class CBPriceEnumerator : IEnumerator<CBPrice>
+    {
+        /// <summary>
+        /// A raw pointer that no code shown here sets or frees.
+        /// </summary>
+        public global::PriceEnumeratorNative* NativePtr;
+        
+        private void __Dtor()
+        {
+            __dtor();
+        }
+        
+        /// <summary>
+        /// A getter-only auto-property, so its value can only be assigned in a constructor.
+        /// </summary>
+        public virtual CBPrice Current { get; }
+        
+        /// <summary>
+        /// The non-generic Current returns the same object as the typed property.
+        /// </summary>
+        object global::System.Collections.IEnumerator.Current => this.Current;
+        
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing)
+        {
+            if (disposing)
+                __Dtor();
+            else
+                __dtor();
+        }
+        
+        public void Dispose()
+        {
+            // Native cleanup runs here instead of during finalization.
+            Dispose(disposing: true);
+            System.GC.SuppressFinalize(this);
+        }
+        
+    }
+}

@@ -1,0 +1,5 @@
+namespace DalbeZa
+{
+    using System.Runtime.ExceptionServices;
+    using System.Security;
+}

@@ -1,0 +1,56 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+
+    internal unsafe partial class SubcontractorEnumerator : IDisposable, IEnumerator<CBCISSubcontractor>
+    {
+        /// <summary>
+        /// Native enumerator pointer, used without any check.
+        /// </summary>
+        public NativeSubcontractorEnumerator* NativePtr;
+
+        private void dtor()
+        {
+            ReleaseNative();
+        }
+
+        /// <summary>
+        /// This is a get-only auto-property, assignable only in a constructor.
+        /// </summary>
+        public virtual CBCISSubcontractor Current { get; }
+
+        object global::System.Collections.IEnumerator.Current
+        {
+            get
+            {
+                return Current;
+            }
+        }
+
+        /// <summary>
+        /// Both paths release native memory the same way.
+        /// </summary>
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseNative();
+            }
+            else
+            {
+                ReleaseNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            // After explicit disposal, finalization is skipped.
+            global::System.GC.SuppressFinalize(this);
+        }
+    }
+}

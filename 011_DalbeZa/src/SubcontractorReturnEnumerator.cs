@@ -1,0 +1,56 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+
+    internal unsafe partial class SubcontractorReturnEnumerator : IDisposable, IEnumerator<CBCISSubcontractorReturn>
+    {
+        /// <summary>
+        /// Native enumerator pointer, used without any check.
+        /// </summary>
+        public NativeSubcontractorReturnEnumerator* NativePtr;
+
+        private void dtor()
+        {
+            ReleaseNative();
+        }
+
+        /// <summary>
+        /// Get-only auto-property, assigned only in a constructor.
+        /// </summary>
+        public virtual CBCISSubcontractorReturn Current { get; }
+
+        object global::System.Collections.IEnumerator.Current
+        {
+            get
+            {
+                return Current;
+            }
+        }
+
+        /// <summary>
+        /// Disposal and finalization release native memory the same way.
+        /// </summary>
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseNative();
+            }
+            else
+            {
+                ReleaseNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            // After explicit disposal, finalization is skipped.
+            global::System.GC.SuppressFinalize(this);
+        }
+    }
+}

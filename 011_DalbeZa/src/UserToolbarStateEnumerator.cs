@@ -1,0 +1,68 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Runtime.ExceptionServices;
+    using System.Security;
+
+    internal unsafe partial class UserToolbarStateEnumerator : global::System.IDisposable, global::System.Collections.Generic.IEnumerator<CBUserToolbarState>
+    {
+        /// <summary>
+        /// Raw pointer to the native toolbar state enumerator.
+        /// </summary>
+        public global::cft* NativePtr;
+
+        private void __dtorImpl()
+        {
+            __Destroy();
+        }
+
+        /// <summary>
+        /// A get-only auto property with no setter, so Current returns whatever value it was given
+        /// at construction.
+        /// </summary>
+        public virtual CBUserToolbarState Current { get;  }
+
+        /// <summary>
+        /// The non-generic Current returns the same object as the typed property.
+        /// </summary>
+        object global::System.Collections.IEnumerator.Current
+        {
+            get
+            {
+                return this.Current;
+            }
+        }
+
+        /// <summary>
+        /// Call Dispose when you are finished using the <see cref="DalbeZa.UserToolbarStateEnumerator"/>.
+        /// The method leaves the <see
+        /// cref="DalbeZa.UserToolbarStateEnumerator"/> in an unusable state. After
+        /// calling Dispose, you must release all references to the <see
+        /// cref="DalbeZa.UserToolbarStateEnumerator"/> so the garbage collector can
+        /// reclaim the memory that the <see
+        /// cref="DalbeZa.UserToolbarStateEnumerator"/> was occupying.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool disposing)
+        {
+            // Both branches run the same native release.
+            if (disposing)
+            {
+                __dtorImpl();
+            }
+            else
+            {
+                __Destroy();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(disposing: true);
+            // Stops the finalizer running again after explicit disposal.
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

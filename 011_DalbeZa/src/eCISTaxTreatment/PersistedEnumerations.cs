@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.CompilerServices;
+using SBYTE = System.SByte;
+
+namespace DalbeZa.eCISTaxTreatment
+{
+    /// <summary>
+    /// Empty namespace holder; it adds no members.
+    /// </summary>
+    public class PersistedEnumerations
+    {
+    }
+}

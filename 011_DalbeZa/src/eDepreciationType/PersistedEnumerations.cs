@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace DalbeZa.eDepreciationType
+{
+    using INT = System.Int32;
+
+    /// <summary>
+    /// Empty namespace holder; it adds no members.
+    /// </summary>
+    public class PersistedEnumerations
+    {
+    }
+}

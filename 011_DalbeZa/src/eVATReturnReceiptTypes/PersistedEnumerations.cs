@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+
+namespace DalbeZa.eVATReturnReceiptTypes
+{
+    /// <summary>
+    /// Empty namespace holder; it adds no members.
+    /// </summary>
+    public class PersistedEnumerations
+    {
+    }
+}
