@@ -60,6 +60,7 @@ namespace ExcelIntegratedReporting.CustomActions
             return ActionResult.Success;
         }
 
+        [CustomAction]
         public static ActionResult ReEnableLatestEir(Session session)
         {
             Func<string, string, bool> IsValidOldEir = (subKeyName, newEirVer)

@@ -1,0 +1,9 @@
+namespace Sage.WPF.Controls
+{
+	public enum MessagePanelType
+	{
+		Information,
+		Warning,
+		Error
+	}
+}
