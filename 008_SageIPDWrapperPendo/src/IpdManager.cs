@@ -210,7 +210,7 @@ namespace Sage.IPD.Wrapper.Pendo
       m_Worker.IPDGuide+= events.OnIPDGuide;
     }
 
-    private void CreateUserSubKey(IntPtr UserID)
+    public void CreateUserSubKey(IntPtr UserID)
     {
       //Check Registry, if not create
       string sKeyString = "Software\\Sage\\Line 50\\Settings\\PendoUser";
