@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using Sage.Core.Pendo;
-using Sage.IPD.Wrapper.Pendo;
 using Xunit;
 
 namespace Sage.IPD.Wrapper.Pendo.Tests
