@@ -94,6 +94,34 @@ namespace Sage.DALRONO.Support
             return FindMainWindow(app, out window);
         }
 
+        /// <summary>
+        /// Finds the application's main window through the user interface service and the support
+        /// page held in it; null when the application has no main window or the window holds no page.
+        /// </summary>
+        private SupportPage FindMainWindow(ISBDApplication app, out ISBDWindow window)
+        {
+            ISBDUserInterfaceService oUIService =
+                (ISBDUserInterfaceService)app.GetService(DALRONO_CLSID.SageDALRONOPlatform_UserInterface_Service);
+            window = oUIService.GetMainWindow(app);
+            if (window == null)
+            {
+                return null;
+            }
+
+            Control control = Control.FromHandle(window.Handle);
+            return control == null ? null : FindSupportPage(control);
+        }
+
+        private static SupportPage FindSupportPage(Control control)
+        {
+            SupportPage page = control as SupportPage;
+            for (int i = 0; page == null && i < control.Controls.Count; i++)
+            {
+                page = FindSupportPage(control.Controls[i]);
+            }
+            return page;
+        }
+
         private void HideMainWindow(ISBDApplication app)
         {
         }

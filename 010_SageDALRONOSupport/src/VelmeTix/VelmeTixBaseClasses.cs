@@ -111,9 +111,9 @@ namespace VelmeTix
       /// DispId 20.
       /// </summary>
       [DispId(20)]
-      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-      [return: MarshalAs(UnmanagedType.Interface)]
-      ISBDServiceSite Site { get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+      ISBDServiceSite Site { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 
 
@@ -235,9 +235,9 @@ namespace VelmeTix
     /// Added after all redeclared members. Moving it would change the vtable.
     /// </summary>
     [DispId(20)]
-    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    [return: MarshalAs(UnmanagedType.Interface)]
-    ISBDApplicationSite Site { get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+    ISBDApplicationSite Site { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 	}
 
 
