@@ -1,8 +1,9 @@
 // Stand-in for the Simple MAPI mail wrapper (MapiWrapper), which hands a message to the user's mail
 // client through MAPISendMail with its compose dialog. There is no MAPI here: the message is written
 // as an unsent draft (.eml, MIME, attachments copied in) to the "mail-drafts" folder under the temp
-// folder, and the draft is handed to the desktop's opener, which shows it in the mail client for the
-// user to address and send. If nothing can open it, SendMailPopup throws, as MAPI fails with no client.
+// folder, and the draft is handed to the desktop's opener (Process.Start), which shows it in the mail
+// client for the user to address and send. If the opener cannot be started, SendMailPopup throws, as
+// MAPI fails when there is no mail client.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
