@@ -1,4 +1,4 @@
-// Stand-in for the shared themed WinForms control library (Sage.Common.Controls), whose build is
+// Stand-in for the shared themed WinForms control library of this namespace, whose build is
 // not part of this tree. Each class is the plain WinForms control it themes, with only the members
 // the parts call; the theme itself comes from ThemeSupport.
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Stand-in for the theme reader of the shared control library (Sage.Common.Controls.ThemeSupport),
+// Stand-in for the theme reader (ThemeSupport) of the shared control library,
 // which reads colours from the installed visual scheme through a native scheme manager. There is no
 // scheme manager here: colours come from the system colours of the running desktop, and no theme
 // version is reported, so callers take their unthemed path.

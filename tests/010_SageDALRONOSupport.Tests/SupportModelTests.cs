@@ -11,9 +11,9 @@ namespace Sage.DALRONO.Support.Tests
 {
     public class SupportModelTests
     {
-        private const string Ns = "http://www.sage.com/support/2011-01";
+        private static readonly string Ns = SupportModel.SupportNamespaceUri;
 
-        private const string ApplicationXml =
+        private static readonly string ApplicationXml =
             "<application-info xmlns='" + Ns + "'><name>Test Accounts</name><version>27.1</version>" +
             "<licence-information><serial-number>SN-42</serial-number><company-name>Acme Ltd</company-name></licence-information>" +
             "</application-info>";
