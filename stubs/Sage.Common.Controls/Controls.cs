@@ -51,15 +51,8 @@ namespace Sage.Common.Controls
     {
     }
 
-    public class PictureBox : System.Windows.Forms.PictureBox, ISupportInitialize
+    public class PictureBox : System.Windows.Forms.PictureBox
     {
-        void ISupportInitialize.BeginInit()
-        {
-        }
-
-        void ISupportInitialize.EndInit()
-        {
-        }
     }
 
     /// <summary>A label whose ToolTip text is shown when the pointer rests on it.</summary>
