@@ -7,14 +7,16 @@ namespace Host
 {
   public static class Program
   {
+    [STAThread]
     public static int Main(string[] args)
     {
       string[] rest = args.Skip(1).ToArray();
       switch (args.Length > 0 ? args[0] : "")
       {
+        case "support": return SupportCommand.Run(rest.Length > 0 ? rest[0] : null);
         case "guides": return IpdCommand.Run(rest);
         default:
-          Console.Error.WriteLine("usage: Host.exe guides [user] [module]");
+          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module]");
           return 2;
       }
     }
