@@ -717,6 +717,8 @@ namespace DalbeZa
     }
 }
 
+namespace DalbeZa
+{
 /// <summary>
 /// Lets callers get or replace the raw native address behind a wrapper. Replacing it through
 /// __Instance does not change who owns the memory that is freed on Dispose.
@@ -724,4 +726,5 @@ namespace DalbeZa
 public interface ICppInstance
 {
     System.IntPtr __Instance { get; set; }
+}
 }
