@@ -13,7 +13,7 @@ namespace DalbeZa
         /// </summary>
         public global::NativeBankStatementEnumerator* NativePtr;
 
-        public virtual DalbeZa.CBBankStatement Current { get; }
+        public virtual DalbeZa.CBBankStatement Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current returns the typed Current.

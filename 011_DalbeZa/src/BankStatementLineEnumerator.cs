@@ -13,7 +13,7 @@ namespace DalbeZa
         /// </summary>
         public global::NativeBankStatementLineEnumerator* NativePtr;
 
-        public virtual DalbeZa.CBBankStatementLine Current { get; }
+        public virtual DalbeZa.CBBankStatementLine Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current returns the same object as the typed one, so both interfaces

@@ -13,7 +13,7 @@ namespace DalbeZa
         /// </summary>
         public global::NativeBankWwwEnumerator* NativePtr;
 
-        public virtual DalbeZa.CBBANKWWW Current { get; }
+        public virtual DalbeZa.CBBANKWWW Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current returns the typed Current.

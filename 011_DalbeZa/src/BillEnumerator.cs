@@ -13,7 +13,7 @@ namespace DalbeZa
         /// </summary>
         public global::NativeBillEnumerator* NativePtr;
 
-        public virtual DalbeZa.CBBill Current { get; }
+        public virtual DalbeZa.CBBill Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current returns the typed Current.

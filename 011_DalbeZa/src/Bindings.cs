@@ -93,9 +93,9 @@ namespace DalbeZa
         public global::NativeInvitemBaseEnumerator* NativePtr;
         
         /// <summary>
-        /// This is a get-only auto-property, so its value can be set only during construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBInvitemBase Current { get; }
+        public virtual CBInvitemBase Current { get; private set; }
         
         /// <summary>
         /// The non-generic accessor forwards to the typed Current, so both views always return the
@@ -300,7 +300,7 @@ namespace DalbeZa
     {
         public global::NativeInvoiceEnumerator* NativePtr;
         
-        public virtual CBInvoice Current { get; }
+        public virtual CBInvoice Current { get; private set; }
         
         object global::System.Collections.IEnumerator.Current
         {
@@ -614,7 +614,7 @@ namespace DalbeZa
     {
         public global::NativeInvoicePaymentsFailureEnumerator* NativePtr;
         
-        public virtual CBInvoicePaymentsFailure Current { get; }
+        public virtual CBInvoicePaymentsFailure Current { get; private set; }
         
         object global::System.Collections.IEnumerator.Current
         {
@@ -831,7 +831,7 @@ namespace DalbeZa
     {
         public global::NativeInvoicePaymentsOutlookMetaDataEnumerator* NativePtr;
         
-        public virtual CBInvoicePaymentsOutlookMetaData Current { get; }
+        public virtual CBInvoicePaymentsOutlookMetaData Current { get; private set; }
         
         object global::System.Collections.IEnumerator.Current
         {

@@ -17,7 +17,7 @@ namespace DalbeZa
         /// </summary>
         public virtual CBFinancialBudget Current
         {
-            get;
+            get; private set;
         }
         object IEnumerator.Current
         {

@@ -18,7 +18,7 @@ namespace DalbeZa
             CallNativeDtor();
         }
 
-        public virtual CBACCSTATUS Current { get; }
+        public virtual CBACCSTATUS Current { get; private set; }
 
         /// <summary>
         /// The non-generic IEnumerator view returns the same object as the typed Current.

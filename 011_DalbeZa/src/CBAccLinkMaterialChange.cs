@@ -13,7 +13,7 @@ namespace DalbeZa
         /// <summary>
         /// Native enumerator handle that ReleaseNative frees.
         /// </summary>
-        public unsafe global::DalbeZa.NativeEnumeratorHandle* NativePtr;
+        public unsafe global::NativeEnumeratorHandle* NativePtr;
         
         /// <summary>Finalizes an instance of the <see cref="AccLinkMaterialChangeEnumerator"/> class.</summary>
         ~AccLinkMaterialChangeEnumerator()
@@ -29,8 +29,7 @@ namespace DalbeZa
         
         public virtual global::DalbeZa.CBAccLinkMaterialChange Current
         {
-            // Read-only auto-property, so it can only be assigned from a constructor.
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current

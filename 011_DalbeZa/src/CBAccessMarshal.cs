@@ -792,7 +792,7 @@ namespace DalbeZa
             global::System.GC.SuppressFinalize(this);
         }
 
-        public virtual DalbeZa.CBAccLinkChange Current { get; }
+        public virtual DalbeZa.CBAccLinkChange Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {
@@ -1060,7 +1060,7 @@ namespace DalbeZa
             global::System.GC.SuppressFinalize(this);
         }
 
-        public virtual DalbeZa.CBAccLinkJournal Current { get; }
+        public virtual DalbeZa.CBAccLinkJournal Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {

@@ -18,7 +18,7 @@ namespace DalbeZa
             CallNativeDtor();
         }
 
-        public virtual CBAccrual Current { get; }
+        public virtual CBAccrual Current { get; private set; }
 
         /// <summary>
         /// The non-generic IEnumerator view returns the same object as the typed Current.

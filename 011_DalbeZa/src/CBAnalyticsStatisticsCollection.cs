@@ -208,9 +208,7 @@ namespace DalbeZa
         // </returns>
         public virtual DalbeZa.CBAnalyticsStatistics Current
         {
-            // A get-only auto-property can be assigned only in a constructor or initializer, so
-            // Current cannot change after construction.
-            get;
+            get; private set;
         }
 
         /// <summary>

@@ -29,11 +29,11 @@ namespace DalbeZa
         #endregion
 
         /// <summary>
-        /// Getter-only auto property, so the value can only be set from a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBCISReturnedTransaction Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current { get { return (Current); } }

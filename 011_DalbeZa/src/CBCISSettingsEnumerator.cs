@@ -29,11 +29,11 @@ namespace DalbeZa
         #endregion
 
         /// <summary>
-        /// Read-only auto property, so the current item can only be assigned in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBCISSettings Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current { get { return (Current); } }

@@ -15,7 +15,7 @@ namespace DalbeZa
 
 		public virtual CBCOURIERWWW Current
 		{
-			get;
+			get; private set;
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ namespace DalbeZa
 
 		public virtual CBCREDITRATE Current
 		{
-			get;
+			get; private set;
 		}
 
 		/// <summary>

@@ -154,7 +154,7 @@ namespace DalbeZa
         /// <summary>
         /// Read-only; the non-generic Current returns the same object.
         /// </summary>
-        public virtual CBCalendarEvent Current { get; }
+        public virtual CBCalendarEvent Current { get; private set; }
 
         object IEnumerator.Current
         {

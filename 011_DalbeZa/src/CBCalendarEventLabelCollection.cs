@@ -151,7 +151,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual CBCalendarEventLabel Current { get; }
+        public virtual CBCalendarEventLabel Current { get; private set; }
 
         object IEnumerator.Current
         {

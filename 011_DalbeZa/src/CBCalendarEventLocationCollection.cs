@@ -160,7 +160,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual CBCalendarEventLocation Current { get; }
+        public virtual CBCalendarEventLocation Current { get; private set; }
 
         object IEnumerator.Current
         {

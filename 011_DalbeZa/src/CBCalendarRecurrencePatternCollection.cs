@@ -152,7 +152,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual CBCalendarRecurrencePattern Current { get; }
+        public virtual CBCalendarRecurrencePattern Current { get; private set; }
 
         object IEnumerator.Current
         {

@@ -128,7 +128,7 @@ namespace DalbeZa
         private void __ConstructorFinalizer() {
             __ConstructorFinalizerExternC();
         }
-        public virtual CBClearAuditTrailEvent Current { get; }
+        public virtual CBClearAuditTrailEvent Current { get; private set; }
         /// <summary>
         /// The non-generic Current returns the same typed Current, so both enumerator interfaces
         /// give the same element.

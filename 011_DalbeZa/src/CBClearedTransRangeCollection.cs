@@ -125,7 +125,7 @@ namespace DalbeZa
         private void __ConstructorFinalizer() {
             __ConstructorFinalizerExternC();
         }
-        public virtual CBClearedTransRange Current { get; }
+        public virtual CBClearedTransRange Current { get; private set; }
         /// <summary>
         /// Forwards to the typed Current so both interfaces return the same item.
         /// </summary>

@@ -121,7 +121,7 @@ namespace DalbeZa
         private void __ConstructorFinalizer() {
             __ConstructorFinalizerExternC();
         }
-        public virtual CBColumnSetting Current { get; }
+        public virtual CBColumnSetting Current { get; private set; }
         object IEnumerator.Current
         {
             get

@@ -128,7 +128,7 @@ namespace DalbeZa
         /// <summary>
         /// Read-only; it is assigned only from inside this type, never by callers.
         /// </summary>
-        public virtual DalbeZa.CBContactHist Current { get; }
+        public virtual DalbeZa.CBContactHist Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

@@ -129,7 +129,7 @@ namespace DalbeZa
         /// <summary>
         /// Only settable from inside this type.
         /// </summary>
-        public virtual DalbeZa.CBContactHistory Current { get; }
+        public virtual DalbeZa.CBContactHistory Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

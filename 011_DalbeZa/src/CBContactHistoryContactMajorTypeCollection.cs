@@ -122,7 +122,7 @@ namespace DalbeZa
         /// <summary>
         /// Read-only to callers; only this type can assign it.
         /// </summary>
-        public virtual DalbeZa.CBContactHistoryContactMajorType Current { get; }
+        public virtual DalbeZa.CBContactHistoryContactMajorType Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

@@ -15,7 +15,7 @@ namespace DalbeZa
 
 		public virtual CBControl Current
 		{
-			get;
+			get; private set;
 		}
 
 		/// <summary>

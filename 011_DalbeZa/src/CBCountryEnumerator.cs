@@ -15,7 +15,7 @@ namespace DalbeZa
 
 		public virtual CBCountry Current
 		{
-			get;
+			get; private set;
 		}
 
 		/// <summary>

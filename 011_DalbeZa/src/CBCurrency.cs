@@ -44,6 +44,11 @@ namespace DalbeZa
                 return __second_is_null ? false : Module1.nwr((global::CBCurrency*)__op.NativePtr, (global::CBCurrency*)other.NativePtr);
             return __second_is_null ? true : false;
         }
+
+        public static bool operator !=(global::DalbeZa.CBCurrency __op, global::DalbeZa.CBCurrency other)
+        {
+            return !(__op == other);
+        }
         
         public override bool Equals(object obj)
         {

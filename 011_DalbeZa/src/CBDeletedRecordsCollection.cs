@@ -129,9 +129,9 @@ namespace DalbeZa
         public NativeDeletedRecordsEnumerator* NativePtr;
 
         /// <summary>
-        /// Get-only auto property: it can only be assigned during construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBDeletedRecords Current { get; }
+        public virtual CBDeletedRecords Current { get; private set; }
 
         private void __Dispose()
         {

@@ -125,7 +125,7 @@ namespace DalbeZa
         /// </summary>
         public NativeDepEnumerator* NativePtr;
 
-        public virtual CBDep Current { get; }
+        public virtual CBDep Current { get; private set; }
 
         private void __Dispose()
         {

@@ -124,7 +124,7 @@ namespace DalbeZa
         /// </summary>
         public NativeDepreciationEnumerator* NativePtr;
 
-        public virtual CBDepreciation Current { get; }
+        public virtual CBDepreciation Current { get; private set; }
 
         private void __Dispose()
         {

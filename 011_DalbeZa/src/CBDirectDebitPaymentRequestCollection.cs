@@ -124,7 +124,7 @@ namespace DalbeZa
         /// </summary>
         public NativeDirectDebitEnumerator* NativePtr;
 
-        public virtual CBDirectDebitPaymentRequest Current { get; }
+        public virtual CBDirectDebitPaymentRequest Current { get; private set; }
 
         private void __Dispose()
         {

@@ -16,9 +16,9 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Read-only auto property. It can only be set from a constructor of this class.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBECSalesListArchive Current { get; }
+        public virtual CBECSalesListArchive Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current returns the same object as the typed Current.

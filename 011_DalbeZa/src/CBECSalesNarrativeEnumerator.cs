@@ -16,9 +16,9 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Read-only auto property, settable only from a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBECSalesNarrative Current { get; }
+        public virtual CBECSalesNarrative Current { get; private set; }
         
         /// <summary>
         /// Returns the same object as the typed Current.

@@ -16,9 +16,9 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Read-only auto property, settable only from a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBESubmissionSettings Current { get; }
+        public virtual CBESubmissionSettings Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current returns the same object as the typed one.

@@ -145,7 +145,7 @@ namespace DalbeZa
 
         public virtual CBGoodsDespatched Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

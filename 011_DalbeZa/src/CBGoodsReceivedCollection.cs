@@ -145,7 +145,7 @@ namespace DalbeZa
 
         public virtual CBGoodsReceived Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

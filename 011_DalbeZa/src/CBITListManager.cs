@@ -149,12 +149,11 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Get-only auto property. Nothing shown here sets it, so it holds its default unless set
-        /// in the constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBInvoiceItem Current
         {
-            get;
+            get; private set;
         }
 
         object System.Collections.IEnumerator.Current => Current;

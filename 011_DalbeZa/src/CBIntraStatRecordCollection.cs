@@ -145,7 +145,7 @@ namespace DalbeZa
 
         public virtual CBIntraStatRecord Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

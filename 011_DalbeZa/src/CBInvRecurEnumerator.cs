@@ -22,11 +22,11 @@ namespace DalbeZa
         #endregion
         #region IEnumerator<CBInvRecur> implementation
         /// <summary>
-        /// Getter-only auto-property, set only at construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBInvRecur Current
         {
-            get;
+            get; private set;
         }
         #endregion
         #region IEnumerator implementation

@@ -22,11 +22,11 @@ namespace DalbeZa
         #endregion
         #region IEnumerator<CBInvRecurItem> implementation
         /// <summary>
-        /// Getter-only auto-property, so Current can be set only during construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBInvRecurItem Current
         {
-            get;
+            get; private set;
         }
         #endregion
         #region IEnumerator implementation

@@ -22,11 +22,11 @@ namespace DalbeZa
         #endregion
         #region IEnumerator<CBInvoicePaymentsProvider> implementation
         /// <summary>
-        /// Getter-only auto-property, so its value can only be set at construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBInvoicePaymentsProvider Current
         {
-            get;
+            get; private set;
         }
         #endregion
         #region IEnumerator implementation

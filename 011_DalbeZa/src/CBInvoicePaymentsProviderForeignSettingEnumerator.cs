@@ -22,11 +22,11 @@ namespace DalbeZa
         #endregion
         #region IEnumerator<CBInvoicePaymentsProviderForeignSetting> implementation
         /// <summary>
-        /// Getter-only auto-property, set only during construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBInvoicePaymentsProviderForeignSetting Current
         {
-            get;
+            get; private set;
         }
         #endregion
         #region IEnumerator implementation

@@ -233,7 +233,7 @@ namespace DalbeZa
 
         public virtual CBLaunchPadTaskState Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

@@ -149,7 +149,7 @@ namespace DalbeZa
 
         public virtual CBLetterType Current
         {
-            get;
+            get; private set;
         }
 
         object IEnumerator.Current

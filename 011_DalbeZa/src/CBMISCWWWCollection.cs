@@ -145,7 +145,7 @@ namespace DalbeZa
 
         public virtual CBMISCWWW Current
         {
-            get;
+            get; private set;
         }
 
         object IEnumerator.Current

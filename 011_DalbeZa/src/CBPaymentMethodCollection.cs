@@ -159,7 +159,7 @@ namespace DalbeZa
         /// </summary>
         public virtual CBPaymentMethod Current
         {
-            get;
+            get; private set;
         }
         
         /// <summary>

@@ -144,7 +144,7 @@ namespace DalbeZa
         
         public virtual CBPrepayment Current
         {
-            get;
+            get; private set;
         }
         
         object IEnumerator.Current

@@ -60,6 +60,11 @@ namespace DalbeZa
             var __ret = global::Module1.oyg(__ptr, __ptr1);
             return __ret;
         }
+
+        public static bool operator !=(CBProjectBudget __op, CBProjectBudget o)
+        {
+            return !(__op == o);
+        }
         
         /// <summary>
         /// Any object that is not a CBProjectBudget becomes null here and so compares unequal.

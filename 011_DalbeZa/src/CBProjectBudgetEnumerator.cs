@@ -18,9 +18,9 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// A getter-only auto-property, so its value can only be assigned in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBProjectBudget Current { get; }
+        public virtual CBProjectBudget Current { get; private set; }
         
         /// <summary>
         /// The non-generic Current hands back the same object as the typed property.

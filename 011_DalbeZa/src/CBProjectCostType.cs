@@ -59,6 +59,11 @@ namespace DalbeZa
             var __ret = global::Module1.ozp(__ptr, __ptr1);
             return __ret;
         }
+
+        public static bool operator !=(CBProjectCostType __op, CBProjectCostType o)
+        {
+            return !(__op == o);
+        }
         
         /// <summary>
         /// Any object that is not a CBProjectCostType becomes null here and so compares unequal.

@@ -155,10 +155,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Getter-only auto-property with no setter in this part, so its value must be assigned
-        /// from the constructor of the class.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual global::DalbeZa.CBProjectOnlyTransaction Current { get; }
+        public virtual global::DalbeZa.CBProjectOnlyTransaction Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

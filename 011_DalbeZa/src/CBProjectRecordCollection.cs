@@ -137,9 +137,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Assigned only in construction; there is no setter.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual global::DalbeZa.CBProjectRecord Current { get; }
+        public virtual global::DalbeZa.CBProjectRecord Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

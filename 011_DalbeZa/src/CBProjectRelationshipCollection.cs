@@ -135,9 +135,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Set only during construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual global::DalbeZa.CBProjectRelationship Current { get; }
+        public virtual global::DalbeZa.CBProjectRelationship Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

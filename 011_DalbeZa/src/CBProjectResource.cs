@@ -59,6 +59,11 @@ namespace DalbeZa
             var __ret = global::Module1.pdg(__ptr, __ptr1);
             return __ret;
         }
+
+        public static bool operator !=(CBProjectResource __op, CBProjectResource o)
+        {
+            return !(__op == o);
+        }
         
         /// <summary>
         /// Any object that is not a CBProjectResource becomes null here and so compares unequal.

@@ -24,7 +24,7 @@ namespace DalbeZa
         /// </summary>
         public virtual CBPurchaseOrderRecur Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace DalbeZa
         /// </summary>
         public virtual CBQueue Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current

@@ -216,7 +216,7 @@ namespace DalbeZa
         {
             asqw();
         }
-        public virtual global::DalbeZa.CBRTDArchive Current {get;}
+        public virtual global::DalbeZa.CBRTDArchive Current {get; private set;}
 
         object System.Collections.IEnumerator.Current => this.Current;
 

@@ -140,7 +140,7 @@ namespace DalbeZa
         {
             asqc();
         }
-        public virtual global::DalbeZa.CBReport Current {get;}
+        public virtual global::DalbeZa.CBReport Current {get; private set;}
 
         object System.Collections.IEnumerator.Current => this.Current;
 

@@ -217,7 +217,7 @@ namespace DalbeZa
         {
             asqp();
         }
-        public virtual global::DalbeZa.CBReverseChargeSalesListArchive Current {get;}
+        public virtual global::DalbeZa.CBReverseChargeSalesListArchive Current {get; private set;}
 
         object System.Collections.IEnumerator.Current => this.Current;
 

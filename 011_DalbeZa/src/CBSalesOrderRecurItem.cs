@@ -82,7 +82,7 @@ namespace DalbeZa
 
         public virtual CBSalesOrderRecurItem Current
         {
-            get;
+            get; private set;
         }
 
         object System.Collections.IEnumerator.Current => Current;
@@ -291,7 +291,7 @@ namespace DalbeZa
 
         public virtual CBSalesOrderRecur Current
         {
-            get;
+            get; private set;
         }
 
         object System.Collections.IEnumerator.Current => Current;

@@ -187,7 +187,7 @@ namespace DalbeZa
         /// <summary>
         /// Read-only auto-property, so it can only be set inside this class.
         /// </summary>
-        public virtual CBSettlementFailures Current { get; }
+        public virtual CBSettlementFailures Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current { get { return this.Current; } }
 

@@ -337,7 +337,7 @@ namespace DalbeZa
         public NativeSetupEnumerator* NativePtr;
         ~SetupEnumerator() => Dispose(disposing: false);
 
-        public virtual CBSetup Current { get; }
+        public virtual CBSetup Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current { get { return this.Current; } }
 

@@ -153,7 +153,7 @@ namespace DalbeZa
         /// <summary>
         /// Get-only, so only this class can assign it.
         /// </summary>
-        public virtual CBSipsPayment Current { get; }
+        public virtual CBSipsPayment Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current { get { return this.Current; } }
 

@@ -409,7 +409,7 @@ namespace DalbeZa
 
         public virtual CBSupplierDelAdd Current
         {
-            get;
+            get; private set;
         }
 
         object System.Collections.IEnumerator.Current => Current;
@@ -445,7 +445,7 @@ namespace DalbeZa
 
         public virtual CBDeliveryAddressBase Current
         {
-            get;
+            get; private set;
         }
 
         object System.Collections.IEnumerator.Current => Current;

@@ -75,7 +75,7 @@ namespace DalbeZa{
         private void __Dispose()
             { __Finalize(); }
         
-        public virtual CBTranusage Current { get; }
+        public virtual CBTranusage Current { get; private set; }
         
         object System.Collections.IEnumerator.Current { get { return Current; } }
         

@@ -131,7 +131,7 @@ namespace DalbeZa{
         /// <summary>
         /// Getter-only auto property, so Current can only be assigned by this class's own code.
         /// </summary>
-        public virtual CBTransactionAttachment Current { get; }
+        public virtual CBTransactionAttachment Current { get; private set; }
         
         object System.Collections.IEnumerator.Current { get { return Current; } }
         

@@ -108,7 +108,7 @@ namespace DalbeZa{
         /// <summary>
         /// Getter-only, so the value can only be set inside this class.
         /// </summary>
-        public virtual CBTranSplitHistorical Current { get; }
+        public virtual CBTranSplitHistorical Current { get; private set; }
         
         object System.Collections.IEnumerator.Current { get { return Current; } }
         

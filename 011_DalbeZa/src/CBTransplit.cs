@@ -57,6 +57,11 @@ namespace DalbeZa
                 return __second_is_null ? false : Module1.qom((global::CBTransplit*)__op.NativePtr, (global::CBTransplit*)o.NativePtr);
             return __second_is_null ? true : false;
         }
+
+        public static bool operator !=(global::DalbeZa.CBTransplit __op, global::DalbeZa.CBTransplit o)
+        {
+            return !(__op == o);
+        }
         
         public override bool Equals(object obj)
         {

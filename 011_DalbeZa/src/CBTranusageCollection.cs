@@ -185,7 +185,7 @@ namespace DalbeZa{
         private void __Dispose()
             { __Finalize(); }
         
-        public virtual CBTranUsageHistorical Current { get; }
+        public virtual CBTranUsageHistorical Current { get; private set; }
         
         object System.Collections.IEnumerator.Current { get { return Current; } }
         

@@ -16,7 +16,7 @@ namespace DalbeZa
 
         public virtual CBVerbResult Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace DalbeZa
         
         public virtual CDField Current
         {
-            get;
+            get; private set;
         }
         
         /// <summary>

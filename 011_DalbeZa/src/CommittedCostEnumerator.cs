@@ -34,7 +34,7 @@ namespace DalbeZa
 
         public virtual ICommittedCost Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

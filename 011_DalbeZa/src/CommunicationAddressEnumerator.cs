@@ -33,7 +33,7 @@ namespace DalbeZa
 
         public virtual CBCommunicationAddress Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

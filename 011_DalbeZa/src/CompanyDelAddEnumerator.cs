@@ -33,7 +33,7 @@ namespace DalbeZa
 
         public virtual CBCompanyDelAdd Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace DalbeZa {
         /// </summary>
         public unsafe CreditWwwEnumeratorNative* NativePtr;
 
-        public virtual CBCREDITWWW Current { get; }
+        public virtual CBCREDITWWW Current { get; private set; }
 
         object System.Collections.IEnumerator.Current {
             get { return Current; }

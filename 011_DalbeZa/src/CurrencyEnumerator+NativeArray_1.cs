@@ -5,7 +5,7 @@ namespace DalbeZa {
         /// </summary>
         public unsafe CurrencyEnumeratorNative* NativePtr;
 
-        public virtual CBCurrency Current { get; }
+        public virtual CBCurrency Current { get; private set; }
 
         object System.Collections.IEnumerator.Current {
             get { return Current; }

@@ -5,7 +5,7 @@ namespace DalbeZa {
         /// </summary>
         public unsafe CustomAlertEnumeratorNative* NativePtr;
 
-        public virtual CBCustomAlert Current { get; }
+        public virtual CBCustomAlert Current { get; private set; }
 
         object System.Collections.IEnumerator.Current {
             get { return Current; }

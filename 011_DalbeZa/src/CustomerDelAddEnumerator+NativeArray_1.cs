@@ -5,7 +5,7 @@ namespace DalbeZa {
         /// </summary>
         public unsafe CustomerDelAddEnumeratorNative* NativePtr;
 
-        public virtual CBCustomerDelAdd Current { get; }
+        public virtual CBCustomerDelAdd Current { get; private set; }
 
         object System.Collections.IEnumerator.Current {
             get { return Current; }

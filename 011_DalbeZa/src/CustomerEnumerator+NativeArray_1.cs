@@ -5,7 +5,7 @@ namespace DalbeZa {
         /// </summary>
         public unsafe CustomerEnumeratorNative* NativePtr;
 
-        public virtual CBCustomer Current { get; }
+        public virtual CBCustomer Current { get; private set; }
 
         object System.Collections.IEnumerator.Current {
             get { return Current; }

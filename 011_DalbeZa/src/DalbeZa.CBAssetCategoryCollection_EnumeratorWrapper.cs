@@ -6,11 +6,11 @@ namespace DalbeZa
     internal unsafe partial class AssetCategoryEnumerator : IEnumerator<CBAssetCategory>
     {
         /// <summary>
-        /// Get-only auto-property, so it can be assigned only in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBAssetCategory Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

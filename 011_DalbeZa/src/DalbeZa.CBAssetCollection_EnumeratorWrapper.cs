@@ -6,11 +6,11 @@ namespace DalbeZa
     internal unsafe partial class AssetEnumerator : IEnumerator<CBAsset>
     {
         /// <summary>
-        /// Get-only auto-property, so only a constructor can assign it.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBAsset Current
         {
-            get;
+            get; private set;
         }
 
         /// <summary>

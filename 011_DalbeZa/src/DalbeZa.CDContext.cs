@@ -56,7 +56,7 @@ namespace DalbeZa
         /// An owned context is reset and its 12 bytes freed. The pointer is cleared first, so a
         /// second Dispose, or a derived class that already released the object, frees nothing.
         /// </summary>
-        private void ReleaseNative()
+        protected void ReleaseNative()
         {
             if (__ownsNativeInstance)
             {

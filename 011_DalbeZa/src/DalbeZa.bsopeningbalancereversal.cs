@@ -166,7 +166,7 @@ namespace DalbeZa
         /// </summary>
         public NativeOpeningBalanceReversalEnumerator* NativePtr;
 
-        public virtual CBOpeningBalanceReversal Current { get; }
+        public virtual CBOpeningBalanceReversal Current { get; private set; }
 
         global::System.Object global::System.Collections.IEnumerator.Current => Current;
 

@@ -23,7 +23,7 @@ namespace DalbeZa
         /// <summary>
         /// Getter-only with no setter body, so the value is fixed outside this declaration.
         /// </summary>
-        public virtual DalbeZa.CBDISPUTEREASON Current { get; }
+        public virtual DalbeZa.CBDISPUTEREASON Current { get; private set; }
         
         object IEnumerator.Current => Current;
         

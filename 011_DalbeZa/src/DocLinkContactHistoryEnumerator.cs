@@ -23,7 +23,7 @@ namespace DalbeZa
         /// <summary>
         /// Getter-only, so its value comes from outside this declaration.
         /// </summary>
-        public virtual DalbeZa.CBDocLinkContactHistory Current { get; }
+        public virtual DalbeZa.CBDocLinkContactHistory Current { get; private set; }
         
         object IEnumerator.Current => Current;
         

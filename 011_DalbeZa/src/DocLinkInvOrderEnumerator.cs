@@ -23,7 +23,7 @@ namespace DalbeZa
         /// <summary>
         /// Getter-only; its value is set outside this declaration.
         /// </summary>
-        public virtual DalbeZa.CBDocLinkInvOrder Current { get; }
+        public virtual DalbeZa.CBDocLinkInvOrder Current { get; private set; }
         
         object IEnumerator.Current => Current;
         

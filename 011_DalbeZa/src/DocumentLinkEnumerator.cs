@@ -23,7 +23,7 @@ namespace DalbeZa
         /// <summary>
         /// Getter-only; the value is supplied outside this declaration.
         /// </summary>
-        public virtual DalbeZa.CBDocumentLink Current { get; }
+        public virtual DalbeZa.CBDocumentLink Current { get; private set; }
         
         object IEnumerator.Current => Current;
         

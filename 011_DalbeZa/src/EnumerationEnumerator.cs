@@ -17,7 +17,7 @@ namespace DalbeZa
             ReleaseUnmanaged();
         }
 
-        public virtual CDEnumeration Current { get; }
+        public virtual CDEnumeration Current { get; private set; }
 
         /// <summary>
         /// The non-generic Current returns the same value as the typed Current, boxed as object.

@@ -147,10 +147,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// A get-only auto-property can be assigned only in a constructor or initializer, never
-        /// while enumerating.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBAccess Current { get; }
+        public virtual CBAccess Current { get; private set; }
 
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

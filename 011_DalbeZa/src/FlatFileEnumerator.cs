@@ -17,7 +17,7 @@ namespace DalbeZa
             ReleaseUnmanaged();
         }
 
-        public virtual CDFlatFile Current { get; }
+        public virtual CDFlatFile Current { get; private set; }
 
         /// <summary>
         /// Non-generic Current forwards to the typed Current.

@@ -16,7 +16,7 @@ namespace DalbeZa
         /// </summary>
         public virtual CBFund Current
         {
-            get;
+            get; private set;
         }
         object IEnumerator.Current
         {

@@ -16,7 +16,7 @@ namespace DalbeZa
         /// </summary>
         public virtual CBFundType Current
         {
-            get;
+            get; private set;
         }
         object IEnumerator.Current
         {

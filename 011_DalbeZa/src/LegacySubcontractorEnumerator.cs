@@ -18,9 +18,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Get-only auto-property; it can be set only in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBCISSubcontractorLegacy Current { get; }
+        public virtual CBCISSubcontractorLegacy Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {

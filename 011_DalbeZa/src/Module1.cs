@@ -14,9 +14,9 @@ namespace DalbeZa
         public ProjectResourceNative* NativePtr;
 
         /// <summary>
-        /// A get-only auto-property can be assigned only in a constructor of this class.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBProjectResourceType Current { get; }
+        public virtual CBProjectResourceType Current { get; private set; }
 
         /// <summary>
         /// The non-generic IEnumerator.Current forwards to the typed property, so both views return
@@ -268,7 +268,7 @@ namespace DalbeZa
         /// </summary>
         public ProjectRevenueCodeNative* NativePtr;
 
-        public virtual CBProjectRevenueCode Current { get; }
+        public virtual CBProjectRevenueCode Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {
@@ -432,7 +432,7 @@ namespace DalbeZa
     {
         public ProjectStatusNative* NativePtr;
 
-        public virtual CBProjectStatus Current { get; }
+        public virtual CBProjectStatus Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {

@@ -17,7 +17,7 @@ namespace DalbeZa
             ReleaseUnmanaged();
         }
 
-        public virtual CDPersistentObjectMetaData Current { get; }
+        public virtual CDPersistentObjectMetaData Current { get; private set; }
 
         /// <summary>
         /// Explicit non-generic Current forwards to the typed property.

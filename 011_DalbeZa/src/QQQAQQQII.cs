@@ -25,7 +25,7 @@ namespace DalbeZa
         }
         #endregion
 
-        public virtual MetaData.CDEnumerationValue Current { get; }
+        public virtual MetaData.CDEnumerationValue Current { get; private set; }
 
         /// <summary>
         /// The non-generic Current forwards to the typed one, so both report the same element.

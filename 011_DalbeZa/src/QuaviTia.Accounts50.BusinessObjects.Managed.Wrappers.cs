@@ -144,10 +144,8 @@ namespace DalbeZa
         
         public virtual CBStock Current
         {
-            get
-            {
-                return null;
-            }
+            get;
+            private set;
         }
 
         /// <summary>
@@ -426,10 +424,8 @@ namespace DalbeZa
         
         public virtual CBSupplier Current
         {
-            get
-            {
-                return null;
-            }
+            get;
+            private set;
         }
 
         object global::System.Collections.IEnumerator.Current { get { return Current; } }
@@ -746,10 +742,8 @@ namespace DalbeZa
         
         public virtual CBTableMetadata Current
         {
-            get
-            {
-                return null;
-            }
+            get;
+            private set;
         }
 
         object global::System.Collections.IEnumerator.Current { get { return Current; } }
@@ -1063,10 +1057,8 @@ namespace DalbeZa
         
         public virtual CBToDo Current
         {
-            get
-            {
-                return null;
-            }
+            get;
+            private set;
         }
 
         object global::System.Collections.IEnumerator.Current { get { return Current; } }

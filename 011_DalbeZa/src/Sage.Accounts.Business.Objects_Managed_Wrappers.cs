@@ -60,7 +60,7 @@ namespace DalbeZa
     {
         public unsafe NativeEnumeratorHandle* NativePtr;
 
-        public virtual CDFieldMetaData Current { get; }
+        public virtual CDFieldMetaData Current { get; private set; }
 
         object IEnumerator.Current
         {
@@ -1182,7 +1182,7 @@ namespace DalbeZa
     {
         public unsafe NativeIndexFieldEnumeratorHandle* NativePtr;
 
-        public virtual CDIndexField Current { get; }
+        public virtual CDIndexField Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {

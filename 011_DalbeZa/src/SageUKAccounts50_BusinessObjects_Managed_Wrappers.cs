@@ -196,7 +196,7 @@ internal unsafe partial class CBCFLOWTRANDETAILSEnumerator : IEnumerator<global:
 
     public virtual global::DalbeZa.CBCFLOWTRANDETAILS Current
     {
-        get;
+        get; private set;
     }
 
     /// <summary>
@@ -497,7 +497,7 @@ internal unsafe partial class CBChartPrimaryCategoryEnumerator : IEnumerator<glo
 
     public virtual global::DalbeZa.CBChartPrimaryCategory Current
     {
-        get;
+        get; private set;
     }
 
     global::System.Object global::System.Collections.IEnumerator.Current
@@ -693,7 +693,7 @@ internal unsafe partial class CBChartEnumerator : IEnumerator<global::DalbeZa.CB
 
     public virtual global::DalbeZa.CBChart Current
     {
-        get;
+        get; private set;
     }
 
     global::System.Object global::System.Collections.IEnumerator.Current

@@ -18,9 +18,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// This is a get-only auto-property, assignable only in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBCISSubcontractor Current { get; }
+        public virtual CBCISSubcontractor Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {

@@ -18,9 +18,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Get-only auto-property, assigned only in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBCISSubcontractorReturn Current { get; }
+        public virtual CBCISSubcontractorReturn Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {

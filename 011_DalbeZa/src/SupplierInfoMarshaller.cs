@@ -89,9 +89,8 @@ namespace DalbeZa {
         }
         
         public virtual global::DalbeZa.CBSipsSupplierInfo Current {
-            get {
-                return default(global::DalbeZa.CBSipsSupplierInfo);
-            }
+            get;
+            private set;
         }
         
         object global::System.Collections.IEnumerator.Current {
@@ -374,9 +373,8 @@ namespace DalbeZa {
         }
         
         public virtual global::DalbeZa.CBSofaCategory Current {
-            get {
-                return default(global::DalbeZa.CBSofaCategory);
-            }
+            get;
+            private set;
         }
         
         object global::System.Collections.IEnumerator.Current {
@@ -627,9 +625,8 @@ namespace DalbeZa {
         }
         
         public virtual global::DalbeZa.CBStkcat Current {
-            get {
-                return default(global::DalbeZa.CBStkcat);
-            }
+            get;
+            private set;
         }
         
         object global::System.Collections.IEnumerator.Current {
@@ -741,9 +738,8 @@ namespace DalbeZa {
         }
         
         public virtual global::DalbeZa.CBStocktran Current {
-            get {
-                return default(global::DalbeZa.CBStocktran);
-            }
+            get;
+            private set;
         }
         
         object global::System.Collections.IEnumerator.Current {
@@ -823,9 +819,8 @@ namespace DalbeZa {
         }
         
         public virtual global::DalbeZa.IAllocation Current {
-            get {
-                return default(global::DalbeZa.IAllocation);
-            }
+            get;
+            private set;
         }
         
         object global::System.Collections.IEnumerator.Current {
@@ -1014,9 +1009,8 @@ namespace DalbeZa {
         }
         
         public virtual global::DalbeZa.CBStockAllocation Current {
-            get {
-                return default(global::DalbeZa.CBStockAllocation);
-            }
+            get;
+            private set;
         }
         
         object global::System.Collections.IEnumerator.Current {

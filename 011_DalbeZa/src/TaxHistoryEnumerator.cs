@@ -18,10 +18,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// This is a get-only auto-property with no setter, so it stays at its default unless it is
-        /// assigned in a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBCISSubcontractorTaxHistory Current { get; }
+        public virtual CBCISSubcontractorTaxHistory Current { get; private set; }
 
         /// <summary>
         /// The non-generic Current returns the same object as the typed Current.

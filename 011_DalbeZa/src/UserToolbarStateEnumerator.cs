@@ -19,10 +19,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// A get-only auto property with no setter, so Current returns whatever value it was given
-        /// at construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBUserToolbarState Current { get;  }
+        public virtual CBUserToolbarState Current { get; private set;  }
 
         /// <summary>
         /// The non-generic Current returns the same object as the typed property.

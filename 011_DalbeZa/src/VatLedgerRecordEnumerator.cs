@@ -19,10 +19,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// A get-only auto property with no setter, so Current returns whatever value was set at
-        /// construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBVATLedgerRecord Current { get;  }
+        public virtual CBVATLedgerRecord Current { get; private set;  }
 
         /// <summary>
         /// The non-generic Current returns the same object as the typed one.

@@ -19,9 +19,9 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// A get-only auto property with no setter, so Current is fixed at construction.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
-        public virtual CBVATReturnReceipt Current { get;  }
+        public virtual CBVATReturnReceipt Current { get; private set;  }
 
         /// <summary>
         /// The non-generic Current returns the same object as the typed one.

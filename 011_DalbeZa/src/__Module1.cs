@@ -74,7 +74,7 @@ namespace DalbeZa
 
         public virtual global::DalbeZa.CBChartSecondaryCategory Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -335,7 +335,7 @@ namespace DalbeZa
 
         public virtual global::DalbeZa.CBNom Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -1055,7 +1055,7 @@ namespace DalbeZa
 
         public virtual global::DalbeZa.CBCISReturn Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current

@@ -114,7 +114,7 @@ namespace DalbeZa {
 	    __Dispose();
 	}
 
-	public virtual CBAccLinkUpdate Current { get; }
+	public virtual CBAccLinkUpdate Current { get; private set; }
 
 	/// <summary>
 	/// The non-generic IEnumerator returns the same object as the typed Current.

@@ -388,11 +388,11 @@ namespace DalbeZa
         public global::CBSagePayEMailMapCollectionEnumerator* NativePtr;
 
         /// <summary>
-        /// A get-only auto-property, so it can only be set from a constructor.
+        /// Set by MoveNext and Reset; callers can only read it.
         /// </summary>
         public virtual CBSagePayEMailMap Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -791,7 +791,7 @@ namespace DalbeZa
 
         public virtual CBSalesOrderItem Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -936,7 +936,7 @@ namespace DalbeZa
 
         public virtual CBSalesOrder Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
