@@ -10,7 +10,7 @@ namespace DalbeZa
     /// <para>Represents the struct 'updatestruct'.</para>
     /// <para>This struct contains 14 native field(s).</para>
     /// </summary>
-    unsafe public class updatestruct : ICppInstance, IDisposable
+    unsafe public partial class updatestruct : ICppInstance, IDisposable
     {
         /// <summary>
         /// Null only after an owned instance is disposed or when a null address was wrapped; no
