@@ -352,14 +352,6 @@ namespace DalbeZa
         }
     }
 
-    public unsafe partial class CBAccessManager
-    {
-        private void __DestroyOperatorStatic()
-        {
-            __DestroyOperatorStatic();
-        }
-    }
-
     public unsafe partial class CBAccLinkChangeBase
     {
         private void aqyt()
@@ -1885,10 +1877,6 @@ namespace DalbeZa
         }
     }
 
-    public unsafe partial class CBCustomAlert
-    {
-    }
-
     public unsafe partial class CBCustomAlertCollection
     {
         public CBCustomAlertCollection(global::CBCustomAlertCollection* native)
@@ -1917,14 +1905,6 @@ namespace DalbeZa
         private void FinalizeNative()
         {
             __DestroyOperatorStatic();
-        }
-    }
-
-    public unsafe partial class CBCustomerAgedBalances
-    {
-        private void ReleaseNativeInstance()
-        {
-            ReleaseNativeInstance();
         }
     }
 
@@ -4227,14 +4207,6 @@ namespace DalbeZa
         }
     }
 
-    public unsafe partial class CBSupplierAgedBalances
-    {
-        private void ReleaseNativeInstance()
-        {
-            ReleaseNativeInstance();
-        }
-    }
-
     public unsafe partial class CBSupplierPriceList
     {
         public CBSupplierPriceList(global::CBSupplierPriceList* native)
@@ -4633,11 +4605,6 @@ namespace DalbeZa
             : base((global::CDPersistentObject*) native, ownNativeInstance)
         {
         }
-
-        private void __DestroyOperatorStatic()
-        {
-            __DestroyOperatorStatic();
-        }
     }
 
     public unsafe partial class CDNonIndexedPersistentObject
@@ -4650,11 +4617,6 @@ namespace DalbeZa
         public CDNonIndexedPersistentObject(global::CDNonIndexedPersistentObject* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CDPersistentObject*) native, ownNativeInstance)
         {
-        }
-
-        private void __DestroyOperatorStatic()
-        {
-            __DestroyOperatorStatic();
         }
     }
 
@@ -5027,14 +4989,6 @@ namespace DalbeZa
     public unsafe partial class CDPersistentNom
     {
         private void __ExplicitFinalizeMarker()
-        {
-            __DestroyOperatorStatic();
-        }
-    }
-
-    public unsafe partial class CDPersistentObject
-    {
-        private void __DestroyOperatorStatic()
         {
             __DestroyOperatorStatic();
         }
@@ -5427,22 +5381,6 @@ namespace DalbeZa
         }
     }
 
-    public unsafe partial class CNUllPaidInvoiceRecorder
-    {
-        private void __dtorDefault()
-        {
-            __dtorDefault();
-        }
-    }
-
-    public unsafe partial class CNullChangesMonitor
-    {
-        private void __dtorDefault()
-        {
-            __dtorDefault();
-        }
-    }
-
     public unsafe partial class CNullTaskMonitor
     {
         public CNullTaskMonitor(global::CNullTaskMonitor* native)
@@ -5463,14 +5401,6 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-    }
-
-    public unsafe partial class CValidationError
-    {
-        private void ReleaseNativeInstance()
-        {
-            ReleaseNativeInstance();
         }
     }
 
@@ -7313,14 +7243,6 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-    }
-
-    public unsafe partial class CNullUpdateMonitor
-    {
-        private void DestroyNative()
-        {
-            DestroyNative();
         }
     }
 
