@@ -36,13 +36,13 @@ namespace DalbeZa {
                 try {
                     ReleaseNative();
                 } finally {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             } else {
                 try {
                     ReleaseNative();
                 } finally {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
             }
         }

@@ -89,7 +89,7 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -100,7 +100,7 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
             }
         }

@@ -99,7 +99,7 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -110,7 +110,7 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
             }
         }

@@ -57,7 +57,7 @@ namespace DalbeZa
                 {
                     // The flag is passed on unchanged so the base can tell a Dispose from a
                     // finalizer call.
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -68,7 +68,7 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
             }
         }

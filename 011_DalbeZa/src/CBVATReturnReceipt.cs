@@ -59,7 +59,7 @@ namespace DalbeZa
                 {
                     // The flag is passed on unchanged so the base knows whether this is a Dispose
                     // or finalizer call.
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -70,7 +70,7 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
             }
         }

@@ -266,6 +266,16 @@ namespace DalbeZa
         }
     }
 
+    internal unsafe partial class BudgetIterator
+    {
+        private void DestructNativeInstance()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
     public unsafe partial class CAgedBalancesValueEnumerator
     {
         public CAgedBalancesValueEnumerator(global::CAgedBalancesValueEnumerator* native)
@@ -330,6 +340,16 @@ namespace DalbeZa
         }
     }
 
+    internal unsafe partial class AccLinkMaterialChangeEnumerator
+    {
+        private void ReleaseNative()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
     public unsafe partial class CBAccLinkMaterialChangeCollection
     {
         public CBAccLinkMaterialChangeCollection(global::CBAccLinkMaterialChangeCollection* native)
@@ -341,6 +361,23 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void ReleaseNative()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBAccLinkMaterialChangeMemo
+    {
+        private void ReleaseNative()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -681,6 +718,14 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CBBankFeedPosting
+    {
+        private void __InitialiseManagedFields_()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CBBankFeedPostingCollection
     {
         public CBBankFeedPostingCollection(global::CBBankFeedPostingCollection* native)
@@ -692,6 +737,33 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void __InitialiseManagedFields_()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class BankFeedPostingEnumerator
+    {
+        private void __InitialiseManagedFields_()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBBankRecDifference
+    {
+        private void __InitialiseManagedFields_()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -707,6 +779,33 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void __InitialiseManagedFields_()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class BankRecDifferenceEnumerator
+    {
+        private void __InitialiseManagedFields_()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBBankReconciliation
+    {
+        private void __InitialiseManagedFields_()
+        {
+            __DestroyOperatorStatic();
+        }
     }
 
     public unsafe partial class CBBankReconciliationCollection
@@ -721,6 +820,33 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void __InitialiseManagedFields_()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class BankReconciliationEnumerator
+    {
+        private void __InitialiseManagedFields_()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBBankRemit
+    {
+        private void __InitialiseManagedFields_()
+        {
+            __DestroyOperatorStatic();
+        }
     }
 
     public unsafe partial class CBBankRemitCollection
@@ -734,6 +860,25 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void __InitialiseManagedFields_()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class BankRemitEnumerator
+    {
+        private void __InitialiseManagedFields_()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -1316,23 +1461,14 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
-    }
 
-    public unsafe partial class CBClearAuditTrailEvent
-    {
-        private void __ConstructorFinalizerExternC()
+        private void ReleaseNative()
         {
-            __DestroyOperatorStatic();
-        }
-
-        private void __IsInArchiveExternC()
-        {
-            __DestroyOperatorStatic();
-        }
-
-        private void __IsInCurrentHistoryExternC()
-        {
-            __DestroyOperatorStatic();
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -1348,68 +1484,6 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
-
-        private void __ConstructorFinalizerExternC()
-        {
-            if (!__ownsNativeInstance)
-                return;
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-
-        private void __DeleteExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __GetPageSizeExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __GetPageStartExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetIndexHintExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetPageSizeExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetPageStartExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __UpdateProgressOnMoveNextExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-    }
-
-    internal unsafe partial class ClearAuditTrailEventEnumerator
-    {
-        private void __ConstructorFinalizerExternC()
-        {
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-    }
-
-    public unsafe partial class CBClearedTransRange
-    {
-        private void __ConstructorFinalizerExternC()
-        {
-            __DestroyOperatorStatic();
-        }
     }
 
     public unsafe partial class CBClearedTransRangeCollection
@@ -1423,68 +1497,6 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
-        }
-
-        private void __ConstructorFinalizerExternC()
-        {
-            if (!__ownsNativeInstance)
-                return;
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-
-        private void __DeleteExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __GetPageSizeExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __GetPageStartExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetIndexHintExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetPageSizeExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetPageStartExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __UpdateProgressOnMoveNextExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-    }
-
-    internal unsafe partial class ClearedTransRangeEnumerator
-    {
-        private void __ConstructorFinalizerExternC()
-        {
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-    }
-
-    public unsafe partial class CBColumnSetting
-    {
-        private void __ConstructorFinalizerExternC()
-        {
-            __DestroyOperatorStatic();
         }
     }
 
@@ -1500,60 +1512,6 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
-
-        private void __ConstructorFinalizerExternC()
-        {
-            if (!__ownsNativeInstance)
-                return;
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-
-        private void __DeleteExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __GetPageSizeExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __GetPageStartExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetIndexHintExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetPageSizeExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __SetPageStartExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-
-        private void __UpdateProgressOnMoveNextExternC()
-        {
-            __ConstructorFinalizerExternC();
-        }
-    }
-
-    internal unsafe partial class ColumnSettingEnumerator
-    {
-        private void __ConstructorFinalizerExternC()
-        {
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
-        }
     }
 
     public unsafe partial class CBCommittedCostEnumerator
@@ -1567,15 +1525,6 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
-        }
-
-        private void __ConstructorFinalizerExternC()
-        {
-            if (!__ownsNativeInstance)
-                return;
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -1877,6 +1826,14 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CBCustomAlert
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CBCustomAlertCollection
     {
         public CBCustomAlertCollection(global::CBCustomAlertCollection* native)
@@ -1972,6 +1929,11 @@ namespace DalbeZa
         public CBCustomerPriceList(global::CBCustomerPriceList* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CBPriceListNamed*) native, ownNativeInstance)
         {
+        }
+
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -2417,6 +2379,14 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CBFinancialBudget
+    {
+        private void DestructNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CBFinancialBudgetCollection
     {
         public CBFinancialBudgetCollection(global::CBFinancialBudgetCollection* native)
@@ -2428,6 +2398,23 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void DestructNativeInstance()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBFund
+    {
+        private void DestructNativeInstance()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -2443,6 +2430,23 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void DestructNativeInstance()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBFundType
+    {
+        private void DestructNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
     }
 
     public unsafe partial class CBFundTypeCollection
@@ -2456,6 +2460,23 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void DestructNativeInstance()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBGoodsDespatched
+    {
+        private void DestructNativeInstance()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -2975,6 +2996,30 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CBPaymentAllocationBatch
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CBPaymentAllocationBatchCollection
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CBPaymentMethod
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CBPaymentMethodCollection
     {
         public CBPaymentMethodCollection(global::CBPaymentMethodCollection* native)
@@ -2986,6 +3031,33 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void __Cleanup()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class CBPaymentMethodEnumerator
+    {
+        private void __Cleanup()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBPrepayment
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -3000,6 +3072,33 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void __Cleanup()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class CBPrepaymentEnumerator
+    {
+        private void __Cleanup()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBPrice
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -3033,6 +3132,14 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBPriceListNamed
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -3107,24 +3214,6 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
-        }
-    }
-
-    public unsafe partial class CBProjectCostCode
-    {
-        private void __CanDeleteExternC()
-        {
-            __DestroyOperatorStatic();
-        }
-
-        private void __ConstructorFinalizerExternC()
-        {
-            __DestroyOperatorStatic();
-        }
-
-        private void __OperatorEqualToExternC()
-        {
-            __DestroyOperatorStatic();
         }
     }
 
@@ -3604,6 +3693,14 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBREMITTANCELINEBase
+    {
+        private void __InitialiseManagedFields_()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -4189,6 +4286,11 @@ namespace DalbeZa
             : base((global::CBPriceListNamed*) native, ownNativeInstance)
         {
         }
+
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
+        }
     }
 
     public unsafe partial class CBStock
@@ -4217,6 +4319,11 @@ namespace DalbeZa
         public CBSupplierPriceList(global::CBSupplierPriceList* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CBPriceListNamed*) native, ownNativeInstance)
         {
+        }
+
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -4336,6 +4443,14 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CBTranhead
+    {
+        private void ReleaseNative()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CBTranheadCollection
     {
         public CBTranheadCollection(global::CBTranheadCollection* native)
@@ -4387,6 +4502,14 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBTranusage
+    {
+        private void __Cleanup()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -4570,6 +4693,25 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void ReleaseNative()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class CDFieldEnumerator
+    {
+        private void DisposeUnmanaged()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
     }
 
     internal unsafe partial class CDFieldMetaDataList
@@ -4577,6 +4719,13 @@ namespace DalbeZa
         public CDFieldMetaDataList(global::CDFieldMetaDataNative* native)
         {
             NativePtr = native;
+        }
+
+        private void DisposeUnmanaged()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -4591,6 +4740,15 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void DisposeUnmanaged()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -4663,6 +4821,54 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CDPersistentACCSTATUS
+    {
+        private void apko()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentAccLinkChangeBase
+    {
+        private void apki()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentAccLinkJournal
+    {
+        private void apkk()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentAccLinkUpdate
+    {
+        private void apkm()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentAnalyticsStatistics
+    {
+        private void apkq()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentAsset
+    {
+        private void apks()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -4754,6 +4960,70 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CDPersistentCFLOWTRANDETAILS
+    {
+        private void aply()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISReturn
+    {
+        private void apmg()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISReturnedTransaction
+    {
+        private void apmi()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISSettings
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISSubcontractor
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISSubcontractorLegacy
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISSubcontractorReturn
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCISSubcontractorTaxHistory
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CDPersistentCOURIERWWW
     {
         private void __Dtor()
@@ -4789,6 +5059,62 @@ namespace DalbeZa
     public unsafe partial class CDPersistentCalendarEventLabel
     {
         private void __DestroyNative()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCalendarEventLocation
+    {
+        private void aplu()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentCalendarRecurrencePattern
+    {
+        private void aplw()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentChart
+    {
+        private void apma()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentChartPrimaryCategory
+    {
+        private void apmc()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentChartSecondaryCategory
+    {
+        private void apme()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentClearAuditTrailEvent
+    {
+        private void ReleaseNativeInstance()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentClearedTransRange
+    {
+        private void ReleaseNativeInstance()
         {
             __DestroyOperatorStatic();
         }
@@ -4882,6 +5208,14 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CDPersistentDISPUTEREASON
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CDPersistentDeletedRecords
     {
         private void __Dtor()
@@ -4906,9 +5240,113 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CDPersistentDepreciation
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentDirectDebitPaymentRequest
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentDocLinkContactHistory
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentDocLinkInvOrder
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentDocumentLink
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentECSalesNarrative
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentESubmissionSettings
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentFinancialBudget
+    {
+        private void __MarshalFree()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentFund
+    {
+        private void __Finalizer()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentFundType
+    {
+        private void __Finalizer()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentGoodsDespatched
+    {
+        private void __Finalizer()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentGoodsReceived
+    {
+        private void __Finalizer()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CDPersistentINVRECURBase
     {
         private void __ExplicitFinalizeMarker()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentIntraStatRecord
+    {
+        private void __Finalizer()
         {
             __DestroyOperatorStatic();
         }
@@ -5138,6 +5576,14 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CDPersistentREMITTANCELINEBase
+    {
+        private void ___DeleteUnmanaged()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CDPersistentRecurringEntry
     {
         private void apro()
@@ -5146,9 +5592,41 @@ namespace DalbeZa
         }
     }
 
+    public unsafe partial class CDPersistentReport
+    {
+        private void ___DeleteUnmanaged()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentSagePayEMailMap
+    {
+        private void ___DeleteUnmanaged()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentSalesListArchiveBase
+    {
+        private void ___DeleteUnmanaged()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
     public unsafe partial class CDPersistentSettlementFailures
     {
         private void apsa()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentSetup
+    {
+        private void apsc()
         {
             __DestroyOperatorStatic();
         }
@@ -5237,6 +5715,86 @@ namespace DalbeZa
     public unsafe partial class CDPersistentTotalTransactionCount
     {
         private void apsy()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentTranhead
+    {
+        private void apta()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentTransactionAttachment
+    {
+        private void aptc()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentTransplit
+    {
+        private void apte()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentTranusage
+    {
+        private void aptg()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentUserToolbarState
+    {
+        private void apti()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentVATLedgerRecord
+    {
+        private void aptk()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentVATReturnArchive
+    {
+        private void aptm()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentVATReturnReceipt
+    {
+        private void apto()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentVATVerifySettings
+    {
+        private void aptq()
+        {
+            __DestroyOperatorStatic();
+        }
+    }
+
+    public unsafe partial class CDPersistentVerbResult
+    {
+        private void apts()
         {
             __DestroyOperatorStatic();
         }
@@ -5401,6 +5959,14 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CDValidationError
+    {
+        private void ReleaseNative()
+        {
+            ReleaseNativeInstance();
         }
     }
 
@@ -5626,6 +6192,25 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void ReleaseNative()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class AssetCategoryEnumerator
+    {
+        private void ReleaseNative()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
     }
 
     public unsafe partial class CBAssetCollection
@@ -5639,6 +6224,25 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void ReleaseNative()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class AssetEnumerator
+    {
+        private void ReleaseNative()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -6259,6 +6863,26 @@ namespace DalbeZa
         }
     }
 
+    internal unsafe partial class FundIterator
+    {
+        private void DestructNativeInstance()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class FundTypeIterator
+    {
+        private void DestructNativeInstance()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
     public unsafe partial class IAllocation
     {
         public IAllocation(global::IAllocation* native)
@@ -6293,15 +6917,6 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
-        }
-
-        private void __ConstructorFinalizerExternC()
-        {
-            if (!__ownsNativeInstance)
-                return;
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -7134,6 +7749,16 @@ namespace DalbeZa
         }
     }
 
+    internal unsafe partial class SupplierInfoEnumerator
+    {
+        private void asul()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
     public unsafe partial class CBSipsSupplierInfoCollection
     {
         public CBSipsSupplierInfoCollection(global::CBSipsSupplierInfoCollection* native)
@@ -7145,6 +7770,15 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void asuo()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -7160,6 +7794,33 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void asur()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class SofaCategoryEnumerator
+    {
+        private void asut()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class CBStkcat
+    {
+        private void asuv()
+        {
+            __DestroyOperatorStatic();
+        }
     }
 
     public unsafe partial class CBStkcatCollection
@@ -7174,6 +7835,55 @@ namespace DalbeZa
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
         }
+
+        private void asuy()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class StkcatEnumerator
+    {
+        private void asva()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class StocktranEnumerable
+    {
+        private void asvc()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class StocktranEnumerator
+    {
+        private void asve()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class AllocationEnumerator
+    {
+        private void asvg()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
     }
 
     public unsafe partial class CBStockAllocationCollection
@@ -7187,6 +7897,25 @@ namespace DalbeZa
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
+        }
+
+        private void asvj()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    internal unsafe partial class StockAllocationEnumerator
+    {
+        private void asvl()
+        {
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
         }
     }
 
@@ -7220,6 +7949,14 @@ namespace DalbeZa
             var __ptr = NativePtr;
             NativePtr = null;
             global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+
+    public unsafe partial class TrnFiles
+    {
+        private void ReleaseNative()
+        {
+            __DestroyOperatorStatic();
         }
     }
 
@@ -7526,6 +8263,21 @@ namespace DalbeZa.CloudClientLib
     }
 }
 
+namespace DalbeZa.DynamoClientLib
+{
+    public unsafe partial class EnabledApp
+    {
+        private void ReleaseNative()
+        {
+            if (!__ownsNativeInstance)
+                return;
+            var __ptr = NativePtr;
+            NativePtr = null;
+            global::DalbeZa.Module1.delete((void*) __ptr);
+        }
+    }
+}
+
 namespace DalbeZa.MetaData
 {
     public unsafe partial class CDEnumeration
@@ -7599,15 +8351,15 @@ namespace DalbeZa.MetaData
 
     public unsafe partial class CDPersistentObjectMetaData
     {
-        public CDPersistentObjectMetaData(global::NativeMetaDataRef* native)
+        public CDPersistentObjectMetaData(global::MetaData.CDPersistentObjectMetaData* native)
             : this(native, false)
         {
         }
 
-        public CDPersistentObjectMetaData(global::NativeMetaDataRef* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDPersistentObjectMetaData(global::MetaData.CDPersistentObjectMetaData* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
-            NativePtr = (global::MetaData.CDPersistentObjectMetaData*) native;
+            NativePtr = native;
         }
 
         private void aptx()
@@ -7622,15 +8374,15 @@ namespace DalbeZa.MetaData
 
     public unsafe partial class CDFieldMetaData
     {
-        public CDFieldMetaData(byte* native)
+        public CDFieldMetaData(global::MetaData.CDFieldMetaData* native)
             : this(native, false)
         {
         }
 
-        public CDFieldMetaData(byte* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDFieldMetaData(global::MetaData.CDFieldMetaData* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
-            NativePtr = (global::MetaData.CDFieldMetaData*) native;
+            NativePtr = native;
         }
 
         private void __Dispose()
