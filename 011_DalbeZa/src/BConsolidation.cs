@@ -25,7 +25,7 @@ namespace DalbeZa
             }
             set
             {
-                NativePtr = (global::BConsolidation*) value.ToPointer();
+                NativePtr = (global::BConsolidation*) ((global::System.IntPtr) value).ToPointer();
             }
         }
         

@@ -25,7 +25,7 @@ namespace DalbeZa
             }
             set
             {
-                NativePtr = (global::CBContactHistCollection*) value.ToPointer();
+                NativePtr = (global::CBContactHistCollection*) ((global::System.IntPtr) value).ToPointer();
             }
         }
         

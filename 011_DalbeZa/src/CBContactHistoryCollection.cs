@@ -25,7 +25,7 @@ namespace DalbeZa
             }
             set
             {
-                NativePtr = (global::CBContactHistoryCollection*) value.ToPointer();
+                NativePtr = (global::CBContactHistoryCollection*) ((global::System.IntPtr) value).ToPointer();
             }
         }
         

@@ -24,7 +24,7 @@ namespace DalbeZa
             }
             set
             {
-                NativePtr = (global::CBContactHistoryContactMajorTypeCollection*) value.ToPointer();
+                NativePtr = (global::CBContactHistoryContactMajorTypeCollection*) ((global::System.IntPtr) value).ToPointer();
             }
         }
         
