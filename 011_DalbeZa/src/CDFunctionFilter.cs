@@ -52,8 +52,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// An owned filter is deleted through its virtual destructor, so a derived filter is freed
-        /// whole. The pointer is cleared first, so a second call frees nothing.
+        /// An owned filter is freed whole, whichever derived filter it is. The pointer is cleared
+        /// first, so a second call frees nothing.
         /// </summary>
         protected void ReleaseNative()
         {
@@ -63,7 +63,7 @@ namespace DalbeZa
                 if (ptr != null)
                 {
                     NativePtr = null;
-                    Module1.CDFunctionFilter_Delete(ptr);
+                    Module1.delete((void*) ptr);
                 }
             }
         }
