@@ -63,7 +63,7 @@ namespace DalbeZa
                 if (ptr != null)
                 {
                     NativePtr = null;
-                    Module1.delete((void*) ptr);
+                    global::DalbeZa.Module1.delete((void*) ptr);
                 }
             }
         }

@@ -53,8 +53,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// An owned context is reset and its 12 bytes freed. The pointer is cleared first, so a
-        /// second Dispose, or a derived class that already released the object, frees nothing.
+        /// An owned context is freed from its start, 4 bytes before the kept pointer, whichever
+        /// derived context it is. The pointer is cleared first, so a second Dispose frees nothing.
         /// </summary>
         protected void ReleaseNative()
         {
@@ -65,8 +65,7 @@ namespace DalbeZa
                 {
                     NativePtr = null;
                     global::CDContext* context = (global::CDContext*) ((byte*) ptr - 4);
-                    global::CDContext.Reset(context);
-                    Module1.delete((void*) context, 12u);
+                    global::DalbeZa.Module1.delete((void*) context);
                 }
             }
         }
