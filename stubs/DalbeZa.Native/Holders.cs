@@ -58,7 +58,7 @@ internal unsafe partial class API_BridgeLibrary
     public static ushort CDPersistentInvoiceBase_GetPaymentDueDate(global::CDPersistentInvoiceBase* a0) { return default; }
     public static sbyte CDPersistentInvoiceBase_GetPaymentType(global::CDPersistentInvoiceBase* a0) { return default; }
     public static sbyte CDPersistentInvoiceBase_GetPosted(global::CDPersistentInvoiceBase* a0) { return default; }
-    public static int CDPersistentInvoiceBase_GetPostedStatus(global::CDPersistentInvoiceBase* a0) { return default; }
+    public static global::DalbeZa.nsePostedStatus.ePostedStatus CDPersistentInvoiceBase_GetPostedStatus(global::CDPersistentInvoiceBase* a0) { return default; }
     public static sbyte CDPersistentInvoiceBase_GetPrinted(global::CDPersistentInvoiceBase* a0) { return default; }
     public static ushort CDPersistentInvoiceBase_GetQuoteExpiry(global::CDPersistentInvoiceBase* a0) { return default; }
     public static int CDPersistentInvoiceBase_GetQuoteStatus(global::CDPersistentInvoiceBase* a0) { return default; }
@@ -144,11 +144,11 @@ internal unsafe partial class API_BridgeLibrary
     public static void CDPersistentInvoiceBase_SetUnused3(global::CDPersistentInvoiceBase* a0, short a1) { }
     public static double CDPersistentInvoicePaymentsFailure_GetAmount(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
     public static ushort CDPersistentInvoicePaymentsFailure_GetDate(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
-    public static int CDPersistentInvoicePaymentsFailure_GetFailureState(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
-    public static int CDPersistentInvoicePaymentsFailure_GetFailureType(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
+    public static global::DalbeZa.nseInvoicePaymentFailureState.eInvoicePaymentFailureState CDPersistentInvoicePaymentsFailure_GetFailureState(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
+    public static global::DalbeZa.nseFailureType.eFailureType CDPersistentInvoicePaymentsFailure_GetFailureType(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
     public static global::InvoicePaymentsFailure* CDPersistentInvoicePaymentsFailure_GetStruct(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
     public static uint CDPersistentInvoicePaymentsFailure_GetUniqueID(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
-    public static int CDPersistentInvoicePaymentsFailure_Gettype(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction CDPersistentInvoicePaymentsFailure_Gettype(global::CDPersistentInvoicePaymentsFailure* a0) { return default; }
     public static void CDPersistentInvoicePaymentsFailure_SetAmount(global::CDPersistentInvoicePaymentsFailure* a0, double a1) { }
     public static void CDPersistentInvoicePaymentsFailure_SetDate(global::CDPersistentInvoicePaymentsFailure* a0, ushort a1) { }
     public static void CDPersistentInvoicePaymentsFailure_SetFailureState(global::CDPersistentInvoicePaymentsFailure* a0, global::nseInvoicePaymentFailureState.eInvoicePaymentFailureState a1) { }
@@ -251,20 +251,20 @@ internal unsafe partial class ActWrappers_Functions
     public static void CDPersistentCalendarEventLabel_SetReadOnly(global::CDPersistentCalendarEventLabel* a0, int a1) { }
     public static void CDPersistentCalendarEventLabel_SetUniqueID(global::CDPersistentCalendarEventLabel* a0, uint a1) { }
     public static global::CalendarEventLabel* CDPersistentCalendarEventLabel_StructPtr(global::CDPersistentCalendarEventLabel* a0) { return default; }
-    public static int CDPersistentCalendarEvent_GetAccountType(global::CDPersistentCalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarAccountType.eCalendarAccountType CDPersistentCalendarEvent_GetAccountType(global::CDPersistentCalendarEvent* a0) { return default; }
     public static uint CDPersistentCalendarEvent_GetAccountUserIDOffset(global::CDPersistentCalendarEvent* a0) { return default; }
-    public static int CDPersistentCalendarEvent_GetBusyStatus(global::CDPersistentCalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarEventBusyStatus.eCalendarEventBusyStatus CDPersistentCalendarEvent_GetBusyStatus(global::CDPersistentCalendarEvent* a0) { return default; }
     public static int CDPersistentCalendarEvent_GetCompleted(global::CDPersistentCalendarEvent* a0) { return default; }
     public static double CDPersistentCalendarEvent_GetCreationTime(global::CDPersistentCalendarEvent* a0) { return default; }
     public static double CDPersistentCalendarEvent_GetEndTime(global::CDPersistentCalendarEvent* a0) { return default; }
     public static int CDPersistentCalendarEvent_GetHasReminder(global::CDPersistentCalendarEvent* a0) { return default; }
-    public static int CDPersistentCalendarEvent_GetImportance(global::CDPersistentCalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarEventImportance.eCalendarEventImportance CDPersistentCalendarEvent_GetImportance(global::CDPersistentCalendarEvent* a0) { return default; }
     public static int CDPersistentCalendarEvent_GetIsAllDayEvent(global::CDPersistentCalendarEvent* a0) { return default; }
     public static int CDPersistentCalendarEvent_GetIsDeletedOccurrence(global::CDPersistentCalendarEvent* a0) { return default; }
     public static uint CDPersistentCalendarEvent_GetLabelID(global::CDPersistentCalendarEvent* a0) { return default; }
     public static double CDPersistentCalendarEvent_GetLastModificationTime(global::CDPersistentCalendarEvent* a0) { return default; }
     public static double CDPersistentCalendarEvent_GetNextReminderTime(global::CDPersistentCalendarEvent* a0) { return default; }
-    public static int CDPersistentCalendarEvent_GetOccurrenceType(global::CDPersistentCalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarEventOccurrenceType.eCalendarEventOccurrenceType CDPersistentCalendarEvent_GetOccurrenceType(global::CDPersistentCalendarEvent* a0) { return default; }
     public static double CDPersistentCalendarEvent_GetOriginalEndTime(global::CDPersistentCalendarEvent* a0) { return default; }
     public static double CDPersistentCalendarEvent_GetOriginalStartTime(global::CDPersistentCalendarEvent* a0) { return default; }
     public static uint CDPersistentCalendarEvent_GetRecurrencePatternID(global::CDPersistentCalendarEvent* a0) { return default; }
@@ -356,13 +356,13 @@ internal unsafe partial class Common
 {
     public static void AddSpacePadding(global::CISSubcontractor* a0) { }
     public static void AddSpacePadding(global::CISSubcontractorLegacy* a0) { }
-    public static int GetCISType(global::CISSubcontractorLegacy* a0) { return default; }
-    public static int GetCardType(global::CISSubcontractorLegacy* a0) { return default; }
-    public static int GetCompanyType(global::CISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISPre2007Type.eCISPre2007Type GetCISType(global::CISSubcontractorLegacy* a0) { return default; }
+    public static global::DalbeZa.eCISPre2007CardType.eCISPre2007CardType GetCardType(global::CISSubcontractorLegacy* a0) { return default; }
+    public static global::DalbeZa.eCISCompanyType.eCISCompanyType GetCompanyType(global::CISSubcontractor* a0) { return default; }
     public static sbyte GetInactiveAccount(global::CISSubcontractor* a0) { return default; }
     public static ushort GetLastVerified(global::CISSubcontractor* a0) { return default; }
-    public static int GetNextVerificationAction(global::CISSubcontractor* a0) { return default; }
-    public static int GetPaymentFrequency(global::CISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISVerificationAction.eCISVerificationAction GetNextVerificationAction(global::CISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISPaymentFrequency.eCISPaymentFrequency GetPaymentFrequency(global::CISSubcontractor* a0) { return default; }
     public static int GetPaymentsMadeToThirdParty(global::CISSubcontractor* a0) { return default; }
     public static byte GetReservedElement(global::CISSubcontractor* a0, int a1) { return default; }
     public static int GetReservedElementCount(global::CISSubcontractor* a0) { return default; }
@@ -370,7 +370,7 @@ internal unsafe partial class Common
     public static int GetUseLegalNameInReports(global::CISSubcontractor* a0) { return default; }
     public static ushort GetValidFrom(global::CISSubcontractorLegacy* a0) { return default; }
     public static ushort GetValidTo(global::CISSubcontractorLegacy* a0) { return default; }
-    public static int GetVerificationStatus(global::CISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISVerificationStatus.eCISVerificationStatus GetVerificationStatus(global::CISSubcontractor* a0) { return default; }
     public static void Initialise(global::CISSubcontractor* a0) { }
     public static void Initialise(global::CISSubcontractorLegacy* a0) { }
     public static void RemoveSpacePadding(global::CISSubcontractor* a0) { }
@@ -523,7 +523,7 @@ namespace DalbeZa {
         public static void DalbeZa_CBSalpurBase__ResetPaymentMethodFields(global::CBSalpurBase* a0) { }
         public static void DalbeZa_CBSalpurBase__ResetSipsFieldsAndPaymentMethodFields(global::CBSalpurBase* a0) { }
         public static void DalbeZa_CBSalpurBase__UpdateSIPSStatusIfCriticalFieldChanged(global::CBSalpurBase* a0, global::salpurmap* a1) { }
-        public static int DalbeZa_CLGetOSType() { return default; }
+        public static global::DalbeZa.CLOSType DalbeZa_CLGetOSType() { return default; }
         public static uint DalbeZa_CValidationError__GetValidationRuleNumber(global::CValidationError* a0) { return default; }
         public static bool DalbeZa_CValidationError__IsEmpty(global::CValidationError* a0) { return default; }
         public static void DalbeZa_delete(void* a0, int a1) { }
@@ -650,8 +650,8 @@ internal unsafe partial class InvoicePaymentsFailureExt
     public static void AddSpacePadding(global::InvoicePaymentsFailure* a0) { }
     public static double GetAmount(global::InvoicePaymentsFailure* a0) { return default; }
     public static ushort GetDate(global::InvoicePaymentsFailure* a0) { return default; }
-    public static int GetFailureState(global::InvoicePaymentsFailure* a0) { return default; }
-    public static int GetFailureType(global::InvoicePaymentsFailure* a0) { return default; }
+    public static global::DalbeZa.nseInvoicePaymentFailureState.eInvoicePaymentFailureState GetFailureState(global::InvoicePaymentsFailure* a0) { return default; }
+    public static global::DalbeZa.nseFailureType.eFailureType GetFailureType(global::InvoicePaymentsFailure* a0) { return default; }
     public static uint GetUniqueID(global::InvoicePaymentsFailure* a0) { return default; }
     public static void Initialise(global::InvoicePaymentsFailure* a0) { }
     public static void RemoveSpacePadding(global::InvoicePaymentsFailure* a0) { }
@@ -661,7 +661,7 @@ internal unsafe partial class InvoicePaymentsFailureExt
     public static void SetFailureType(global::InvoicePaymentsFailure* a0, global::nseFailureType.eFailureType a1) { }
     public static void SetType(global::InvoicePaymentsFailure* a0, global::eTransaction.eTransaction a1) { }
     public static void SetUniqueID(global::InvoicePaymentsFailure* a0, uint a1) { }
-    public static int _GetType(global::InvoicePaymentsFailure* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction _GetType(global::InvoicePaymentsFailure* a0) { return default; }
 }
 internal unsafe partial class InvoicePaymentsOutlookMetaDataExt
 {
@@ -694,7 +694,7 @@ internal unsafe partial class InvoicePaymentsProviderForeignSettingExt
 internal unsafe partial class InvoicePaymentsSetupExt
 {
     public static void AddSpacePadding(global::InvoicePaymentsSetup* a0) { }
-    public static int GetInvoicePaymentsState(global::InvoicePaymentsSetup* a0) { return default; }
+    public static global::DalbeZa.nseTokenServiceBasedFeatureState.eTokenServiceBasedFeatureState GetInvoicePaymentsState(global::InvoicePaymentsSetup* a0) { return default; }
     public static double GetLastSyncTime(global::InvoicePaymentsSetup* a0) { return default; }
     public static int GetSyncEnabled(global::InvoicePaymentsSetup* a0) { return default; }
     public static int GetSyncStateEnabled(global::InvoicePaymentsSetup* a0) { return default; }
@@ -831,8 +831,8 @@ internal unsafe partial class NativeMethods
     public static void CDPersistentCISSettings_SetIsSubcontractor(global::CDPersistentCISSettings* a0, short a1) { }
     public static void CDPersistentCISSettings_SetReservedElement(global::CDPersistentCISSettings* a0, byte a1, int a2) { }
     public static void CDPersistentCISSettings_SetStandardRate(global::CDPersistentCISSettings* a0, double a1) { }
-    public static int CDPersistentCISSubcontractorLegacy_GetCISType(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
-    public static int CDPersistentCISSubcontractorLegacy_GetCardType(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
+    public static global::DalbeZa.eCISPre2007Type.eCISPre2007Type CDPersistentCISSubcontractorLegacy_GetCISType(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
+    public static global::DalbeZa.eCISPre2007CardType.eCISPre2007CardType CDPersistentCISSubcontractorLegacy_GetCardType(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
     public static ushort CDPersistentCISSubcontractorLegacy_GetValidFrom(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
     public static ushort CDPersistentCISSubcontractorLegacy_GetValidTo(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
     public static global::CISSubcontractorLegacy* CDPersistentCISSubcontractorLegacy_GetpStruct(global::CDPersistentCISSubcontractorLegacy* a0) { return default; }
@@ -855,21 +855,21 @@ internal unsafe partial class NativeMethods
     public static void CDPersistentCISSubcontractorReturn_SetTotalPaymentsMade(global::CDPersistentCISSubcontractorReturn* a0, double a1) { }
     public static void CDPersistentCISSubcontractorReturn_SetUnmatchedRateIndicator(global::CDPersistentCISSubcontractorReturn* a0, int a1) { }
     public static ushort CDPersistentCISSubcontractorTaxHistory_GetStartDate(global::CDPersistentCISSubcontractorTaxHistory* a0) { return default; }
-    public static int CDPersistentCISSubcontractorTaxHistory_GetTaxTreatment(global::CDPersistentCISSubcontractorTaxHistory* a0) { return default; }
+    public static global::DalbeZa.eCISTaxTreatment.eCISTaxTreatment CDPersistentCISSubcontractorTaxHistory_GetTaxTreatment(global::CDPersistentCISSubcontractorTaxHistory* a0) { return default; }
     public static global::CISSubcontractorTaxHistory* CDPersistentCISSubcontractorTaxHistory_GetpStruct(global::CDPersistentCISSubcontractorTaxHistory* a0) { return default; }
     public static void CDPersistentCISSubcontractorTaxHistory_SetStartDate(global::CDPersistentCISSubcontractorTaxHistory* a0, ushort a1) { }
     public static void CDPersistentCISSubcontractorTaxHistory_SetTaxTreatment(global::CDPersistentCISSubcontractorTaxHistory* a0, global::eCISTaxTreatment.eCISTaxTreatment a1) { }
-    public static int CDPersistentCISSubcontractor_GetCompanyType(global::CDPersistentCISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISCompanyType.eCISCompanyType CDPersistentCISSubcontractor_GetCompanyType(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static sbyte CDPersistentCISSubcontractor_GetInactiveAccount(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static ushort CDPersistentCISSubcontractor_GetLastVerified(global::CDPersistentCISSubcontractor* a0) { return default; }
-    public static int CDPersistentCISSubcontractor_GetNextVerificationAction(global::CDPersistentCISSubcontractor* a0) { return default; }
-    public static int CDPersistentCISSubcontractor_GetPaymentFrequency(global::CDPersistentCISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISVerificationAction.eCISVerificationAction CDPersistentCISSubcontractor_GetNextVerificationAction(global::CDPersistentCISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISPaymentFrequency.eCISPaymentFrequency CDPersistentCISSubcontractor_GetPaymentFrequency(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static int CDPersistentCISSubcontractor_GetPaymentsMadeToThirdParty(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static byte CDPersistentCISSubcontractor_GetReservedElement(global::CDPersistentCISSubcontractor* a0, int a1) { return default; }
     public static int CDPersistentCISSubcontractor_GetReservedElementCount(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static int CDPersistentCISSubcontractor_GetSendStatementsByEmail(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static int CDPersistentCISSubcontractor_GetUseLegalNameInReports(global::CDPersistentCISSubcontractor* a0) { return default; }
-    public static int CDPersistentCISSubcontractor_GetVerificationStatus(global::CDPersistentCISSubcontractor* a0) { return default; }
+    public static global::DalbeZa.eCISVerificationStatus.eCISVerificationStatus CDPersistentCISSubcontractor_GetVerificationStatus(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static global::CISSubcontractor* CDPersistentCISSubcontractor_GetpStruct(global::CDPersistentCISSubcontractor* a0) { return default; }
     public static void CDPersistentCISSubcontractor_SetCompanyType(global::CDPersistentCISSubcontractor* a0, global::eCISCompanyType.eCISCompanyType a1) { }
     public static void CDPersistentCISSubcontractor_SetInactiveAccount(global::CDPersistentCISSubcontractor* a0, sbyte a1) { }
@@ -927,7 +927,7 @@ internal unsafe partial class NativeMethods
     public static int CDPersistentLaunchPadTaskState_GetIsTaskCompleted(global::CDPersistentLaunchPadTaskState* a0) { return default; }
     public static global::LaunchPadTaskState* CDPersistentLaunchPadTaskState_GetpStruct(global::CDPersistentLaunchPadTaskState* a0) { return default; }
     public static void CDPersistentLaunchPadTaskState_SetIsTaskCompleted(global::CDPersistentLaunchPadTaskState* a0, int a1) { }
-    public static int CDPersistentLetterType_GetType(global::CDPersistentLetterType* a0) { return default; }
+    public static global::DalbeZa.eLetterType.eLetterType CDPersistentLetterType_GetType(global::CDPersistentLetterType* a0) { return default; }
     public static uint CDPersistentLetterType_GetUniqueID(global::CDPersistentLetterType* a0) { return default; }
     public static int CDPersistentLetterType_GetUsedForCustomers(global::CDPersistentLetterType* a0) { return default; }
     public static int CDPersistentLetterType_GetUsedForSuppliers(global::CDPersistentLetterType* a0) { return default; }
@@ -938,7 +938,7 @@ internal unsafe partial class NativeMethods
     public static void CDPersistentLetterType_SetUsedForSuppliers(global::CDPersistentLetterType* a0, int a1) { }
     public static global::tagMISCWWWMAP* CDPersistentMISCWWW_GetpStruct(global::CDPersistentMISCWWW* a0) { return default; }
     public static short CDPersistentNom_GetAccStatus(global::CDPersistentNom* a0) { return default; }
-    public static int CDPersistentNom_GetAccountType(global::CDPersistentNom* a0) { return default; }
+    public static global::DalbeZa.eNominalAccount.eNominalAccount CDPersistentNom_GetAccountType(global::CDPersistentNom* a0) { return default; }
     public static int CDPersistentNom_GetAnalysisElementCount(global::CDPersistentNom* a0) { return default; }
     public static double CDPersistentNom_GetBalance(global::CDPersistentNom* a0) { return default; }
     public static double CDPersistentNom_GetBudgetElement(global::CDPersistentNom* a0, int a1) { return default; }
@@ -1082,10 +1082,10 @@ internal unsafe partial class NativeMethods
     public static void Delete(global::MetaData.CDEnumerationStruct* a0, uint a1) { }
     public static void Delete(global::MetaData.CDEnumerationValueStruct* a0, uint a1) { }
     public static void Delete(global::StockTakeImportStruct* a0, uint a1) { }
-    public static void Delete(void* a0, uint a1) { }
-    public static void Delete(global::salpurdetmap* a0, uint a1) { }
-    public static void Delete(global::ITaskMonitorWrapper* a0, uint a1) { }
     public static void Delete(global::WindowModalityRestorer* a0, uint a1) { }
+    public static void Delete(void* a0, uint a1) { }
+    public static void Delete(global::ITaskMonitorWrapper* a0, uint a1) { }
+    public static void Delete(global::salpurdetmap* a0, uint a1) { }
     public static void DestroyRAIITaskMonitor(global::RAIITaskMonitor* a0) { }
     public static ushort GetAccOpened(global::salpurdetmap* a0) { return default; }
     public static short GetAccStatus(global::salpurdetmap* a0) { return default; }
@@ -1151,7 +1151,7 @@ internal unsafe partial class NativeMethods
     public static sbyte GetPasswordCheckSum3(global::salpurdetmap* a0) { return default; }
     public static sbyte GetPasswordCheckSum4(global::salpurdetmap* a0) { return default; }
     public static sbyte GetPasswordCheckSum5(global::salpurdetmap* a0) { return default; }
-    public static int GetPaymentDueFromOption(global::salpurdetmap* a0) { return default; }
+    public static global::DalbeZa.nsePaymentDueFromOptions.ePaymentDueFromOptions GetPaymentDueFromOption(global::salpurdetmap* a0) { return default; }
     public static short GetPaymentDueIn(global::salpurdetmap* a0) { return default; }
     public static uint GetPaymentMethodID(global::salpurdetmap* a0) { return default; }
     public static short GetPriorityTrader(global::salpurdetmap* a0) { return default; }
@@ -1372,7 +1372,7 @@ internal unsafe partial class NativeMethods
     public static int TransplitmapGetTransactionAnalysis4(global::transplitmap* a0) { return default; }
     public static int TransplitmapGetTransactionAnalysis5(global::transplitmap* a0) { return default; }
     public static uint TransplitmapGetTransactionID(global::transplitmap* a0) { return default; }
-    public static int TransplitmapGetType(global::transplitmap* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction TransplitmapGetType(global::transplitmap* a0) { return default; }
     public static uint TransplitmapGetUnique(global::transplitmap* a0) { return default; }
     public static ushort TransplitmapGetVATReconciledDate(global::transplitmap* a0) { return default; }
     public static sbyte TransplitmapGetVatFlag(global::transplitmap* a0) { return default; }
@@ -1577,7 +1577,7 @@ internal unsafe partial class NativeModule
     public static void Delete(void* a0, int a1) { }
     public static sbyte GetAccessFlag(global::tranheadmap* a0) { return default; }
     public static short GetBankChargeIsCustomer(global::tranheadmap* a0) { return default; }
-    public static int GetBankFeedMatched(global::tranheadmap* a0) { return default; }
+    public static global::DalbeZa.nseTransactionMatchState.eTransactionMatchState GetBankFeedMatched(global::tranheadmap* a0) { return default; }
     public static uint GetBankReconciliationID(global::tranheadmap* a0) { return default; }
     public static ushort GetCFForecastDate(global::tranheadmap* a0) { return default; }
     public static short GetCFIncluded(global::tranheadmap* a0) { return default; }
@@ -1640,7 +1640,7 @@ internal unsafe partial class NativeModule
     public static short GetSettDiscountDays(global::tranheadmap* a0) { return default; }
     public static double GetSettDiscountRate(global::tranheadmap* a0) { return default; }
     public static double GetTax(global::tranheadmap* a0) { return default; }
-    public static int GetType(global::tranheadmap* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction GetType(global::tranheadmap* a0) { return default; }
     public static uint GetUnique(global::tranheadmap* a0) { return default; }
     public static sbyte GetVatFlag(global::tranheadmap* a0) { return default; }
     public static void Initialise(global::tranheadmap* a0) { }
@@ -1798,12 +1798,12 @@ internal unsafe partial class __Internal
     public static void AddSpacePadding(global::contacthistmap* a0) { }
     public static void AddSpacePadding(global::contactHistory* a0) { }
     public static void AddSpacePadding(global::ContactHistoryContactMajorType* a0) { }
+    public static void AddSpacePadding(global::tagRounder* a0) { }
+    public static void AddSpacePadding(global::RTDSummary* a0) { }
     public static void AddSpacePadding(global::SagePayEMailMap* a0) { }
     public static void AddSpacePadding(global::SalesListArchiveBase* a0) { }
     public static void AddSpacePadding(global::reportsmap* a0) { }
-    public static void AddSpacePadding(global::tagRounder* a0) { }
     public static void AddSpacePadding(global::reportssetup* a0) { }
-    public static void AddSpacePadding(global::RTDSummary* a0) { }
     public static bool AdjustFutureRevaluations(global::CBTranhead* a0) { return default; }
     public static int AllocatedInvoice(global::CBTranhead* a0) { return default; }
     public static void ByPassErrorChecking(global::CBTranhead* a0, bool a1) { }
@@ -1811,12 +1811,12 @@ internal unsafe partial class __Internal
     public static bool CanDeleteJournal(global::CBTranhead* a0) { return default; }
     public static bool CanTransactionHaveBankCode(global::CBTranhead* a0) { return default; }
     public static bool CanTransactionHaveDueDate(global::CBTranhead* a0) { return default; }
-    public static int CanUnallocate(global::CBTranhead* a0) { return default; }
+    public static global::DalbeZa.UnallocateError CanUnallocate(global::CBTranhead* a0) { return default; }
     public static int CheckAllocationLinks(global::CBTranhead* a0) { return default; }
     public static int CheckCISSplits(global::CBTranhead* a0) { return default; }
     public static void Close(global::TrnFiles* a0) { }
     public static void Delete(global::System.IntPtr a0, uint a1) { }
-    public static bool Delete(int a0) { return default; }
+    public static bool Delete(global::DalbeZa.NativePageSet* a0) { return default; }
     public static bool DeleteJournal(global::CBTranhead* a0, bool a1) { return default; }
     public static bool DeleteRevaulation(global::CBTranhead* a0) { return default; }
     public static int GetAddressElementCount(global::contactHistory* a0) { return default; }
@@ -1873,8 +1873,8 @@ internal unsafe partial class __Internal
     public static uint GetOutcome(global::contactHistory* a0) { return default; }
     public static double GetOutstanding(global::CBTranhead* a0) { return default; }
     public static double GetOutstandingToPay(global::CBTranhead* a0) { return default; }
-    public static uint GetPageSize(int a0) { return default; }
-    public static uint GetPageStart(int a0) { return default; }
+    public static uint GetPageSize(global::DalbeZa.NativePageSet* a0) { return default; }
+    public static uint GetPageStart(global::DalbeZa.NativePageSet* a0) { return default; }
     public static double GetPaidNet(global::System.IntPtr a0) { return default; }
     public static double GetPaidTax(global::System.IntPtr a0) { return default; }
     public static ushort GetPayByDate(global::System.IntPtr a0) { return default; }
@@ -1904,7 +1904,7 @@ internal unsafe partial class __Internal
     public static uint GetTransactionID(global::CBTranhead* a0) { return default; }
     public static sbyte GetType(global::contactdateindexmap* a0) { return default; }
     public static sbyte GetType(global::contacthistmap* a0) { return default; }
-    public static int GetType(global::ContactHistoryContactMajorType* a0) { return default; }
+    public static global::DalbeZa.eContactHistoryMajorContactType.eContactHistoryMajorContactType GetType(global::ContactHistoryContactMajorType* a0) { return default; }
     public static uint GetUniqueID(global::contactHistory* a0) { return default; }
     public static uint GetUniqueID(global::ContactHistoryContactMajorType* a0) { return default; }
     public static uint GetUniqueID(global::SalesListArchiveBase* a0) { return default; }
@@ -1922,12 +1922,12 @@ internal unsafe partial class __Internal
     public static void Initialise(global::contacthistmap* a0) { }
     public static void Initialise(global::contactHistory* a0) { }
     public static void Initialise(global::ContactHistoryContactMajorType* a0) { }
+    public static void Initialise(global::tagRounder* a0) { }
+    public static void Initialise(global::RTDSummary* a0) { }
     public static void Initialise(global::SagePayEMailMap* a0) { }
     public static void Initialise(global::SalesListArchiveBase* a0) { }
     public static void Initialise(global::reportsmap* a0) { }
-    public static void Initialise(global::tagRounder* a0) { }
     public static void Initialise(global::reportssetup* a0) { }
-    public static void Initialise(global::RTDSummary* a0) { }
     public static bool IsBankReconcilableTransaction(global::CBTranhead* a0) { return default; }
     public static bool IsBaseCurrency(global::CBTranhead* a0) { return default; }
     public static bool IsCISLinkedTransaction(global::CBTranhead* a0) { return default; }
@@ -1955,12 +1955,12 @@ internal unsafe partial class __Internal
     public static void RemoveSpacePadding(global::contacthistmap* a0) { }
     public static void RemoveSpacePadding(global::contactHistory* a0) { }
     public static void RemoveSpacePadding(global::ContactHistoryContactMajorType* a0) { }
+    public static void RemoveSpacePadding(global::tagRounder* a0) { }
+    public static void RemoveSpacePadding(global::RTDSummary* a0) { }
     public static void RemoveSpacePadding(global::SagePayEMailMap* a0) { }
     public static void RemoveSpacePadding(global::SalesListArchiveBase* a0) { }
     public static void RemoveSpacePadding(global::reportsmap* a0) { }
-    public static void RemoveSpacePadding(global::tagRounder* a0) { }
     public static void RemoveSpacePadding(global::reportssetup* a0) { }
-    public static void RemoveSpacePadding(global::RTDSummary* a0) { }
     public static bool SaveChildSplits(global::CBTranhead* a0) { return default; }
     public static void SetAdjustment(global::RTDSummary* a0, double a1) { }
     public static void SetAllSplitsBuckets(global::CBTranhead* a0, global::tranheadmap* a1, int a2) { }
@@ -1994,7 +1994,7 @@ internal unsafe partial class __Internal
     public static void SetFollowUpTime(global::contactHistory* a0, double a1) { }
     public static void SetHasExternalLink(global::contactHistory* a0, short a1) { }
     public static void SetIncludeBanner(global::reportssetup* a0, short a1) { }
-    public static void SetIndexHint(int a0, uint a1) { }
+    public static void SetIndexHint(global::DalbeZa.NativePageSet* a0, uint a1) { }
     public static void SetInvoice(global::RTDSummary* a0, double a1) { }
     public static void SetInvoiced(global::contactHistory* a0, short a1) { }
     public static void SetIsUploadToOneDrive(global::reportsmap* a0, int a1) { }
@@ -2010,8 +2010,8 @@ internal unsafe partial class __Internal
     public static void SetOldTax(global::System.IntPtr a0, double a1) { }
     public static void SetOnHold(global::System.IntPtr a0, int a1) { }
     public static void SetOutcome(global::contactHistory* a0, uint a1) { }
-    public static void SetPageSize(int a0, uint a1) { }
-    public static void SetPageStart(int a0, uint a1) { }
+    public static void SetPageSize(global::DalbeZa.NativePageSet* a0, uint a1) { }
+    public static void SetPageStart(global::DalbeZa.NativePageSet* a0, uint a1) { }
     public static void SetPaidNet(global::System.IntPtr a0, double a1) { }
     public static void SetPaidTax(global::System.IntPtr a0, double a1) { }
     public static void SetPayByDate(global::System.IntPtr a0, ushort a1) { }
@@ -2054,7 +2054,7 @@ internal unsafe partial class __Internal
     public static bool UnallocateSingleUsage(global::CBTranhead* a0, uint a1) { return default; }
     public static bool UnloadSplits(global::CBTranhead* a0) { return default; }
     public static int UnwindAllUsages(global::CBTranhead* a0) { return default; }
-    public static void UpdateProgressOnMoveNext(int a0, bool a1) { }
+    public static void UpdateProgressOnMoveNext(global::DalbeZa.NativePageSet* a0, bool a1) { }
     public static bool WasPostedAndReconciledByBankFeedsRule(global::CBTranhead* a0) { return default; }
     public static bool WasPostedByBankFeedsRule(global::CBTranhead* a0) { return default; }
     public static void __delete(void* a0, uint a1) { NativeHeap.Delete(a0); }

@@ -12,26 +12,26 @@ internal unsafe partial class Module1
     public static int AccessRights(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int AccountantsLink(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int AccountsManagementConsole(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
+    public static void AddSpacePadding(global::SofaCategory* a0) { }
     public static void AddSpacePadding(global::accessmap* a0) { }
     public static void AddSpacePadding(global::stockmap* a0) { }
     public static void AddSpacePadding(global::overdrivesetup* a0) { }
     public static void AddSpacePadding(global::PaymentMethod* a0) { }
     public static void AddSpacePadding(global::period* a0) { }
+    public static void AddSpacePadding(global::tagOrderDefaults* a0) { }
     public static void AddSpacePadding(global::plcriteria* a0) { }
     public static void AddSpacePadding(global::popcriteria* a0) { }
-    public static void AddSpacePadding(global::salessetup* a0) { }
-    public static void AddSpacePadding(global::tagOrderDefaults* a0) { }
     public static void AddSpacePadding(global::VersionNumberParts* a0) { }
-    public static void AddSpacePadding(global::slcriteria* a0) { }
-    public static void AddSpacePadding(global::SofaCategory* a0) { }
     public static void AddSpacePadding(global::stockdetails* a0) { }
     public static void AddSpacePadding(global::stocklabels* a0) { }
     public static void AddSpacePadding(global::stockpostmap* a0) { }
     public static void AddSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
     public static void AddSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
+    public static void AddSpacePadding(global::salessetup* a0) { }
+    public static void AddSpacePadding(global::slcriteria* a0) { }
     public static void AddYearsToDateTime(global::datemap* a0, uint a1) { }
     public static void AuthServiceSetup_AddSpacePadding(global::AuthServiceSetup* a0) { }
-    public static int AuthServiceSetup_GetCredentialsOrigin(global::AuthServiceSetup* a0) { return default; }
+    public static global::DalbeZa.nseAuthServiceCredentialsOrigin.eAuthServiceCredentialsOrigin AuthServiceSetup_GetCredentialsOrigin(global::AuthServiceSetup* a0) { return default; }
     public static int AuthServiceSetup_GetHasPatchedCRMValue(global::AuthServiceSetup* a0) { return default; }
     public static void AuthServiceSetup_Initialise(global::AuthServiceSetup* a0) { }
     public static void AuthServiceSetup_RemoveSpacePadding(global::AuthServiceSetup* a0) { }
@@ -125,7 +125,7 @@ internal unsafe partial class Module1
     public static void CBCISSubcontractorReturnTransaction_SetDate(global::CBCISSubcontractorReturnTransaction* a0, ushort a1) { }
     public static void CBCISSubcontractorReturnTransaction_SetTransactionID(global::CBCISSubcontractorReturnTransaction* a0, uint a1) { }
     public static void CBCISSubcontractorReturnTransaction_SetType(global::CBCISSubcontractorReturnTransaction* a0, global::eTransaction.eTransaction a1) { }
-    public static int CBCISSubcontractorReturnTransaction__GetType(global::CBCISSubcontractorReturnTransaction* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction CBCISSubcontractorReturnTransaction__GetType(global::CBCISSubcontractorReturnTransaction* a0) { return default; }
     public static bool CBCISSubcontractorTaxHistoryCollection_Delete(global::NativeTaxHistoryCollection* a0) { return default; }
     public static uint CBCISSubcontractorTaxHistoryCollection_GetPageSize(global::NativeTaxHistoryCollection* a0) { return default; }
     public static uint CBCISSubcontractorTaxHistoryCollection_GetPageStart(global::NativeTaxHistoryCollection* a0) { return default; }
@@ -189,6 +189,7 @@ internal unsafe partial class Module1
     public static bool CBSupplier_IsSubcontractor(global::CBSupplier* a0) { return default; }
     public static bool CBSupplier_IsValidToSubmitToSips(global::CBSupplier* a0, global::CDValidationErrors* a1) { return default; }
     public static bool CBSupplier_UpdateTradeContactAddressRecord(global::CBSupplier* a0) { return default; }
+    public static void CDFunctionFilter_Delete(global::CDFunctionFilter* a0) { }
     public static global::DISPUTEREASON* CDPersistentDISPUTEREASON__GetpStruct_withSigabort(global::CDPersistentDISPUTEREASON* a0) { return default; }
     public static double CDPersistentDepreciation__GetBalance_withSigabort(global::CDPersistentDepreciation* a0) { return default; }
     public static ushort CDPersistentDepreciation__GetDate_withSigabort(global::CDPersistentDepreciation* a0) { return default; }
@@ -385,7 +386,7 @@ internal unsafe partial class Module1
     public static int ChangePassword(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int ChangeSystemDate(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static void ChartPrimaryCategory_AddSpacePadding(global::ChartPrimaryCategory* a0) { }
-    public static int ChartPrimaryCategory_GetRefn(global::ChartPrimaryCategory* a0) { return default; }
+    public static global::DalbeZa.eChartPrimaryCategories.eChartPrimaryCategories ChartPrimaryCategory_GetRefn(global::ChartPrimaryCategory* a0) { return default; }
     public static void ChartPrimaryCategory_Initialise(global::ChartPrimaryCategory* a0) { }
     public static void ChartPrimaryCategory_RemoveSpacePadding(global::ChartPrimaryCategory* a0) { }
     public static void ChartPrimaryCategory_SetRefn(global::ChartPrimaryCategory* a0, global::eChartPrimaryCategories.eChartPrimaryCategories a1) { }
@@ -419,7 +420,7 @@ internal unsafe partial class Module1
     public static int CustomerWizard(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int Cut(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int CutRow(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
-    public static global::DContextCommandHandler* DContextCommandHandler_ctor(global::DContextCommandHandler* a0, int a1) { return default; }
+    public static global::DContextCommandHandler* DContextCommandHandler_ctor(global::DContextCommandHandler* a0, global::DDataContext* a1) { return default; }
     public static void DISPUTEREASON_AddSpacePadding(global::DISPUTEREASON* a0) { }
     public static void DISPUTEREASON_Initialise(global::DISPUTEREASON* a0) { }
     public static void DISPUTEREASON_RemoveSpacePadding(global::DISPUTEREASON* a0) { }
@@ -430,7 +431,7 @@ internal unsafe partial class Module1
     public static short DalbeZa_CustomAlert_GetIsActive(global::CustomAlert* a0) { return default; }
     public static byte DalbeZa_CustomAlert_GetReservedElement(global::CustomAlert* a0, int a1) { return default; }
     public static int DalbeZa_CustomAlert_GetReservedElementCount(global::CustomAlert* a0) { return default; }
-    public static int DalbeZa_CustomAlert_GetType(global::CustomAlert* a0) { return default; }
+    public static global::DalbeZa.nseCustomAlertType.eCustomAlertType DalbeZa_CustomAlert_GetType(global::CustomAlert* a0) { return default; }
     public static uint DalbeZa_CustomAlert_GetUniqueID(global::CustomAlert* a0) { return default; }
     public static void DalbeZa_CustomAlert_Initialise(global::CustomAlert* a0) { }
     public static void DalbeZa_CustomAlert_RemoveSpacePadding(global::CustomAlert* a0) { }
@@ -587,9 +588,9 @@ internal unsafe partial class Module1
     public static ushort DateNumberFromComponents(global::datemap* a0) { return default; }
     public static void DateNumberToComponents(ushort a0, global::datemap* a1) { }
     public static ushort DateNumberToMonth(ushort a0) { return default; }
-    public static bool Delete(global::NativeContactHistCollection* a0) { return default; }
     public static bool Delete(global::NativeContactHistoryCollection* a0) { return default; }
     public static bool Delete(global::NativeContactMajorTypeCollection* a0) { return default; }
+    public static bool Delete(global::NativeContactHistCollection* a0) { return default; }
     public static bool Delete(global::NativeCollectionBase* a0) { return default; }
     public static int DeleteCompany(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int DemoData(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
@@ -598,7 +599,7 @@ internal unsafe partial class Module1
     public static void DestructBConsolidation(global::BConsolidation* a0) { }
     public static void DirectWriteOptions_AddSpacePadding(global::DirectWriteOptions* a0) { }
     public static int DirectWriteOptions_GetFlushFilesEnabled(global::DirectWriteOptions* a0) { return default; }
-    public static int DirectWriteOptions_GetLevel(global::DirectWriteOptions* a0) { return default; }
+    public static global::DalbeZa.eDirectWriteLevel.eDirectWriteLevel DirectWriteOptions_GetLevel(global::DirectWriteOptions* a0) { return default; }
     public static uint DirectWriteOptions_GetThrottleDataThreshold(global::DirectWriteOptions* a0) { return default; }
     public static uint DirectWriteOptions_GetThrottleDelay(global::DirectWriteOptions* a0) { return default; }
     public static int DirectWriteOptions_GetThrottleEnabled(global::DirectWriteOptions* a0) { return default; }
@@ -655,8 +656,8 @@ internal unsafe partial class Module1
     public static int ESubUpdateCheck(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static void ESubmissionSettings_AddSpacePadding(global::ESubmissionSettings* a0) { }
     public static int ESubmissionSettings_GetEnabled(global::ESubmissionSettings* a0) { return default; }
-    public static int ESubmissionSettings_GetSenderType(global::ESubmissionSettings* a0) { return default; }
-    public static int ESubmissionSettings_GetSubmissionFamily(global::ESubmissionSettings* a0) { return default; }
+    public static global::DalbeZa.eESubmissionSenderType.eESubmissionSenderType ESubmissionSettings_GetSenderType(global::ESubmissionSettings* a0) { return default; }
+    public static global::DalbeZa.eESubmissionFamily.eESubmissionFamily ESubmissionSettings_GetSubmissionFamily(global::ESubmissionSettings* a0) { return default; }
     public static int ESubmissionSettings_GetSubmitAsAgent(global::ESubmissionSettings* a0) { return default; }
     public static void ESubmissionSettings_Initialise(global::ESubmissionSettings* a0) { }
     public static global::ESubmissionContactDetails* ESubmissionSettings_RefContactDetails(global::ESubmissionSettings* a0) { return default; }
@@ -669,6 +670,489 @@ internal unsafe partial class Module1
     public static int EditCouriers(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int EnableCISModule(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static void EnableShowConnectedCloudSettingCommand(global::CBConnectedCloud* a0, bool a1) { }
+    public static global::NativeBankStatementLineEnumerator* EnumerableGetEnumerator(global::NativeBankStatementLineEnumerable* a0) { return default; }
+    public static global::NativeCBChartPrimaryCategoryEnumerator* EnumerableGetEnumerator(global::NativeCBChartPrimaryCategoryEnumerable* a0) { return default; }
+    public static global::ChartSecondaryCategoryEnumeratorNative* EnumerableGetEnumerator(global::NativeCBChartSecondaryCategoryEnumerable* a0) { return default; }
+    public static global::NativeEnumeratorHandle* EnumerableGetEnumerator(global::CDFieldMetaDataNative* a0) { return default; }
+    public static global::NativeIndexFieldEnumeratorHandle* EnumerableGetEnumerator(global::NativeIndexFieldCollectionHandle* a0) { return default; }
+    public static global::NativeContactHistoryEnumerator* EnumerableGetEnumerator(global::brt* a0) { return default; }
+    public static global::CustomerDelAddEnumeratorNative* EnumerableGetEnumerator(global::brv* a0) { return default; }
+    public static global::bsb* EnumerableGetEnumerator(global::brx* a0) { return default; }
+    public static global::NativeEnumerationEnumerator* EnumerableGetEnumerator(global::NativeEnumerationEnumerable* a0) { return default; }
+    public static global::NativeFlatFileEnumerator* EnumerableGetEnumerator(global::NativeFlatFileEnumerable* a0) { return default; }
+    public static global::NativeIndexEnumerator* EnumerableGetEnumerator(global::NativeIndexEnumerable* a0) { return default; }
+    public static global::InvoiceItemEnumeratorNative* EnumerableGetEnumerator(global::InvoiceItemEnumerableNative* a0) { return default; }
+    public static global::NomEnumeratorNative* EnumerableGetEnumerator(global::NomEnumerableNative* a0) { return default; }
+    public static global::NativePersistentObjectEnumerator2* EnumerableGetEnumerator(global::NativePersistentObjectEnumerable* a0) { return default; }
+    public static global::NativePersistentObjectEnumerator* EnumerableGetEnumerator(global::NativePersistentObjectEnumerable2* a0) { return default; }
+    public static global::NativeProjectRecordIterator* EnumerableGetEnumerator(global::bzu* a0) { return default; }
+    public static global::PurchaseOrderItemEnumeratorNative* EnumerableGetEnumerator(global::PurchaseOrderItemEnumerableNative* a0) { return default; }
+    public static global::CBSalesOrderItemCollectionEnumerator* EnumerableGetEnumerator(global::CBSalesOrderItemCollectionEnumerable* a0) { return default; }
+    public static global::NativeSipsPaymentEnumerator* EnumerableGetEnumerator(global::NativeSipsPaymentEnumerable* a0) { return default; }
+    public static global::SupplierInfoNative* EnumerableGetEnumerator(global::NativeSipsSupplierInfoEnumerable* a0) { return default; }
+    public static global::StocktranNative* EnumerableGetEnumerator(global::StocktranCollectionNative* a0) { return default; }
+    public static global::bsa* EnumerableGetEnumerator(global::bry* a0) { return default; }
+    public static global::aqk* EnumerableGetEnumerator(global::aqi* a0) { return default; }
+    public static global::NativeTaxHistoryEnumerator* EnumerableGetEnumerator(global::NativeTaxHistoryEnumerable* a0) { return default; }
+    public static global::NativeTranheadEnumerator* EnumerableGetEnumerator(global::NativeTranheadCollection* a0) { return default; }
+    public static global::NativeTransplitEnumerator* EnumerableGetEnumerator(global::NativeTransplitCollection* a0) { return default; }
+    public static global::NativeEnumerator* EnumerableGetEnumerator(global::NativeEnumerable* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeEnumeratorHandle* a0) { return default; }
+    public static void* EnumeratorCurrent(global::AllocationNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAssetCategoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAssetEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankExchangeRateEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankFeedLineEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BankFeedPostingEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BankRecDifferenceEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BankReconciliationEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BankRemitEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankStatementEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankStatementLineEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankWwwEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBillEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BudgetIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAccrualStatusEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::pb* a0) { return default; }
+    public static void* EnumeratorCurrent(global::pn* a0) { return default; }
+    public static void* EnumeratorCurrent(global::si* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAccessEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAccrualEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCISReturnedTransactionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCISSettingsEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCourierWwwEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCreditRateEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCBChartEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCBChartPrimaryCategoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeControlEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCountryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDeletedRecordsEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDepEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDepreciationEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDirectDebitEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ArchiveEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NarrativeEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::SettingsEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeGoodsDespatchedEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeGoodsReceivedEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeIntraStatRecordEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bdb* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bct* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvitemBaseEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvoiceEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvoicePaymentsFailureEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bcj* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bby* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeLaunchPadTaskStateEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeLetterTypeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeMISCWWWEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePaymentMethodEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePrepaymentEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::PriceEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NamedEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BudgetEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bpf* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bon* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bov* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTotalTransactionCountIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranHeadHistoricalIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranSplitHistoricalEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranUsageHistoricalEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTransactionAttachmentEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranusageEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CDFieldNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeIndexFieldEnumeratorHandle* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CISReturnEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCalendarEventEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCalendarEventLabelEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCalendarEventLocationEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ChartSecondaryCategoryEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeClearAuditTrailEventEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeClearedTransRangeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeColumnSettingEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CommittedCostEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CommunicationAddressEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CompanyDelAddEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeContactHistEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeContactHistoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeContactMajorTypeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::apo* a0) { return default; }
+    public static void* EnumeratorCurrent(global::apy* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CreditWwwEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CurrencyEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CustomAlertEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CustomerDelAddEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CustomerEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bsb* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDisputeReasonEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDocLinkContactHistoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDocLinkInvOrderEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDocumentLinkEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeEnumerationEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeFlatFileEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::FundIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::FundTypeIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeIndexEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::InvoiceItemEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeLegacySubcontractorEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NomEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeOpeningBalanceReversalEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePersistentObjectEnumerator2* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePersistentObjectEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeProjectOnlyTransactionIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeProjectRecordIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeProjectRelationshipIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ProjectResourceNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ProjectRevenueCodeNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ProjectStatusNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ProtxPaymentEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::PurchaseOrderEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::PurchaseOrderItemEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePurchaseOrderRecurEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::PurchaseOrderRecurItemEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeQueueEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeRecurrencePatternEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeRecurringEntryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeRemittanceEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CBSagePayEMailMapCollectionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CBSalesOrderCollectionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CBSalesOrderItemCollectionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bra* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bqu* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSettlementFailuresEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSetupEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSipsPaymentEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::SofaCategoryNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::uh* a0) { return default; }
+    public static void* EnumeratorCurrent(global::StkcatNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::StockAllocationNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeStockIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::StocktranNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSubcontractorEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSubcontractorReturnEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bsa* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSupplierIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::SupplierInfoNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTableMetadataIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::aqk* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTaxHistoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeToDoIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranheadEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTransplitEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::cft* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::cfw* a0) { return default; }
+    public static void* EnumeratorCurrent(global::cfz* a0) { return default; }
+    public static void* EnumeratorCurrent(global::cgc* a0) { return default; }
+    public static void* EnumeratorCurrent(global::cgf* a0) { return default; }
+    public static void* EnumeratorCurrent(global::cgi* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeEnumeratorHandle* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::AllocationNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAssetCategoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAssetEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankExchangeRateEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankFeedLineEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BankFeedPostingEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BankRecDifferenceEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BankReconciliationEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BankRemitEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankStatementEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankStatementLineEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankWwwEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBillEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BudgetIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAccrualStatusEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::pb* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::pn* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::si* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAccessEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAccrualEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCISReturnedTransactionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCISSettingsEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCourierWwwEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCreditRateEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCBChartEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCBChartPrimaryCategoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeControlEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCountryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDeletedRecordsEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDepEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDepreciationEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDirectDebitEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ArchiveEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NarrativeEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::SettingsEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeGoodsDespatchedEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeGoodsReceivedEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeIntraStatRecordEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bdb* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bct* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvitemBaseEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvoiceEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvoicePaymentsFailureEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bcj* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bby* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeLaunchPadTaskStateEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeLetterTypeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeMISCWWWEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePaymentMethodEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePrepaymentEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::PriceEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NamedEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BudgetEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bpf* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bon* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bov* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTotalTransactionCountIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranHeadHistoricalIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranSplitHistoricalEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranUsageHistoricalEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTransactionAttachmentEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranusageEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CDFieldNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeIndexFieldEnumeratorHandle* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CISReturnEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCalendarEventEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCalendarEventLabelEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCalendarEventLocationEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ChartSecondaryCategoryEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeClearAuditTrailEventEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeClearedTransRangeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeColumnSettingEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CommittedCostEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CommunicationAddressEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CompanyDelAddEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeContactHistEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeContactHistoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeContactMajorTypeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::apo* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::apy* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CreditWwwEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CurrencyEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CustomAlertEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CustomerDelAddEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CustomerEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bsb* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDisputeReasonEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDocLinkContactHistoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDocLinkInvOrderEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDocumentLinkEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeEnumerationEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeFlatFileEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::FundIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::FundTypeIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeIndexEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::InvoiceItemEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeLegacySubcontractorEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NomEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeOpeningBalanceReversalEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePersistentObjectEnumerator2* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePersistentObjectEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeProjectOnlyTransactionIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeProjectRecordIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeProjectRelationshipIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ProjectResourceNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ProjectRevenueCodeNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ProjectStatusNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ProtxPaymentEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::PurchaseOrderEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::PurchaseOrderItemEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePurchaseOrderRecurEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::PurchaseOrderRecurItemEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeQueueEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeRecurrencePatternEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeRecurringEntryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeRemittanceEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CBSagePayEMailMapCollectionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CBSalesOrderCollectionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CBSalesOrderItemCollectionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bra* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bqu* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSettlementFailuresEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSetupEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSipsPaymentEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::SofaCategoryNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::uh* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::StkcatNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::StockAllocationNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeStockIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::StocktranNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSubcontractorEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSubcontractorReturnEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bsa* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSupplierIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::SupplierInfoNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTableMetadataIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::aqk* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTaxHistoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeToDoIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranheadEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTransplitEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::cft* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::cfw* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::cfz* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::cgc* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::cgf* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::cgi* a0) { return default; }
+    public static void EnumeratorReset(global::NativeEnumeratorHandle* a0) { }
+    public static void EnumeratorReset(global::AllocationNative* a0) { }
+    public static void EnumeratorReset(global::NativeAssetCategoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeAssetEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankExchangeRateEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankFeedLineEnumerator* a0) { }
+    public static void EnumeratorReset(global::BankFeedPostingEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::BankRecDifferenceEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::BankReconciliationEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::BankRemitEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeBankStatementEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankStatementLineEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankWwwEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBillEnumerator* a0) { }
+    public static void EnumeratorReset(global::BudgetIteratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeAccrualStatusEnumerator* a0) { }
+    public static void EnumeratorReset(global::pb* a0) { }
+    public static void EnumeratorReset(global::pn* a0) { }
+    public static void EnumeratorReset(global::si* a0) { }
+    public static void EnumeratorReset(global::NativeAccessEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeAccrualEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCISReturnedTransactionEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCISSettingsEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCourierWwwEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCreditRateEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCBChartEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCBChartPrimaryCategoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeControlEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCountryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDeletedRecordsEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDepEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDepreciationEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDirectDebitEnumerator* a0) { }
+    public static void EnumeratorReset(global::ArchiveEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NarrativeEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::SettingsEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeGoodsDespatchedEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeGoodsReceivedEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeIntraStatRecordEnumerator* a0) { }
+    public static void EnumeratorReset(global::bdb* a0) { }
+    public static void EnumeratorReset(global::bct* a0) { }
+    public static void EnumeratorReset(global::NativeInvitemBaseEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvoiceEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvoicePaymentsFailureEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { }
+    public static void EnumeratorReset(global::bcj* a0) { }
+    public static void EnumeratorReset(global::bby* a0) { }
+    public static void EnumeratorReset(global::NativeLaunchPadTaskStateEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeLetterTypeEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeMISCWWWEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativePaymentMethodEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativePrepaymentEnumerator* a0) { }
+    public static void EnumeratorReset(global::PriceEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NamedEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::BudgetEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::bpf* a0) { }
+    public static void EnumeratorReset(global::bon* a0) { }
+    public static void EnumeratorReset(global::bov* a0) { }
+    public static void EnumeratorReset(global::NativeTotalTransactionCountIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTranHeadHistoricalIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTranSplitHistoricalEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTranUsageHistoricalEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTransactionAttachmentEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTranusageEnumerator* a0) { }
+    public static void EnumeratorReset(global::CDFieldNative* a0) { }
+    public static void EnumeratorReset(global::NativeIndexFieldEnumeratorHandle* a0) { }
+    public static void EnumeratorReset(global::CISReturnEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeCalendarEventEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCalendarEventLabelEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCalendarEventLocationEnumerator* a0) { }
+    public static void EnumeratorReset(global::ChartSecondaryCategoryEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeClearAuditTrailEventEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeClearedTransRangeEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeColumnSettingEnumerator* a0) { }
+    public static void EnumeratorReset(global::CommittedCostEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::CommunicationAddressEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::CompanyDelAddEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeContactHistEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeContactHistoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeContactMajorTypeEnumerator* a0) { }
+    public static void EnumeratorReset(global::apo* a0) { }
+    public static void EnumeratorReset(global::apy* a0) { }
+    public static void EnumeratorReset(global::CreditWwwEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::CurrencyEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::CustomAlertEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::CustomerDelAddEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::CustomerEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::bsb* a0) { }
+    public static void EnumeratorReset(global::NativeDisputeReasonEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDocLinkContactHistoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDocLinkInvOrderEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDocumentLinkEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeEnumerationEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeFlatFileEnumerator* a0) { }
+    public static void EnumeratorReset(global::FundIteratorNative* a0) { }
+    public static void EnumeratorReset(global::FundTypeIteratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeIndexEnumerator* a0) { }
+    public static void EnumeratorReset(global::InvoiceItemEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeLegacySubcontractorEnumerator* a0) { }
+    public static void EnumeratorReset(global::NomEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeOpeningBalanceReversalEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativePersistentObjectEnumerator2* a0) { }
+    public static void EnumeratorReset(global::NativePersistentObjectEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeProjectOnlyTransactionIterator* a0) { }
+    public static void EnumeratorReset(global::NativeProjectRecordIterator* a0) { }
+    public static void EnumeratorReset(global::NativeProjectRelationshipIterator* a0) { }
+    public static void EnumeratorReset(global::ProjectResourceNative* a0) { }
+    public static void EnumeratorReset(global::ProjectRevenueCodeNative* a0) { }
+    public static void EnumeratorReset(global::ProjectStatusNative* a0) { }
+    public static void EnumeratorReset(global::ProtxPaymentEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::PurchaseOrderEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::PurchaseOrderItemEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativePurchaseOrderRecurEnumerator* a0) { }
+    public static void EnumeratorReset(global::PurchaseOrderRecurItemEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeQueueEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeRecurrencePatternEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeRecurringEntryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeRemittanceEnumerator* a0) { }
+    public static void EnumeratorReset(global::CBSagePayEMailMapCollectionEnumerator* a0) { }
+    public static void EnumeratorReset(global::CBSalesOrderCollectionEnumerator* a0) { }
+    public static void EnumeratorReset(global::CBSalesOrderItemCollectionEnumerator* a0) { }
+    public static void EnumeratorReset(global::bra* a0) { }
+    public static void EnumeratorReset(global::bqu* a0) { }
+    public static void EnumeratorReset(global::NativeSettlementFailuresEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSetupEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSipsPaymentEnumerator* a0) { }
+    public static void EnumeratorReset(global::SofaCategoryNative* a0) { }
+    public static void EnumeratorReset(global::uh* a0) { }
+    public static void EnumeratorReset(global::StkcatNative* a0) { }
+    public static void EnumeratorReset(global::StockAllocationNative* a0) { }
+    public static void EnumeratorReset(global::NativeStockIterator* a0) { }
+    public static void EnumeratorReset(global::StocktranNative* a0) { }
+    public static void EnumeratorReset(global::NativeSubcontractorEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSubcontractorReturnEnumerator* a0) { }
+    public static void EnumeratorReset(global::bsa* a0) { }
+    public static void EnumeratorReset(global::NativeSupplierIterator* a0) { }
+    public static void EnumeratorReset(global::SupplierInfoNative* a0) { }
+    public static void EnumeratorReset(global::NativeTableMetadataIterator* a0) { }
+    public static void EnumeratorReset(global::aqk* a0) { }
+    public static void EnumeratorReset(global::NativeTaxHistoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeToDoIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTranheadEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTransplitEnumerator* a0) { }
+    public static void EnumeratorReset(global::cft* a0) { }
+    public static void EnumeratorReset(global::NativeEnumerator* a0) { }
+    public static void EnumeratorReset(global::cfw* a0) { }
+    public static void EnumeratorReset(global::cfz* a0) { }
+    public static void EnumeratorReset(global::cgc* a0) { }
+    public static void EnumeratorReset(global::cgf* a0) { }
+    public static void EnumeratorReset(global::cgi* a0) { }
     public static int ExecuteMenuOption(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int ExecuteMenuOption(global::DContextCommandHandler* a0, uint a1) { return default; }
     public static int ExecuteMenuOptionEx(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2, int a3) { return default; }
@@ -681,7 +1165,7 @@ internal unsafe partial class Module1
     public static uint FinancialBudgetmap_GetAnalysis(global::FinancialBudgetmap* a0) { return default; }
     public static double FinancialBudgetmap_GetBudget(global::FinancialBudgetmap* a0) { return default; }
     public static double FinancialBudgetmap_GetClearedActual(global::FinancialBudgetmap* a0) { return default; }
-    public static int FinancialBudgetmap_GetNomCatRefn(global::FinancialBudgetmap* a0) { return default; }
+    public static global::DalbeZa.eChartPrimaryCategories.eChartPrimaryCategories FinancialBudgetmap_GetNomCatRefn(global::FinancialBudgetmap* a0) { return default; }
     public static short FinancialBudgetmap_GetPeriod(global::FinancialBudgetmap* a0) { return default; }
     public static short FinancialBudgetmap_GetYear(global::FinancialBudgetmap* a0) { return default; }
     public static void FinancialBudgetmap_Initialise(global::FinancialBudgetmap* a0) { }
@@ -854,13 +1338,13 @@ internal unsafe partial class Module1
     public static int GetOnline(global::PaymentMethod* a0) { return default; }
     public static double GetOutstandingToBill(global::CDPersistentProjectRecord* a0) { return default; }
     public static int GetOverdriveEnabled(global::overdrivesetup* a0) { return default; }
-    public static uint GetPageSize(global::NativeContactHistCollection* a0) { return default; }
     public static uint GetPageSize(global::NativeContactHistoryCollection* a0) { return default; }
     public static uint GetPageSize(global::NativeContactMajorTypeCollection* a0) { return default; }
+    public static uint GetPageSize(global::NativeContactHistCollection* a0) { return default; }
     public static uint GetPageSize(global::NativeCollectionBase* a0) { return default; }
-    public static uint GetPageStart(global::NativeContactHistCollection* a0) { return default; }
     public static uint GetPageStart(global::NativeContactHistoryCollection* a0) { return default; }
     public static uint GetPageStart(global::NativeContactMajorTypeCollection* a0) { return default; }
+    public static uint GetPageStart(global::NativeContactHistCollection* a0) { return default; }
     public static uint GetPageStart(global::NativeCollectionBase* a0) { return default; }
     public static uint GetParentID(global::CDPersistentProjectRecord* a0) { return default; }
     public static short GetPasswordNotRequired(global::accessmap* a0) { return default; }
@@ -942,7 +1426,6 @@ internal unsafe partial class Module1
     public static short GetVersionNumberMajor(global::VersionNumberParts* a0) { return default; }
     public static short GetVersionNumberMinor(global::VersionNumberParts* a0) { return default; }
     public static short GetbTerms(global::salessetup* a0) { return default; }
-    public static global::ProjectRelationship* GetpStruct(global::CDPersistentProjectRelationship* a0) { return default; }
     public static global::prepaymap* GetpStruct(global::CDPersistentPrepayBase* a0) { return default; }
     public static global::tagPRICEMAP* GetpStruct(global::CDPersistentPrice* a0) { return default; }
     public static global::tagPRICELISTSMAP* GetpStruct(global::CDPersistentPriceListNamed* a0) { return default; }
@@ -951,25 +1434,26 @@ internal unsafe partial class Module1
     public static global::projectCostType* GetpStruct(global::CDPersistentProjectCostType* a0) { return default; }
     public static global::projectOnlyTransaction* GetpStruct(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static global::projectRecord* GetpStruct(global::CDPersistentProjectRecord* a0) { return default; }
+    public static global::ProjectRelationship* GetpStruct(global::CDPersistentProjectRelationship* a0) { return default; }
     public static int GlobalChanges(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int HandleOpenWindows(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
+    public static void Initialise(global::SofaCategory* a0) { }
     public static void Initialise(global::accessmap* a0) { }
     public static void Initialise(global::stockmap* a0) { }
     public static void Initialise(global::overdrivesetup* a0) { }
     public static void Initialise(global::PaymentMethod* a0) { }
     public static void Initialise(global::period* a0) { }
+    public static void Initialise(global::tagOrderDefaults* a0) { }
     public static void Initialise(global::plcriteria* a0) { }
     public static void Initialise(global::popcriteria* a0) { }
-    public static void Initialise(global::salessetup* a0) { }
-    public static void Initialise(global::tagOrderDefaults* a0) { }
     public static void Initialise(global::VersionNumberParts* a0) { }
-    public static void Initialise(global::slcriteria* a0) { }
-    public static void Initialise(global::SofaCategory* a0) { }
     public static void Initialise(global::stockdetails* a0) { }
     public static void Initialise(global::stocklabels* a0) { }
     public static void Initialise(global::stockpostmap* a0) { }
     public static void Initialise(global::tagSTOCKRETURNFILLMAP* a0) { }
     public static void Initialise(global::tagSTOCKSELECTMAP* a0) { }
+    public static void Initialise(global::salessetup* a0) { }
+    public static void Initialise(global::slcriteria* a0) { }
     public static int InsertRow(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static double InvitemBase_GetAddDiscountPerc(global::CDPersistentInvitemBase* a0) { return default; }
     public static double InvitemBase_GetBaseFullNet(global::CDPersistentInvitemBase* a0) { return default; }
@@ -1203,8 +1687,8 @@ internal unsafe partial class Module1
     public static double ProtxPayment_GetAmount(global::ProtxPayment* a0) { return default; }
     public static double ProtxPayment_GetAmountOutstanding(global::ProtxPayment* a0) { return default; }
     public static ushort ProtxPayment_GetPaymentDate(global::ProtxPayment* a0) { return default; }
-    public static int ProtxPayment_GetPaymentType(global::ProtxPayment* a0) { return default; }
-    public static int ProtxPayment_GetTransactionType(global::ProtxPayment* a0) { return default; }
+    public static global::DalbeZa.eProtxPaymentType.eProtxPaymentType ProtxPayment_GetPaymentType(global::ProtxPayment* a0) { return default; }
+    public static global::DalbeZa.eProtxTransactionType.eProtxTransactionType ProtxPayment_GetTransactionType(global::ProtxPayment* a0) { return default; }
     public static void ProtxPayment_Initialise(global::ProtxPayment* a0) { }
     public static void ProtxPayment_RemoveSpacePadding(global::ProtxPayment* a0) { }
     public static void ProtxPayment_SetAmount(global::ProtxPayment* a0, double a1) { }
@@ -1228,23 +1712,23 @@ internal unsafe partial class Module1
     public static global::stockpostmap* RefPosting(global::stockmap* a0) { return default; }
     public static void RemoveOption(global::DContextCommandHandler* a0, global::HMENU__* a1, short a2, short a3, short a4) { }
     public static void RemovePeriodEndOption(global::DContextCommandHandler* a0, global::HMENU__* a1, short a2, short a3) { }
+    public static void RemoveSpacePadding(global::SofaCategory* a0) { }
     public static void RemoveSpacePadding(global::accessmap* a0) { }
     public static void RemoveSpacePadding(global::stockmap* a0) { }
     public static void RemoveSpacePadding(global::overdrivesetup* a0) { }
     public static void RemoveSpacePadding(global::PaymentMethod* a0) { }
     public static void RemoveSpacePadding(global::period* a0) { }
+    public static void RemoveSpacePadding(global::tagOrderDefaults* a0) { }
     public static void RemoveSpacePadding(global::plcriteria* a0) { }
     public static void RemoveSpacePadding(global::popcriteria* a0) { }
-    public static void RemoveSpacePadding(global::salessetup* a0) { }
-    public static void RemoveSpacePadding(global::tagOrderDefaults* a0) { }
     public static void RemoveSpacePadding(global::VersionNumberParts* a0) { }
-    public static void RemoveSpacePadding(global::slcriteria* a0) { }
-    public static void RemoveSpacePadding(global::SofaCategory* a0) { }
     public static void RemoveSpacePadding(global::stockdetails* a0) { }
     public static void RemoveSpacePadding(global::stocklabels* a0) { }
     public static void RemoveSpacePadding(global::stockpostmap* a0) { }
     public static void RemoveSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
     public static void RemoveSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
+    public static void RemoveSpacePadding(global::salessetup* a0) { }
+    public static void RemoveSpacePadding(global::slcriteria* a0) { }
     public static int Restore(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static double Round(double a0, short a1) { return default; }
     public static int RunEPaper(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
@@ -1331,9 +1815,9 @@ internal unsafe partial class Module1
     public static void SetHasRemoteAccess(global::accessmap* a0, short a1) { }
     public static void SetHasStaticPrices(global::CDPersistentPriceListNamed* a0, short a1) { }
     public static void SetHoldMail(global::salessetup* a0, short a1) { }
-    public static void SetIndexHint(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetIndexHint(global::NativeContactHistoryCollection* a0, uint a1) { }
     public static void SetIndexHint(global::NativeContactMajorTypeCollection* a0, uint a1) { }
+    public static void SetIndexHint(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetIndexHint(global::NativeCollectionBase* a0, uint a1) { }
     public static void SetLast(global::stockpostmap* a0, uint a1) { }
     public static void SetLastBilledDate(global::CDPersistentProjectRecord* a0, ushort a1) { }
@@ -1357,13 +1841,13 @@ internal unsafe partial class Module1
     public static void SetOnline(global::PaymentMethod* a0, int a1) { }
     public static void SetOutstandingToBill(global::CDPersistentProjectRecord* a0, double a1) { }
     public static void SetOverdriveEnabled(global::overdrivesetup* a0, int a1) { }
-    public static void SetPageSize(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetPageSize(global::NativeContactHistoryCollection* a0, uint a1) { }
     public static void SetPageSize(global::NativeContactMajorTypeCollection* a0, uint a1) { }
+    public static void SetPageSize(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetPageSize(global::NativeCollectionBase* a0, uint a1) { }
-    public static void SetPageStart(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetPageStart(global::NativeContactHistoryCollection* a0, uint a1) { }
     public static void SetPageStart(global::NativeContactMajorTypeCollection* a0, uint a1) { }
+    public static void SetPageStart(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetPageStart(global::NativeCollectionBase* a0, uint a1) { }
     public static void SetParentID(global::CDPersistentProjectRecord* a0, uint a1) { }
     public static void SetPasswordNotRequired(global::accessmap* a0, short a1) { }
@@ -1449,7 +1933,7 @@ internal unsafe partial class Module1
     public static ushort SipsPayment__GetPaymentDate(global::SipsPayment* a0) { return default; }
     public static byte SipsPayment__GetReservedElement(global::SipsPayment* a0, int a1) { return default; }
     public static int SipsPayment__GetReservedElementCount(global::SipsPayment* a0) { return default; }
-    public static int SipsPayment__GetStatus(global::SipsPayment* a0) { return default; }
+    public static global::DalbeZa.nseSipsPaymentStatus.eSipsPaymentStatus SipsPayment__GetStatus(global::SipsPayment* a0) { return default; }
     public static uint SipsPayment__GetTransactionID(global::SipsPayment* a0) { return default; }
     public static void SipsPayment__Initialise(global::SipsPayment* a0) { }
     public static void SipsPayment__RemoveSpacePadding(global::SipsPayment* a0) { }
@@ -1468,7 +1952,7 @@ internal unsafe partial class Module1
     public static int SipsSettings_GetEnabled(global::SipsSettings* a0) { return default; }
     public static int SipsSettings_GetHMRCCommentPresent(global::SipsSettings* a0) { return default; }
     public static int SipsSettings_GetHMRCEnabled(global::SipsSettings* a0) { return default; }
-    public static int SipsSettings_GetHMRCStatus(global::SipsSettings* a0) { return default; }
+    public static global::DalbeZa.nseSipsTraderStatus.eSipsTraderStatus SipsSettings_GetHMRCStatus(global::SipsSettings* a0) { return default; }
     public static double SipsSettings_GetLastCurrencyPollTime(global::SipsSettings* a0) { return default; }
     public static double SipsSettings_GetLastPollTime(global::SipsSettings* a0) { return default; }
     public static ushort SipsSettings_GetLiveRateUpdateDate(global::SipsSettings* a0) { return default; }
@@ -1496,7 +1980,7 @@ internal unsafe partial class Module1
     public static int SipsTraderInfo_GetCommentsPresent(global::SipsTraderInfo* a0) { return default; }
     public static byte SipsTraderInfo_GetReservedElement(global::SipsTraderInfo* a0, int a1) { return default; }
     public static int SipsTraderInfo_GetReservedElementCount(global::SipsTraderInfo* a0) { return default; }
-    public static int SipsTraderInfo_GetSipsStatus(global::SipsTraderInfo* a0) { return default; }
+    public static global::DalbeZa.nseSipsTraderStatus.eSipsTraderStatus SipsTraderInfo_GetSipsStatus(global::SipsTraderInfo* a0) { return default; }
     public static void SipsTraderInfo_Initialise(global::SipsTraderInfo* a0) { }
     public static void SipsTraderInfo_RemoveSpacePadding(global::SipsTraderInfo* a0) { }
     public static void SipsTraderInfo_SetCommentsPresent(global::SipsTraderInfo* a0, int a1) { }
@@ -1532,16 +2016,16 @@ internal unsafe partial class Module1
     public static void TableMetadatamap_SetReservedElement(global::TableMetadatamap* a0, byte a1, int a2) { }
     public static int TaskManager(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int ToolsLordeRex(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
-    public static void UpdateProgressOnMoveNext(global::NativeContactHistCollection* a0, bool a1) { }
     public static void UpdateProgressOnMoveNext(global::NativeContactHistoryCollection* a0, bool a1) { }
     public static void UpdateProgressOnMoveNext(global::NativeContactMajorTypeCollection* a0, bool a1) { }
+    public static void UpdateProgressOnMoveNext(global::NativeContactHistCollection* a0, bool a1) { }
     public static void UpdateProgressOnMoveNext(global::NativeCollectionBase* a0, bool a1) { }
     public static void VATDetails_AddSpacePadding(global::VATDetails* a0) { }
     public static double VATDetails_GetAmount(global::VATDetails* a0) { return default; }
     public static ushort VATDetails_GetDate(global::VATDetails* a0) { return default; }
     public static uint VATDetails_GetTaxCode(global::VATDetails* a0) { return default; }
     public static uint VATDetails_GetTranID(global::VATDetails* a0) { return default; }
-    public static int VATDetails_GetTranTypeID(global::VATDetails* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction VATDetails_GetTranTypeID(global::VATDetails* a0) { return default; }
     public static int VATDetails_GetTransactionGroup(global::VATDetails* a0) { return default; }
     public static uint VATDetails_GetVATBox(global::VATDetails* a0) { return default; }
     public static sbyte VATDetails_GetVatFlag(global::VATDetails* a0) { return default; }
@@ -1560,21 +2044,21 @@ internal unsafe partial class Module1
     public static uint VATLedgerRecord_GetAuditTrailPaymentTransationID(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetFlatRateAmount(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetFlatRateVATBenefitLoss(global::VATLedgerRecord* a0) { return default; }
-    public static int VATLedgerRecord_GetPaymentType(global::VATLedgerRecord* a0) { return default; }
+    public static global::DalbeZa.eVatPaymentType.eVatPaymentType VATLedgerRecord_GetPaymentType(global::VATLedgerRecord* a0) { return default; }
     public static ushort VATLedgerRecord_GetPeriodEnd(global::VATLedgerRecord* a0) { return default; }
     public static ushort VATLedgerRecord_GetPeriodStart(global::VATLedgerRecord* a0) { return default; }
     public static byte VATLedgerRecord_GetReservedElement(global::VATLedgerRecord* a0, int a1) { return default; }
     public static int VATLedgerRecord_GetReservedElementCount(global::VATLedgerRecord* a0) { return default; }
-    public static int VATLedgerRecord_GetReturnType(global::VATLedgerRecord* a0) { return default; }
+    public static global::DalbeZa.eVatReturnType.eVatReturnType VATLedgerRecord_GetReturnType(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetStandardVatOnPurchasesAmount(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetStandardVatOnSalesAmount(global::VATLedgerRecord* a0) { return default; }
-    public static int VATLedgerRecord_GetStatus(global::VATLedgerRecord* a0) { return default; }
-    public static int VATLedgerRecord_GetSubmissionMethod(global::VATLedgerRecord* a0) { return default; }
+    public static global::DalbeZa.eVatReturnStatus.eVatReturnStatus VATLedgerRecord_GetStatus(global::VATLedgerRecord* a0) { return default; }
+    public static global::DalbeZa.nsVATReturnSubmissionMethod.VATReturnSubmissionMethod VATLedgerRecord_GetSubmissionMethod(global::VATLedgerRecord* a0) { return default; }
     public static uint VATLedgerRecord_GetUniqueID(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetVatAmount(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetVatOnPurchasesAmount(global::VATLedgerRecord* a0) { return default; }
     public static double VATLedgerRecord_GetVatOnSalesAmount(global::VATLedgerRecord* a0) { return default; }
-    public static int VATLedgerRecord_GetVatTransfered(global::VATLedgerRecord* a0) { return default; }
+    public static global::DalbeZa.eVatTransferedStatus.eVatTransferedStatus VATLedgerRecord_GetVatTransfered(global::VATLedgerRecord* a0) { return default; }
     public static void VATLedgerRecord_Initialise(global::VATLedgerRecord* a0) { }
     public static void VATLedgerRecord_RemoveSpacePadding(global::VATLedgerRecord* a0) { }
     public static void VATLedgerRecord_SetAmount(global::VATLedgerRecord* a0, double a1) { }
@@ -1637,7 +2121,7 @@ internal unsafe partial class Module1
     public static ushort VATReturnReceipT_GetPaymentDueDate(global::VATReturnReceipt* a0) { return default; }
     public static ushort VATReturnReceipT_GetPeriodEnd(global::VATReturnReceipt* a0) { return default; }
     public static ushort VATReturnReceipT_GetPeriodStart(global::VATReturnReceipt* a0) { return default; }
-    public static int VATReturnReceipT_GetReceiptType(global::VATReturnReceipt* a0) { return default; }
+    public static global::DalbeZa.eVATReturnReceiptTypes.eVATReturnReceiptTypes VATReturnReceipT_GetReceiptType(global::VATReturnReceipt* a0) { return default; }
     public static uint VATReturnReceipT_GetUniqueID(global::VATReturnReceipt* a0) { return default; }
     public static void VATReturnReceipT_Initialise(global::VATReturnReceipt* a0) { }
     public static void VATReturnReceipT_RemoveSpacePadding(global::VATReturnReceipt* a0) { }
@@ -1700,7 +2184,7 @@ internal unsafe partial class Module1
     public static void __DirectDebitPaymentRequest_AddSpacePadding(global::DirectDebitPaymentRequest* a0) { }
     public static ushort __DirectDebitPaymentRequest_GetDirectDebitChargeDate(global::DirectDebitPaymentRequest* a0) { return default; }
     public static ushort __DirectDebitPaymentRequest_GetDirectDebitLastRefreshedDate(global::DirectDebitPaymentRequest* a0) { return default; }
-    public static int __DirectDebitPaymentRequest_GetDirectDebitStatus(global::DirectDebitPaymentRequest* a0) { return default; }
+    public static global::DalbeZa.nseMandatePaymentStatus.eMandatePaymentStatus __DirectDebitPaymentRequest_GetDirectDebitStatus(global::DirectDebitPaymentRequest* a0) { return default; }
     public static short __DirectDebitPaymentRequest_GetInstalmentNumber(global::DirectDebitPaymentRequest* a0) { return default; }
     public static short __DirectDebitPaymentRequest_GetIsInstalment(global::DirectDebitPaymentRequest* a0) { return default; }
     public static double __DirectDebitPaymentRequest_GetRequestedAmount(global::DirectDebitPaymentRequest* a0) { return default; }
@@ -1761,7 +2245,7 @@ internal unsafe partial class Module1
     public static uint __GetStartTranID(global::clearedTransRange* a0) { return default; }
     public static double __GetStoredPrice6(global::tagPRICEMAP* a0) { return default; }
     public static short __GetSuspended12(global::tagINVRECURMAP* a0) { return default; }
-    public static int __GetTaxTreatment(global::CISSubcontractorTaxHistory* a0) { return default; }
+    public static global::DalbeZa.eCISTaxTreatment.eCISTaxTreatment __GetTaxTreatment(global::CISSubcontractorTaxHistory* a0) { return default; }
     public static int __GetTimesRun17(global::tagINVRECURMAP* a0) { return default; }
     public static double __GetTotalAmountDeducted(global::CISSubcontractorReturn* a0) { return default; }
     public static double __GetTotalPaymentsMade(global::CISSubcontractorReturn* a0) { return default; }
@@ -1936,7 +2420,7 @@ internal unsafe partial class Module1
     public static ushort __deprecmap_GetDate(global::deprecmap* a0) { return default; }
     public static sbyte __deprecmap_GetPostCount(global::deprecmap* a0) { return default; }
     public static double __deprecmap_GetRate(global::deprecmap* a0) { return default; }
-    public static int __deprecmap_GetType(global::deprecmap* a0) { return default; }
+    public static global::DalbeZa.eDepreciationType.eDepreciationType __deprecmap_GetType(global::deprecmap* a0) { return default; }
     public static double __deprecmap_GetValue(global::deprecmap* a0) { return default; }
     public static void __deprecmap_Initialise(global::deprecmap* a0) { }
     public static void __deprecmap_RemoveSpacePadding(global::deprecmap* a0) { }
@@ -1950,8 +2434,8 @@ internal unsafe partial class Module1
     public static double __directdebitmandatesettings_GetDirectDebitLastRefreshedDate(global::directdebitmandatesettings* a0) { return default; }
     public static double __directdebitmandatesettings_GetDirectDebitMandateRequestedDate(global::directdebitmandatesettings* a0) { return default; }
     public static ushort __directdebitmandatesettings_GetDirectDebitNextPossibleChargeDate(global::directdebitmandatesettings* a0) { return default; }
-    public static int __directdebitmandatesettings_GetDirectDebitOrigin(global::directdebitmandatesettings* a0) { return default; }
-    public static int __directdebitmandatesettings_GetDirectDebitStatus(global::directdebitmandatesettings* a0) { return default; }
+    public static global::DalbeZa.nseDirectDebitResourceOrigin.eDirectDebitResourceOrigin __directdebitmandatesettings_GetDirectDebitOrigin(global::directdebitmandatesettings* a0) { return default; }
+    public static global::DalbeZa.nseMandateStatus.eMandateStatus __directdebitmandatesettings_GetDirectDebitStatus(global::directdebitmandatesettings* a0) { return default; }
     public static void __directdebitmandatesettings_Initialise(global::directdebitmandatesettings* a0) { }
     public static void __directdebitmandatesettings_RemoveSpacePadding(global::directdebitmandatesettings* a0) { }
     public static void __directdebitmandatesettings_SetDirectDebitLastRefreshedDate(global::directdebitmandatesettings* a0, double a1) { }
@@ -1963,7 +2447,7 @@ internal unsafe partial class Module1
     public static uint aaoz(global::CDPersistentDep* a0) { return default; }
     public static global::depmap* aapa(global::CDPersistentDep* a0) { return default; }
     public static void aapl(global::CDPersistentDeliveryAddressBase* a0, global::eAddressType.eAddressType a1) { }
-    public static int aapm(global::CDPersistentDeliveryAddressBase* a0) { return default; }
+    public static global::DalbeZa.eAddressType.eAddressType aapm(global::CDPersistentDeliveryAddressBase* a0) { return default; }
     public static void aapt(global::CDPersistentDeliveryAddressBase* a0, short a1) { }
     public static short aapu(global::CDPersistentDeliveryAddressBase* a0) { return default; }
     public static int aaqi(global::CDPersistentDeliveryAddressBase* a0) { return default; }
@@ -1986,7 +2470,7 @@ internal unsafe partial class Module1
     public static int aaxs(global::CDPersistentCustomAlert* a0) { return default; }
     public static byte aaxt(global::CDPersistentCustomAlert* a0, int a1) { return default; }
     public static void aaxu(global::CDPersistentCustomAlert* a0, global::nseCustomAlertType.eCustomAlertType a1) { }
-    public static int aaxv(global::CDPersistentCustomAlert* a0) { return default; }
+    public static global::DalbeZa.nseCustomAlertType.eCustomAlertType aaxv(global::CDPersistentCustomAlert* a0) { return default; }
     public static void aaxz(global::CDPersistentCustomAlert* a0, short a1) { }
     public static short aaya(global::CDPersistentCustomAlert* a0) { return default; }
     public static void aayb(global::CDPersistentCustomAlert* a0, short a1) { }
@@ -2171,9 +2655,9 @@ internal unsafe partial class Module1
     public static void acae(global::CDPersistentCISReturn* a0, int a1) { }
     public static int acaf(global::CDPersistentCISReturn* a0) { return default; }
     public static void acag(global::CDPersistentCISReturn* a0, global::eCISReturnDeclaration.eCISReturnDeclaration a1) { }
-    public static int acah(global::CDPersistentCISReturn* a0) { return default; }
+    public static global::DalbeZa.eCISReturnDeclaration.eCISReturnDeclaration acah(global::CDPersistentCISReturn* a0) { return default; }
     public static void acai(global::CDPersistentCISReturn* a0, global::eCISReturnDeclaration.eCISReturnDeclaration a1) { }
-    public static int acaj(global::CDPersistentCISReturn* a0) { return default; }
+    public static global::DalbeZa.eCISReturnDeclaration.eCISReturnDeclaration acaj(global::CDPersistentCISReturn* a0) { return default; }
     public static void acak(global::CDPersistentCISReturn* a0, ushort a1) { }
     public static ushort acal(global::CDPersistentCISReturn* a0) { return default; }
     public static void acas(global::CDPersistentCISReturn* a0, uint a1) { }
@@ -2181,7 +2665,7 @@ internal unsafe partial class Module1
     public static global::CISReturn* acau(global::CDPersistentCISReturn* a0) { return default; }
     public static global::catmap* acbk(global::CDPersistentChartSecondaryCategory* a0) { return default; }
     public static void acbq(global::CDPersistentChartPrimaryCategory* a0, global::eChartPrimaryCategories.eChartPrimaryCategories a1) { }
-    public static int acbr(global::CDPersistentChartPrimaryCategory* a0) { return default; }
+    public static global::DalbeZa.eChartPrimaryCategories.eChartPrimaryCategories acbr(global::CDPersistentChartPrimaryCategory* a0) { return default; }
     public static global::ChartPrimaryCategory* acbv(global::CDPersistentChartPrimaryCategory* a0) { return default; }
     public static global::chartmap* accd(global::CDPersistentChart* a0) { return default; }
     public static void accx(global::CDPersistentCFLOWTRANDETAILS* a0, uint a1) { }
@@ -2204,7 +2688,7 @@ internal unsafe partial class Module1
     public static void acfo(global::CDPersistentCalendarRecurrencePattern* a0, ushort a1) { }
     public static ushort acfp(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acfq(global::CDPersistentCalendarRecurrencePattern* a0, global::eCalendarRecurrenceEndType.eCalendarRecurrenceEndType a1) { }
-    public static int acfr(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrenceEndType.eCalendarRecurrenceEndType acfr(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acfs(global::CDPersistentCalendarRecurrencePattern* a0, ushort a1) { }
     public static ushort acft(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acfu(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
@@ -2212,7 +2696,7 @@ internal unsafe partial class Module1
     public static void acfw(global::CDPersistentCalendarRecurrencePattern* a0, short a1) { }
     public static short acfx(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acfy(global::CDPersistentCalendarRecurrencePattern* a0, global::eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence a1) { }
-    public static int acfz(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence acfz(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acga(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
     public static int acgb(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acgc(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
@@ -2220,7 +2704,7 @@ internal unsafe partial class Module1
     public static void acge(global::CDPersistentCalendarRecurrencePattern* a0, short a1) { }
     public static short acgf(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acgg(global::CDPersistentCalendarRecurrencePattern* a0, global::eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence a1) { }
-    public static int acgh(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence acgh(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acgi(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
     public static int acgj(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acgk(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
@@ -2236,7 +2720,7 @@ internal unsafe partial class Module1
     public static void acgu(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
     public static int acgv(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acgw(global::CDPersistentCalendarRecurrencePattern* a0, global::eCalendarRecurrencePeriod.eCalendarRecurrencePeriod a1) { }
-    public static int acgx(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrencePeriod.eCalendarRecurrencePeriod acgx(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acgy(global::CDPersistentCalendarRecurrencePattern* a0, int a1) { }
     public static int acgz(global::CDPersistentCalendarRecurrencePattern* a0) { return default; }
     public static void acha(global::CDPersistentCalendarRecurrencePattern* a0, double a1) { }
@@ -2271,11 +2755,11 @@ internal unsafe partial class Module1
     public static void acwr(global::CDPersistentBankFeedLine* a0, short a1) { }
     public static short acws(global::CDPersistentBankFeedLine* a0) { return default; }
     public static void acwt(global::CDPersistentBankFeedLine* a0, global::nseBankFeedsState.eBankFeedsState a1) { }
-    public static int acwu(global::CDPersistentBankFeedLine* a0) { return default; }
+    public static global::DalbeZa.nseBankFeedsState.eBankFeedsState acwu(global::CDPersistentBankFeedLine* a0) { return default; }
     public static void acwv(global::CDPersistentBankFeedLine* a0, double a1) { }
     public static double acww(global::CDPersistentBankFeedLine* a0) { return default; }
     public static void acwx(global::CDPersistentBankFeedLine* a0, global::nseBankFeedsTransactionType.eBankFeedsTransactionType a1) { }
-    public static int acwy(global::CDPersistentBankFeedLine* a0) { return default; }
+    public static global::DalbeZa.nseBankFeedsTransactionType.eBankFeedsTransactionType acwy(global::CDPersistentBankFeedLine* a0) { return default; }
     public static void acxf(global::CDPersistentBankFeedLine* a0, double a1) { }
     public static double acxg(global::CDPersistentBankFeedLine* a0) { return default; }
     public static global::BankFeedLine* acxn(global::CDPersistentBankFeedLine* a0) { return default; }
@@ -2298,7 +2782,7 @@ internal unsafe partial class Module1
     public static void aday(global::CDPersistentBank* a0, int a1) { }
     public static int adaz(global::CDPersistentBank* a0) { return default; }
     public static void adba(global::CDPersistentBank* a0, global::nseBankFeedProvider.eBankFeedProvider a1) { }
-    public static int adbb(global::CDPersistentBank* a0) { return default; }
+    public static global::DalbeZa.nseBankFeedProvider.eBankFeedProvider adbb(global::CDPersistentBank* a0) { return default; }
     public static void adbc(global::CDPersistentBank* a0, int a1) { }
     public static int adbd(global::CDPersistentBank* a0) { return default; }
     public static void adbe(global::CDPersistentBank* a0, double a1) { }
@@ -2535,7 +3019,7 @@ internal unsafe partial class Module1
     public static void adup(global::CDPersistentAccess* a0, short a1) { }
     public static short aduq(global::CDPersistentAccess* a0) { return default; }
     public static void adva(global::CDPersistentAccess* a0, global::nseUserType.eUserType a1) { }
-    public static int advb(global::CDPersistentAccess* a0) { return default; }
+    public static global::DalbeZa.nseUserType.eUserType advb(global::CDPersistentAccess* a0) { return default; }
     public static global::accessoptionsmap* advf(global::CDPersistentAccess* a0) { return default; }
     public static global::accessmap* advj(global::CDPersistentAccess* a0) { return default; }
     public static void afci(global::chartmap* a0) { }
@@ -2697,7 +3181,7 @@ internal unsafe partial class Module1
     public static void afjj(global::accessoptionsmap* a0, sbyte a1) { }
     public static sbyte afjk(global::accessoptionsmap* a0) { return default; }
     public static void afjl(global::accessoptionsmap* a0, global::eProductArtefactCreationType.eProductArtefactCreationType a1) { }
-    public static int afjm(global::accessoptionsmap* a0) { return default; }
+    public static global::DalbeZa.eProductArtefactCreationType.eProductArtefactCreationType afjm(global::accessoptionsmap* a0) { return default; }
     public static void afjn(global::accessoptionsmap* a0, sbyte a1) { }
     public static sbyte afjo(global::accessoptionsmap* a0) { return default; }
     public static void afjp(global::accessoptionsmap* a0, sbyte a1) { }
@@ -2794,7 +3278,7 @@ internal unsafe partial class Module1
     public static void afnn(global::VerbResult* a0, uint a1) { }
     public static uint afno(global::VerbResult* a0) { return default; }
     public static void afns(global::VerbResult* a0, global::nseVerbResultType.eVerbResultType a1) { }
-    public static int afnt(global::VerbResult* a0) { return default; }
+    public static global::DalbeZa.nseVerbResultType.eVerbResultType afnt(global::VerbResult* a0) { return default; }
     public static void afnx(global::VATVerifySettings* a0) { }
     public static void afny(global::VATVerifySettings* a0) { }
     public static void afnz(global::VATVerifySettings* a0) { }
@@ -2939,7 +3423,7 @@ internal unsafe partial class Module1
     public static void aget(global::tranusagemap* a0, ushort a1) { }
     public static ushort ageu(global::tranusagemap* a0) { return default; }
     public static void agfe(global::tranusagemap* a0, global::eTransaction.eTransaction a1) { }
-    public static int agff(global::tranusagemap* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction agff(global::tranusagemap* a0) { return default; }
     public static void agfg(global::tagTransTypeListMap* a0) { }
     public static void agfh(global::tagTransTypeListMap* a0) { }
     public static void agfi(global::tagTransTypeListMap* a0) { }
@@ -3005,19 +3489,19 @@ internal unsafe partial class Module1
     public static void agvk(global::tax* a0, int a1) { }
     public static int agvl(global::tax* a0) { return default; }
     public static void agvm(global::tax* a0, global::eVATRate.eVATRate a1) { }
-    public static int agvn(global::tax* a0) { return default; }
+    public static global::DalbeZa.eVATRate.eVATRate agvn(global::tax* a0) { return default; }
     public static void agvo(global::tax* a0, int a1) { }
     public static int agvp(global::tax* a0) { return default; }
     public static void agvq(global::tax* a0, int a1) { }
     public static int agvr(global::tax* a0) { return default; }
     public static void agvs(global::tax* a0, global::nseReverseChargeType.eReverseChargeType a1) { }
-    public static int agvt(global::tax* a0) { return default; }
+    public static global::DalbeZa.nseReverseChargeType.eReverseChargeType agvt(global::tax* a0) { return default; }
     public static void agvx(global::tax* a0, sbyte a1) { }
     public static sbyte agvy(global::tax* a0) { return default; }
     public static void agvz(global::tax* a0, global::eEuroSupplyType.eEuroSupplyType a1) { }
-    public static int agwa(global::tax* a0) { return default; }
+    public static global::DalbeZa.eEuroSupplyType.eEuroSupplyType agwa(global::tax* a0) { return default; }
     public static void agwb(global::tax* a0, global::eEuroSupplyType.eEuroSupplyType a1) { }
-    public static int agwc(global::tax* a0) { return default; }
+    public static global::DalbeZa.eEuroSupplyType.eEuroSupplyType agwc(global::tax* a0) { return default; }
     public static void agwd(global::tax* a0, sbyte a1) { }
     public static sbyte agwe(global::tax* a0) { return default; }
     public static void agwf(global::tax* a0, double a1) { }
@@ -3249,7 +3733,7 @@ internal unsafe partial class Module1
     public static void ajft(global::recurrmap* a0, ushort a1) { }
     public static ushort ajfu(global::recurrmap* a0) { return default; }
     public static void ajfv(global::recurrmap* a0, global::eRecurringFrequencyType.eRecurringFrequencyType a1) { }
-    public static int ajfw(global::recurrmap* a0) { return default; }
+    public static global::DalbeZa.eRecurringFrequencyType.eRecurringFrequencyType ajfw(global::recurrmap* a0) { return default; }
     public static void ajfx(global::recurrmap* a0, short a1) { }
     public static short ajfy(global::recurrmap* a0) { return default; }
     public static void ajfz(global::recurrmap* a0, short a1) { }
@@ -3267,7 +3751,7 @@ internal unsafe partial class Module1
     public static void ajgl(global::recurrmap* a0, sbyte a1) { }
     public static sbyte ajgm(global::recurrmap* a0) { return default; }
     public static void ajgz(global::recurrmap* a0, global::eRecurringEntryType.eRecurringEntryType a1) { }
-    public static int ajha(global::recurrmap* a0) { return default; }
+    public static global::DalbeZa.eRecurringEntryType.eRecurringEntryType ajha(global::recurrmap* a0) { return default; }
     public static void ajhb(global::recurrmap* a0, uint a1) { }
     public static uint ajhc(global::recurrmap* a0) { return default; }
     public static void ajhd(global::queuemap* a0) { }
@@ -3450,7 +3934,7 @@ internal unsafe partial class Module1
     public static void akcq(global::productGraphSettings* a0) { }
     public static global::GraphSettings* akcr(global::productGraphSettings* a0) { return default; }
     public static void akcs(global::productGraphSettings* a0, global::nseProductsGraphValuesTypes.eProductsGraphValuesTypes a1) { }
-    public static int akct(global::productGraphSettings* a0) { return default; }
+    public static global::DalbeZa.nseProductsGraphValuesTypes.eProductsGraphValuesTypes akct(global::productGraphSettings* a0) { return default; }
     public static void akcu(global::tagPRICELISTSINDEXMAP* a0) { }
     public static void akcv(global::tagPRICELISTSINDEXMAP* a0) { }
     public static void akcw(global::tagPRICELISTSINDEXMAP* a0) { }
@@ -3563,7 +4047,7 @@ internal unsafe partial class Module1
     public static void aksh(global::nomdetmap* a0, sbyte a1) { }
     public static sbyte aksi(global::nomdetmap* a0) { return default; }
     public static void aksj(global::nomdetmap* a0, global::eNominalAccount.eNominalAccount a1) { }
-    public static int aksk(global::nomdetmap* a0) { return default; }
+    public static global::DalbeZa.eNominalAccount.eNominalAccount aksk(global::nomdetmap* a0) { return default; }
     public static void aksu(global::nlcriteria* a0) { }
     public static void aksv(global::nlcriteria* a0) { }
     public static void aksw(global::nlcriteria* a0) { }
@@ -3604,7 +4088,7 @@ internal unsafe partial class Module1
     public static void akvg(global::LetterType* a0, int a1) { }
     public static int akvh(global::LetterType* a0) { return default; }
     public static void akvl(global::LetterType* a0, global::eLetterType.eLetterType a1) { }
-    public static int akvm(global::LetterType* a0) { return default; }
+    public static global::DalbeZa.eLetterType.eLetterType akvm(global::LetterType* a0) { return default; }
     public static void akvn(global::LetterType* a0, uint a1) { }
     public static uint akvo(global::LetterType* a0) { return default; }
     public static void akvp(global::LaunchPadTaskState* a0) { }
@@ -3625,7 +4109,7 @@ internal unsafe partial class Module1
     public static void akwh(global::invoicepostmap* a0) { }
     public static void akwi(global::invoicepostmap* a0) { }
     public static void akwj(global::invoicepostmap* a0, global::nsePostedStatus.ePostedStatus a1) { }
-    public static int akwk(global::invoicepostmap* a0) { return default; }
+    public static global::DalbeZa.nsePostedStatus.ePostedStatus akwk(global::invoicepostmap* a0) { return default; }
     public static void akwl(global::invoicepostmap* a0, sbyte a1) { }
     public static sbyte akwm(global::invoicepostmap* a0) { return default; }
     public static void akwn(global::invoicepostmap* a0, short a1) { }
@@ -3768,13 +4252,13 @@ internal unsafe partial class Module1
     public static void alij(global::invoicedefaults* a0, short a1) { }
     public static short alik(global::invoicedefaults* a0) { return default; }
     public static void alil(global::invoicedefaults* a0, global::nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom a1) { }
-    public static int alim(global::invoicedefaults* a0) { return default; }
+    public static global::DalbeZa.nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom alim(global::invoicedefaults* a0) { return default; }
     public static void alin(global::invoicedefaults* a0, global::nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom a1) { }
-    public static int alio(global::invoicedefaults* a0) { return default; }
+    public static global::DalbeZa.nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom alio(global::invoicedefaults* a0) { return default; }
     public static void alip(global::invoicedefaults* a0, global::nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom a1) { }
-    public static int aliq(global::invoicedefaults* a0) { return default; }
+    public static global::DalbeZa.nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom aliq(global::invoicedefaults* a0) { return default; }
     public static void alir(global::invoicedefaults* a0, global::nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom a1) { }
-    public static int alis(global::invoicedefaults* a0) { return default; }
+    public static global::DalbeZa.nseUpdateLedgersWithRefFrom.eUpdateLedgersWithRefFrom alis(global::invoicedefaults* a0) { return default; }
     public static int aliu(global::invoicedefaults* a0) { return default; }
     public static int aliy(global::invoicedefaults* a0) { return default; }
     public static void aljb(global::invoicedefaults* a0, short a1) { }
@@ -3890,7 +4374,7 @@ internal unsafe partial class Module1
     public static void alri(global::GraphSettings* a0, int a1) { }
     public static int alrj(global::GraphSettings* a0) { return default; }
     public static void alrk(global::GraphSettings* a0, global::nseGraphType.eGraphType a1) { }
-    public static int alrl(global::GraphSettings* a0) { return default; }
+    public static global::DalbeZa.nseGraphType.eGraphType alrl(global::GraphSettings* a0) { return default; }
     public static void alrm(global::tagGOODSNOTESMAP* a0) { }
     public static void alrn(global::tagGOODSNOTESMAP* a0) { }
     public static void alro(global::tagGOODSNOTESMAP* a0) { }
@@ -3952,7 +4436,7 @@ internal unsafe partial class Module1
     public static void amel(global::EmailExpression* a0) { }
     public static void amem(global::EmailExpression* a0) { }
     public static void amen(global::EmailExpression* a0, global::eReportDesignerExpressionType.eReportDesignerExpressionType a1) { }
-    public static int ameo(global::EmailExpression* a0) { return default; }
+    public static global::DalbeZa.eReportDesignerExpressionType.eReportDesignerExpressionType ameo(global::EmailExpression* a0) { return default; }
     public static void ames(global::ECSalesNarrative* a0) { }
     public static void amet(global::ECSalesNarrative* a0) { }
     public static void ameu(global::ECSalesNarrative* a0) { }
@@ -3976,7 +4460,7 @@ internal unsafe partial class Module1
     public static void amgq(global::DOCLISTFILLMAP* a0) { }
     public static void amgr(global::DOCLISTFILLMAP* a0) { }
     public static void amgs(global::DOCLISTFILLMAP* a0, global::nseErrorMessageTypes.eErrorMessageTypes a1) { }
-    public static int amgt(global::DOCLISTFILLMAP* a0) { return default; }
+    public static global::DalbeZa.nseErrorMessageTypes.eErrorMessageTypes amgt(global::DOCLISTFILLMAP* a0) { return default; }
     public static void amgx(global::doclinkinvordermap* a0) { }
     public static void amgy(global::doclinkinvordermap* a0) { }
     public static void amgz(global::doclinkinvordermap* a0) { }
@@ -3998,7 +4482,7 @@ internal unsafe partial class Module1
     public static void amos(global::tagDeliveryAddressMap* a0) { }
     public static void amot(global::tagDeliveryAddressMap* a0) { }
     public static void ampd(global::tagDeliveryAddressMap* a0, global::eAddressType.eAddressType a1) { }
-    public static int ampe(global::tagDeliveryAddressMap* a0) { return default; }
+    public static global::DalbeZa.eAddressType.eAddressType ampe(global::tagDeliveryAddressMap* a0) { return default; }
     public static void ampl(global::tagDeliveryAddressMap* a0, short a1) { }
     public static short ampm(global::tagDeliveryAddressMap* a0) { return default; }
     public static int amqa(global::tagDeliveryAddressMap* a0) { return default; }
@@ -4045,9 +4529,9 @@ internal unsafe partial class Module1
     public static void anap(global::ContactHistoryContactType* a0) { }
     public static void anaq(global::ContactHistoryContactType* a0) { }
     public static void anar(global::ContactHistoryContactType* a0, global::eContactHistoryMajorContactType.eContactHistoryMajorContactType a1) { }
-    public static int anas(global::ContactHistoryContactType* a0) { return default; }
+    public static global::DalbeZa.eContactHistoryMajorContactType.eContactHistoryMajorContactType anas(global::ContactHistoryContactType* a0) { return default; }
     public static void anaw(global::ContactHistoryContactType* a0, global::eContactHistoryContactType.eContactHistoryContactType a1) { }
-    public static int anax(global::ContactHistoryContactType* a0) { return default; }
+    public static global::DalbeZa.eContactHistoryContactType.eContactHistoryContactType anax(global::ContactHistoryContactType* a0) { return default; }
     public static void anay(global::ContactHistoryContactType* a0, uint a1) { }
     public static uint anaz(global::ContactHistoryContactType* a0) { return default; }
     public static void anba(global::ContactHistoryContactOutcome* a0) { }
@@ -4058,7 +4542,7 @@ internal unsafe partial class Module1
     public static void anbf(global::ContactHistoryContactOutcome* a0, int a1) { }
     public static int anbg(global::ContactHistoryContactOutcome* a0) { return default; }
     public static void anbk(global::ContactHistoryContactOutcome* a0, global::eContactHistoryContactOutcome.eContactHistoryContactOutcome a1) { }
-    public static int anbl(global::ContactHistoryContactOutcome* a0) { return default; }
+    public static global::DalbeZa.eContactHistoryContactOutcome.eContactHistoryContactOutcome anbl(global::ContactHistoryContactOutcome* a0) { return default; }
     public static void anbm(global::ContactHistoryContactOutcome* a0, uint a1) { }
     public static uint anbn(global::ContactHistoryContactOutcome* a0) { return default; }
     public static void anpr(global::CISSettings* a0) { }
@@ -4099,9 +4583,9 @@ internal unsafe partial class Module1
     public static void ansh(global::CISReturn* a0, int a1) { }
     public static int ansi(global::CISReturn* a0) { return default; }
     public static void ansj(global::CISReturn* a0, global::eCISReturnDeclaration.eCISReturnDeclaration a1) { }
-    public static int ansk(global::CISReturn* a0) { return default; }
+    public static global::DalbeZa.eCISReturnDeclaration.eCISReturnDeclaration ansk(global::CISReturn* a0) { return default; }
     public static void ansl(global::CISReturn* a0, global::eCISReturnDeclaration.eCISReturnDeclaration a1) { }
-    public static int ansm(global::CISReturn* a0) { return default; }
+    public static global::DalbeZa.eCISReturnDeclaration.eCISReturnDeclaration ansm(global::CISReturn* a0) { return default; }
     public static void ansn(global::CISReturn* a0, ushort a1) { }
     public static ushort anso(global::CISReturn* a0) { return default; }
     public static void ansv(global::CISReturn* a0, uint a1) { }
@@ -4149,7 +4633,7 @@ internal unsafe partial class Module1
     public static void anxs(global::CalendarRecurrencePattern* a0, ushort a1) { }
     public static ushort anxt(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anxu(global::CalendarRecurrencePattern* a0, global::eCalendarRecurrenceEndType.eCalendarRecurrenceEndType a1) { }
-    public static int anxv(global::CalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrenceEndType.eCalendarRecurrenceEndType anxv(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anxw(global::CalendarRecurrencePattern* a0, ushort a1) { }
     public static ushort anxx(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anxy(global::CalendarRecurrencePattern* a0, int a1) { }
@@ -4157,7 +4641,7 @@ internal unsafe partial class Module1
     public static void anya(global::CalendarRecurrencePattern* a0, short a1) { }
     public static short anyb(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anyc(global::CalendarRecurrencePattern* a0, global::eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence a1) { }
-    public static int anyd(global::CalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence anyd(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anye(global::CalendarRecurrencePattern* a0, int a1) { }
     public static int anyf(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anyg(global::CalendarRecurrencePattern* a0, int a1) { }
@@ -4165,7 +4649,7 @@ internal unsafe partial class Module1
     public static void anyi(global::CalendarRecurrencePattern* a0, short a1) { }
     public static short anyj(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anyk(global::CalendarRecurrencePattern* a0, global::eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence a1) { }
-    public static int anyl(global::CalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrenceDayOccurrence.eCalendarRecurrenceDayOccurrence anyl(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anym(global::CalendarRecurrencePattern* a0, int a1) { }
     public static int anyn(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anyo(global::CalendarRecurrencePattern* a0, int a1) { }
@@ -4181,7 +4665,7 @@ internal unsafe partial class Module1
     public static void anyy(global::CalendarRecurrencePattern* a0, int a1) { }
     public static int anyz(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anza(global::CalendarRecurrencePattern* a0, global::eCalendarRecurrencePeriod.eCalendarRecurrencePeriod a1) { }
-    public static int anzb(global::CalendarRecurrencePattern* a0) { return default; }
+    public static global::DalbeZa.eCalendarRecurrencePeriod.eCalendarRecurrencePeriod anzb(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anzc(global::CalendarRecurrencePattern* a0, int a1) { }
     public static int anzd(global::CalendarRecurrencePattern* a0) { return default; }
     public static void anze(global::CalendarRecurrencePattern* a0, double a1) { }
@@ -4208,15 +4692,15 @@ internal unsafe partial class Module1
     public static void aoaf(global::CalendarEvent* a0, int a1) { }
     public static int aoag(global::CalendarEvent* a0) { return default; }
     public static void aoak(global::CalendarEvent* a0, global::eCalendarAccountType.eCalendarAccountType a1) { }
-    public static int aoal(global::CalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarAccountType.eCalendarAccountType aoal(global::CalendarEvent* a0) { return default; }
     public static void aoap(global::CalendarEvent* a0, uint a1) { }
     public static uint aoaq(global::CalendarEvent* a0) { return default; }
     public static void aoba(global::CalendarEvent* a0, uint a1) { }
     public static uint aobb(global::CalendarEvent* a0) { return default; }
     public static void aobc(global::CalendarEvent* a0, global::eCalendarEventImportance.eCalendarEventImportance a1) { }
-    public static int aobd(global::CalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarEventImportance.eCalendarEventImportance aobd(global::CalendarEvent* a0) { return default; }
     public static void aobe(global::CalendarEvent* a0, global::eCalendarEventBusyStatus.eCalendarEventBusyStatus a1) { }
-    public static int aobf(global::CalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarEventBusyStatus.eCalendarEventBusyStatus aobf(global::CalendarEvent* a0) { return default; }
     public static void aobg(global::CalendarEvent* a0, double a1) { }
     public static double aobh(global::CalendarEvent* a0) { return default; }
     public static void aobi(global::CalendarEvent* a0, double a1) { }
@@ -4242,7 +4726,7 @@ internal unsafe partial class Module1
     public static void aocc(global::CalendarEvent* a0, uint a1) { }
     public static uint aocd(global::CalendarEvent* a0) { return default; }
     public static void aoce(global::CalendarEvent* a0, global::eCalendarEventOccurrenceType.eCalendarEventOccurrenceType a1) { }
-    public static int aocf(global::CalendarEvent* a0) { return default; }
+    public static global::DalbeZa.eCalendarEventOccurrenceType.eCalendarEventOccurrenceType aocf(global::CalendarEvent* a0) { return default; }
     public static void aocg(global::CalendarEvent* a0, uint a1) { }
     public static uint aoch(global::CalendarEvent* a0) { return default; }
     public static void aogz(global::tagBatchBPBRFillMap* a0) { }
@@ -4570,7 +5054,7 @@ internal unsafe partial class Module1
     public static double directdebitssetup_GetExternalIntegrationOriginUnmatchedMandatesEarliestRequestedDate(global::directdebitssetup* a0) { return default; }
     public static short directdebitssetup_GetFeesTaxCode(global::directdebitssetup* a0) { return default; }
     public static double directdebitssetup_GetLastSyncedDate(global::directdebitssetup* a0) { return default; }
-    public static int directdebitssetup_GetMandateProvider(global::directdebitssetup* a0) { return default; }
+    public static global::DalbeZa.nsePIMandateProvider.ePIMandateProvider directdebitssetup_GetMandateProvider(global::directdebitssetup* a0) { return default; }
     public static double directdebitssetup_GetPaymentsLatestCreatedDate(global::directdebitssetup* a0) { return default; }
     public static double directdebitssetup_GetSagePayOriginMandatesLatestRequestedDate(global::directdebitssetup* a0) { return default; }
     public static double directdebitssetup_GetSagePayOriginUnmatchedMandatesEarliestRequestedDate(global::directdebitssetup* a0) { return default; }
@@ -4606,9 +5090,9 @@ internal unsafe partial class Module1
     public static void doclinkcontacthistorymap_SetUniqueID(global::doclinkcontacthistorymap* a0, uint a1) { }
     public static void emailsettingsartefact_addSpacePadding(global::EmailSettingsArtefact* a0) { }
     public static global::EmailExpression* emailsettingsartefact_cc(global::EmailSettingsArtefact* a0) { return default; }
-    public static int emailsettingsartefact_getAttachmentFormat(global::EmailSettingsArtefact* a0) { return default; }
+    public static global::DalbeZa.eAttachmentFormat.eAttachmentFormat emailsettingsartefact_getAttachmentFormat(global::EmailSettingsArtefact* a0) { return default; }
     public static int emailsettingsartefact_getSendInBody(global::EmailSettingsArtefact* a0) { return default; }
-    public static int emailsettingsartefact_getSendingOptions(global::EmailSettingsArtefact* a0) { return default; }
+    public static global::DalbeZa.eEmailSendingOptions.eEmailSendingOptions emailsettingsartefact_getSendingOptions(global::EmailSettingsArtefact* a0) { return default; }
     public static void emailsettingsartefact_initialise(global::EmailSettingsArtefact* a0) { }
     public static void emailsettingsartefact_removeSpacePadding(global::EmailSettingsArtefact* a0) { }
     public static void emailsettingsartefact_setAttachmentFormat(global::EmailSettingsArtefact* a0, global::eAttachmentFormat.eAttachmentFormat a1) { }
@@ -4765,9 +5249,9 @@ internal unsafe partial class Module1
     public static int mkk(global::CDContext* a0) { return default; }
     public static void mko(global::CBAccess* a0) { }
     public static void mkq(global::accessoptionsmap* a0) { }
-    public static int mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2) { return default; }
-    public static int mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1) { return default; }
-    public static int mkr(global::CBAccess* a0) { return default; }
+    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2) { return default; }
+    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1) { return default; }
+    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0) { return default; }
     public static void mks(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2, global::nsAccessLevel.AccessLevel a3) { }
     public static void mks(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, global::nsAccessLevel.AccessLevel a2) { }
     public static void mks(global::CBAccess* a0, global::nsAccessLevel.AccessLevel a1) { }
@@ -5089,7 +5573,7 @@ internal unsafe partial class Module1
     public static bool nzb(global::CBDeliveryAddressBase* a0) { return default; }
     public static void nzf(global::CBDeliveryAddressBase* a0, int a1) { }
     public static void odh(global::BDriveOnboarding* a0) { }
-    public static int odi(global::BDriveOnboarding* a0) { return default; }
+    public static global::DalbeZa.CloudStatus.eCloudStatus odi(global::BDriveOnboarding* a0) { return default; }
     public static global::BDriveOnboarding* odj(global::BDriveOnboarding* a0, global::CDContext* a1) { return default; }
     public static void odq(global::ArchiveCollectionNative* a0, bool a1) { }
     public static bool odr(global::ArchiveCollectionNative* a0) { return default; }
@@ -5325,7 +5809,7 @@ internal unsafe partial class Module1
     public static global::CGroupKey* otr(global::CGroupKey* a0, global::eCISTaxGroup a1, int a2) { return default; }
     public static void ots(global::CGroupKey* a0) { }
     public static bool ott(global::CGroupKey* a0, global::CGroupKey* a1) { return default; }
-    public static int otu(global::CGroupKey* a0) { return default; }
+    public static global::DalbeZa.eCISTaxGroup otu(global::CGroupKey* a0) { return default; }
     public static int otv(global::CGroupKey* a0) { return default; }
     public static global::CBPaymentAllocationBatch* oum(global::CBPaymentAllocationGroup* a0) { return default; }
     public static double oun(global::CBPaymentAllocationGroup* a0, bool a1) { return default; }
@@ -5568,7 +6052,7 @@ internal unsafe partial class Module1
     public static short purchasesetup_GetAccStatus(global::purchasesetup* a0) { return default; }
     public static short purchasesetup_GetAgedByPayments(global::purchasesetup* a0) { return default; }
     public static int purchasesetup_GetAnalysisElementCount(global::purchasesetup* a0) { return default; }
-    public static int purchasesetup_GetBatchInvoiceWarningType(global::purchasesetup* a0) { return default; }
+    public static global::DalbeZa.nseWarningActionType.eWarningActionType purchasesetup_GetBatchInvoiceWarningType(global::purchasesetup* a0) { return default; }
     public static sbyte purchasesetup_GetCalMthAged(global::purchasesetup* a0) { return default; }
     public static double purchasesetup_GetCdLimit(global::purchasesetup* a0) { return default; }
     public static sbyte purchasesetup_GetCurrency(global::purchasesetup* a0) { return default; }
@@ -5578,7 +6062,7 @@ internal unsafe partial class Module1
     public static short purchasesetup_GetDueDays(global::purchasesetup* a0) { return default; }
     public static int purchasesetup_GetEmailElementCount(global::purchasesetup* a0) { return default; }
     public static short purchasesetup_GetHoldMail(global::purchasesetup* a0) { return default; }
-    public static int purchasesetup_GetPaymentDueFromOption(global::purchasesetup* a0) { return default; }
+    public static global::DalbeZa.nsePaymentDueFromOptions.ePaymentDueFromOptions purchasesetup_GetPaymentDueFromOption(global::purchasesetup* a0) { return default; }
     public static short purchasesetup_GetPaymentDueIn(global::purchasesetup* a0) { return default; }
     public static short purchasesetup_GetPeriodElement(global::purchasesetup* a0, int a1) { return default; }
     public static int purchasesetup_GetPeriodElementCount(global::purchasesetup* a0) { return default; }
@@ -5857,7 +6341,7 @@ internal unsafe partial class Module1
     public static bool qry(global::CBBusContext* a0) { return default; }
     public static bool qrz(global::CBBusContext* a0, global::tagUSERFILEMAP* a1) { return default; }
     public static bool qsa(global::CBBusContext* a0) { return default; }
-    public static int qse(global::CBBusContext* a0) { return default; }
+    public static global::DalbeZa.CloudStatus.eCloudStatus qse(global::CBBusContext* a0) { return default; }
     public static bool qsf(global::CBBusContext* a0, global::CloudClientLib.SolviVanDetails* a1) { return default; }
     public static int qsg(global::CBBusContext* a0) { return default; }
     public static bool qsi(global::CBBusContext* a0) { return default; }
@@ -5932,7 +6416,7 @@ internal unsafe partial class Module1
     public static uint roo(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static bool rop(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static global::tagStgColumn* roq(global::MetaData.CDFieldMetaData* a0) { return default; }
-    public static global::EFieldType ror(global::MetaData.CDFieldMetaData* a0) { return default; }
+    public static global::DalbeZa.EFieldType ror(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static uint ros(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static uint rou(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static int rov(global::MetaData.CDFieldMetaData* a0) { return default; }
@@ -5954,11 +6438,11 @@ internal unsafe partial class Module1
     public static bool rpp(global::CDFieldValue* a0, global::CDFieldValue* a1) { return default; }
     public static bool rpq(global::CDFieldValue* a0) { return default; }
     public static void rpr(global::CDFieldValue* a0, global::EFieldType a1) { }
-    public static global::EFieldType rps(global::CDFieldValue* a0) { return default; }
+    public static global::DalbeZa.EFieldType rps(global::CDFieldValue* a0) { return default; }
     public static bool rrc(global::MetaData.CDFlatFile* a0) { return default; }
     public static int rrf(global::MetaData.CDFlatFile* a0) { return default; }
     public static int rrg(global::MetaData.CDFlatFile* a0) { return default; }
-    public static int rrh(global::MetaData.CDFlatFile* a0) { return default; }
+    public static global::DalbeZa.EFlatFileType rrh(global::MetaData.CDFlatFile* a0) { return default; }
     public static int rrm(global::MetaData.CDIndex* a0) { return default; }
     public static bool rrn(global::MetaData.CDIndex* a0) { return default; }
     public static bool rro(global::MetaData.CDIndex* a0) { return default; }
@@ -6008,7 +6492,7 @@ internal unsafe partial class Module1
     public static int settlementfailuresmap__GetReservedElementCount(global::settlementfailuresmap* a0) { return default; }
     public static int settlementfailuresmap__GetTaxCode(global::settlementfailuresmap* a0) { return default; }
     public static uint settlementfailuresmap__GetTransactionID(global::settlementfailuresmap* a0) { return default; }
-    public static int settlementfailuresmap__GetTransactionType(global::settlementfailuresmap* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction settlementfailuresmap__GetTransactionType(global::settlementfailuresmap* a0) { return default; }
     public static void settlementfailuresmap__Initialise(global::settlementfailuresmap* a0) { }
     public static void settlementfailuresmap__RemoveSpacePadding(global::settlementfailuresmap* a0) { }
     public static void settlementfailuresmap__SetAmount(global::settlementfailuresmap* a0, double a1) { }
@@ -6033,7 +6517,7 @@ internal unsafe partial class Module1
     public static short setupmap_GetAutoNumber(global::setupmap* a0) { return default; }
     public static short setupmap_GetBaseCurrency(global::setupmap* a0) { return default; }
     public static short setupmap_GetBudgetingMethod(global::setupmap* a0) { return default; }
-    public static int setupmap_GetBusinessType(global::setupmap* a0) { return default; }
+    public static global::DalbeZa.eBusinessType.eBusinessType setupmap_GetBusinessType(global::setupmap* a0) { return default; }
     public static short setupmap_GetCISRCTaxCodeCreated(global::setupmap* a0) { return default; }
     public static short setupmap_GetCashRegisterTaxCode(global::setupmap* a0) { return default; }
     public static int setupmap_GetCashRegisterTaxInclusive(global::setupmap* a0) { return default; }
@@ -6058,7 +6542,7 @@ internal unsafe partial class Module1
     public static short setupmap_GetDefaultChart(global::setupmap* a0) { return default; }
     public static short setupmap_GetDefaultCourier(global::setupmap* a0) { return default; }
     public static short setupmap_GetDefaultCreditBureau(global::setupmap* a0) { return default; }
-    public static int setupmap_GetDefaultEmailClient(global::setupmap* a0) { return default; }
+    public static global::DalbeZa.eEmailClient.eEmailClient setupmap_GetDefaultEmailClient(global::setupmap* a0) { return default; }
     public static int setupmap_GetDefaultGDNGenMethod(global::setupmap* a0) { return default; }
     public static int setupmap_GetDefaultGRNGenMethod(global::setupmap* a0) { return default; }
     public static uint setupmap_GetDefaultProjectStatus(global::setupmap* a0) { return default; }
@@ -6208,7 +6692,7 @@ internal unsafe partial class Module1
     public static double setupmap_GetVATReturnAmount(global::setupmap* a0) { return default; }
     public static ushort setupmap_GetVATReturnLockDate(global::setupmap* a0) { return default; }
     public static int setupmap_GetValidateVatNumbers(global::setupmap* a0) { return default; }
-    public static int setupmap_GetVatScheme(global::setupmap* a0) { return default; }
+    public static global::DalbeZa.eVATScheme.eVATScheme setupmap_GetVatScheme(global::setupmap* a0) { return default; }
     public static ushort setupmap_GetVatSubmissionsEnabledOn(global::setupmap* a0) { return default; }
     public static sbyte setupmap_GetVoucherCheque(global::setupmap* a0) { return default; }
     public static uint setupmap_GetWarningStatus(global::setupmap* a0) { return default; }
@@ -6531,7 +7015,7 @@ internal unsafe partial class Module1
     public static void stocksetup_SetECSalesNarrativeID(global::stocksetup* a0, uint a1) { }
     public static void stocksetup_SetTaxCode(global::stocksetup* a0, short a1) { }
     public static void stocktranmap_AddSpacePadding(global::stocktranmap* a0) { }
-    public static int stocktranmap_GetArtefactType(global::stocktranmap* a0) { return default; }
+    public static global::DalbeZa.eProductTransactionArtefactType.eProductTransactionArtefactType stocktranmap_GetArtefactType(global::stocktranmap* a0) { return default; }
     public static uint stocktranmap_GetCostCodeID(global::stocktranmap* a0) { return default; }
     public static double stocktranmap_GetCostPrice(global::stocktranmap* a0) { return default; }
     public static ushort stocktranmap_GetDate(global::stocktranmap* a0) { return default; }
@@ -6549,7 +7033,7 @@ internal unsafe partial class Module1
     public static double stocktranmap_GetSalePrice(global::stocktranmap* a0) { return default; }
     public static byte stocktranmap_GetStockTranReservedElement(global::stocktranmap* a0, int a1) { return default; }
     public static int stocktranmap_GetStockTranReservedElementCount(global::stocktranmap* a0) { return default; }
-    public static int stocktranmap_GetType(global::stocktranmap* a0) { return default; }
+    public static global::DalbeZa.eStockTransaction.eStockTransaction stocktranmap_GetType(global::stocktranmap* a0) { return default; }
     public static void stocktranmap_Initialise(global::stocktranmap* a0) { }
     public static void stocktranmap_RemoveSpacePadding(global::stocktranmap* a0) { }
     public static void stocktranmap_SetArtefactType(global::stocktranmap* a0, global::eProductTransactionArtefactType.eProductTransactionArtefactType a1) { }
@@ -6660,7 +7144,7 @@ internal unsafe partial class Module1
     public static void syx(global::CDPersistentTranusage* a0, ushort a1) { }
     public static ushort syy(global::CDPersistentTranusage* a0) { return default; }
     public static void szi(global::CDPersistentTranusage* a0, global::eTransaction.eTransaction a1) { }
-    public static int szj(global::CDPersistentTranusage* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction szj(global::CDPersistentTranusage* a0) { return default; }
     public static global::tranusagemap* szk(global::CDPersistentTranusage* a0) { return default; }
     public static void tabMEISProfitLossData_AddSpacePadding(global::tabMEISProfitLossData* a0) { }
     public static int tabMEISProfitLossData_GetDataElement(global::tabMEISProfitLossData* a0, int a1) { return default; }
@@ -6867,7 +7351,7 @@ internal unsafe partial class Module1
     public static void tiy(global::CDPersistentTransplit* a0, sbyte a1) { }
     public static sbyte tiz(global::CDPersistentTransplit* a0) { return default; }
     public static void tjj(global::CDPersistentTransplit* a0, global::eTransaction.eTransaction a1) { }
-    public static int tjk(global::CDPersistentTransplit* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction tjk(global::CDPersistentTransplit* a0) { return default; }
     public static global::transplitmap* tjl(global::CDPersistentTransplit* a0) { return default; }
     public static void tjq(global::CDPersistentTransactionAttachment* a0, byte a1, int a2) { }
     public static int tjr(global::CDPersistentTransactionAttachment* a0) { return default; }
@@ -6897,7 +7381,7 @@ internal unsafe partial class Module1
     public static void trh(global::CDPersistentTranhead* a0, byte a1) { }
     public static byte tri(global::CDPersistentTranhead* a0) { return default; }
     public static void trj(global::CDPersistentTranhead* a0, global::nseTransactionMatchState.eTransactionMatchState a1) { }
-    public static int trk(global::CDPersistentTranhead* a0) { return default; }
+    public static global::DalbeZa.nseTransactionMatchState.eTransactionMatchState trk(global::CDPersistentTranhead* a0) { return default; }
     public static void tro(global::CDPersistentTranhead* a0, ushort a1) { }
     public static ushort trp(global::CDPersistentTranhead* a0) { return default; }
     public static void trq(global::CDPersistentTranhead* a0, int a1) { }
@@ -7009,7 +7493,7 @@ internal unsafe partial class Module1
     public static void txd(global::CDPersistentTranhead* a0, sbyte a1) { }
     public static sbyte txe(global::CDPersistentTranhead* a0) { return default; }
     public static void txr(global::CDPersistentTranhead* a0, global::eTransaction.eTransaction a1) { }
-    public static int txs(global::CDPersistentTranhead* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction txs(global::CDPersistentTranhead* a0) { return default; }
     public static global::tranheadmap* txt(global::CDPersistentTranhead* a0) { return default; }
     public static void txx(global::CDPersistentTotalTransactionCount* a0, uint a1, int a2) { }
     public static int txy(global::CDPersistentTotalTransactionCount* a0) { return default; }
@@ -7040,19 +7524,19 @@ internal unsafe partial class Module1
     public static void uan(global::CDPersistentTax* a0, int a1) { }
     public static int uao(global::CDPersistentTax* a0) { return default; }
     public static void uap(global::CDPersistentTax* a0, global::eVATRate.eVATRate a1) { }
-    public static int uaq(global::CDPersistentTax* a0) { return default; }
+    public static global::DalbeZa.eVATRate.eVATRate uaq(global::CDPersistentTax* a0) { return default; }
     public static void uar(global::CDPersistentTax* a0, int a1) { }
     public static int uas(global::CDPersistentTax* a0) { return default; }
     public static void uat(global::CDPersistentTax* a0, int a1) { }
     public static int uau(global::CDPersistentTax* a0) { return default; }
     public static void uav(global::CDPersistentTax* a0, global::nseReverseChargeType.eReverseChargeType a1) { }
-    public static int uaw(global::CDPersistentTax* a0) { return default; }
+    public static global::DalbeZa.nseReverseChargeType.eReverseChargeType uaw(global::CDPersistentTax* a0) { return default; }
     public static void uba(global::CDPersistentTax* a0, sbyte a1) { }
     public static sbyte ubb(global::CDPersistentTax* a0) { return default; }
     public static void ubc(global::CDPersistentTax* a0, global::eEuroSupplyType.eEuroSupplyType a1) { }
-    public static int ubd(global::CDPersistentTax* a0) { return default; }
+    public static global::DalbeZa.eEuroSupplyType.eEuroSupplyType ubd(global::CDPersistentTax* a0) { return default; }
     public static void ube(global::CDPersistentTax* a0, global::eEuroSupplyType.eEuroSupplyType a1) { }
-    public static int ubf(global::CDPersistentTax* a0) { return default; }
+    public static global::DalbeZa.eEuroSupplyType.eEuroSupplyType ubf(global::CDPersistentTax* a0) { return default; }
     public static void ubg(global::CDPersistentTax* a0, sbyte a1) { }
     public static sbyte ubh(global::CDPersistentTax* a0) { return default; }
     public static void ubi(global::CDPersistentTax* a0, double a1) { }
@@ -7076,7 +7560,7 @@ internal unsafe partial class Module1
     public static void uiu(global::CDPersistentStocktran* a0, int a1) { }
     public static int uiv(global::CDPersistentStocktran* a0) { return default; }
     public static void uiw(global::CDPersistentStocktran* a0, global::eProductTransactionArtefactType.eProductTransactionArtefactType a1) { }
-    public static int uix(global::CDPersistentStocktran* a0) { return default; }
+    public static global::DalbeZa.eProductTransactionArtefactType.eProductTransactionArtefactType uix(global::CDPersistentStocktran* a0) { return default; }
     public static void uiy(global::CDPersistentStocktran* a0, int a1) { }
     public static int uiz(global::CDPersistentStocktran* a0) { return default; }
     public static void uja(global::CDPersistentStocktran* a0, short a1) { }
@@ -7094,7 +7578,7 @@ internal unsafe partial class Module1
     public static void ujp(global::CDPersistentStocktran* a0, byte a1) { }
     public static byte ujq(global::CDPersistentStocktran* a0) { return default; }
     public static void ujr(global::CDPersistentStocktran* a0, global::eStockTransaction.eStockTransaction a1) { }
-    public static int ujs(global::CDPersistentStocktran* a0) { return default; }
+    public static global::DalbeZa.eStockTransaction.eStockTransaction ujs(global::CDPersistentStocktran* a0) { return default; }
     public static void ujt(global::CDPersistentStocktran* a0, double a1) { }
     public static double uju(global::CDPersistentStocktran* a0) { return default; }
     public static void ujv(global::CDPersistentStocktran* a0, double a1) { }
@@ -7250,7 +7734,7 @@ internal unsafe partial class Module1
     public static void uwa(global::CDPersistentSipsTraderInfo* a0, int a1) { }
     public static int uwb(global::CDPersistentSipsTraderInfo* a0) { return default; }
     public static void uwf(global::CDPersistentSipsTraderInfo* a0, global::nseSipsTraderStatus.eSipsTraderStatus a1) { }
-    public static int uwg(global::CDPersistentSipsTraderInfo* a0) { return default; }
+    public static global::DalbeZa.nseSipsTraderStatus.eSipsTraderStatus uwg(global::CDPersistentSipsTraderInfo* a0) { return default; }
     public static global::SipsTraderInfo* uwq(global::CDPersistentSipsTraderInfo* a0) { return default; }
     public static void uxk(global::CDPersistentSipsPayment* a0, byte a1, int a2) { }
     public static int uxl(global::CDPersistentSipsPayment* a0) { return default; }
@@ -7272,7 +7756,7 @@ internal unsafe partial class Module1
     public static void uyb(global::CDPersistentSipsPayment* a0, ushort a1) { }
     public static ushort uyc(global::CDPersistentSipsPayment* a0) { return default; }
     public static void uyd(global::CDPersistentSipsPayment* a0, global::nseSipsPaymentStatus.eSipsPaymentStatus a1) { }
-    public static int uye(global::CDPersistentSipsPayment* a0) { return default; }
+    public static global::DalbeZa.nseSipsPaymentStatus.eSipsPaymentStatus uye(global::CDPersistentSipsPayment* a0) { return default; }
     public static void uyi(global::CDPersistentSipsPayment* a0, uint a1) { }
     public static uint uyj(global::CDPersistentSipsPayment* a0) { return default; }
     public static global::SipsPayment* uyk(global::CDPersistentSipsPayment* a0) { return default; }
@@ -7706,7 +8190,7 @@ internal unsafe partial class Module1
     public static void whd(global::CDPersistentSettlementFailures* a0, ushort a1) { }
     public static ushort whe(global::CDPersistentSettlementFailures* a0) { return default; }
     public static void who(global::CDPersistentSettlementFailures* a0, global::eTransaction.eTransaction a1) { }
-    public static int whp(global::CDPersistentSettlementFailures* a0) { return default; }
+    public static global::DalbeZa.eTransaction.eTransaction whp(global::CDPersistentSettlementFailures* a0) { return default; }
     public static void whq(global::CDPersistentSettlementFailures* a0, uint a1) { }
     public static uint whr(global::CDPersistentSettlementFailures* a0) { return default; }
     public static global::settlementfailuresmap* whv(global::CDPersistentSettlementFailures* a0) { return default; }

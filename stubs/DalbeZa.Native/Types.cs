@@ -526,12 +526,6 @@ public unsafe partial struct CBDISPUTEREASON
 public unsafe partial struct CBDISPUTEREASONCollection
 {
 }
-public unsafe partial struct CBDISPUTEREASONCollection_Internal
-{
-}
-public unsafe partial struct CBDISPUTEREASON_Internal
-{
-}
 public unsafe partial struct CBDeletedRecords
 {
 }
@@ -568,34 +562,16 @@ public unsafe partial struct CBDocLinkContactHistory
 public unsafe partial struct CBDocLinkContactHistoryCollection
 {
 }
-public unsafe partial struct CBDocLinkContactHistoryCollection_Internal
-{
-}
-public unsafe partial struct CBDocLinkContactHistory_Internal
-{
-}
 public unsafe partial struct CBDocLinkInvOrder
 {
 }
 public unsafe partial struct CBDocLinkInvOrderCollection
 {
 }
-public unsafe partial struct CBDocLinkInvOrderCollection_Internal
-{
-}
-public unsafe partial struct CBDocLinkInvOrder_Internal
-{
-}
 public unsafe partial struct CBDocumentLink
 {
 }
 public unsafe partial struct CBDocumentLinkCollection
-{
-}
-public unsafe partial struct CBDocumentLinkCollection_Internal
-{
-}
-public unsafe partial struct CBDocumentLink_Internal
 {
 }
 public unsafe partial struct CBECSalesListArchive
@@ -1198,7 +1174,7 @@ public unsafe partial struct CDDataResourceManager
 {
     internal static bool s_bAllFilesAreExclusivelyOpened;
     internal void AddAllFilesExclusive() { }
-    internal void* GetContext() { return default; }
+    internal global::CDContext* GetContext() { return default; }
     internal bool HasResourcesObtainedButNotReleased() { return default; }
     internal void ObtainResources(global::CacheHint a0) { }
     internal void ObtainResources() { }
@@ -1687,7 +1663,7 @@ public unsafe partial struct CISSubcontractorLegacy
 }
 public unsafe partial struct CISSubcontractorReturn
 {
-    internal void _recordFooter;
+    internal int _recordFooter;
     internal int bUnmatchedRateIndicator;
     internal fixed byte cReserved[128];
     internal double dfDirectCostOfMaterials;
@@ -1706,7 +1682,7 @@ public unsafe partial struct CISSubcontractorReturn
 }
 public unsafe partial struct CISSubcontractorTaxHistory
 {
-    internal void _recordFooter;
+    internal int _recordFooter;
     internal sbyte cTaxTreatment;
     internal ushort dStartDate;
     internal fixed sbyte szSupplierRefn[9];
@@ -1744,9 +1720,7 @@ public unsafe partial struct CVatBreakdown
 public unsafe partial struct CVatBreakdownList
 {
 }
-public unsafe partial struct CacheHint
-{
-}
+public enum CacheHint {  }
 public unsafe partial struct CalendarEvent
 {
 }
@@ -1899,12 +1873,6 @@ public unsafe partial struct DEFAULTPANEMAP
 public unsafe partial struct DEFINEDVIEW
 {
 }
-public unsafe partial struct DESKTOPSHORTCUTPANES
-{
-}
-public unsafe partial struct DESKTOPVIEWS
-{
-}
 public unsafe partial struct DISPUTEREASON
 {
 }
@@ -1918,6 +1886,11 @@ public unsafe partial struct DIndexFilterOptimiser
 }
 public unsafe partial struct DOCLISTFILLMAP
 {
+}
+namespace DalbeZa {
+    public unsafe partial struct NativePageSet
+    {
+    }
 }
 namespace DatabaseLib {
     public unsafe partial struct CloudConnectionInfo
@@ -1986,12 +1959,7 @@ public unsafe partial struct ECSalesListFill
 public unsafe partial struct ECSalesNarrative
 {
 }
-public unsafe partial struct EDExpressionType
-{
-}
-public unsafe partial struct EFieldType
-{
-}
+public enum EFieldType {  }
 public unsafe partial struct EPaymentFill
 {
 }
@@ -2349,9 +2317,7 @@ public unsafe partial struct MiscWwwHandle
 {
 }
 namespace ModuleAccess {
-    public unsafe partial struct Desired
-    {
-    }
+    public enum Desired {  }
 }
 public unsafe partial struct NamedCollectionNative
 {
@@ -3052,9 +3018,7 @@ public unsafe partial struct OpeningBalanceState
 {
 }
 namespace OptionAccess {
-    public unsafe partial struct Desired
-    {
-    }
+    public enum Desired {  }
 }
 public unsafe partial struct PaidInvoiceAreaSetter
 {
@@ -3794,12 +3758,10 @@ public unsafe partial struct checkDataSummary
     internal uint nUsages;
     internal uint warningCount;
 }
-public unsafe partial struct classAccessMode
-{
-}
+public enum classAccessMode {  }
 public unsafe partial struct clearAuditTrailEvent
 {
-    internal void _recordFooter;
+    internal int _recordFooter;
     internal sbyte cLocationType;
     internal ushort dDate;
     internal int iCATID;
@@ -3808,7 +3770,7 @@ public unsafe partial struct clearAuditTrailEvent
 }
 public unsafe partial struct clearedTransRange
 {
-    internal void _recordFooter;
+    internal int _recordFooter;
     internal int iClearAuditTrailEventID;
     internal int iEndTranID;
     internal int iStartTranID;
@@ -3893,248 +3855,150 @@ public unsafe partial struct documentlinkmap
 {
 }
 namespace eAddressType {
-    public unsafe partial struct eAddressType
-    {
-    }
+    public enum eAddressType {  }
 }
 namespace eAttachmentFormat {
-    public unsafe partial struct eAttachmentFormat
-    {
-    }
+    public enum eAttachmentFormat {  }
 }
 namespace eBusinessType {
-    public unsafe partial struct eBusinessType
-    {
-    }
+    public enum eBusinessType {  }
 }
 namespace eCISCompanyType {
-    public unsafe partial struct eCISCompanyType
-    {
-    }
+    public enum eCISCompanyType {  }
 }
 namespace eCISPaymentFrequency {
-    public unsafe partial struct eCISPaymentFrequency
-    {
-    }
+    public enum eCISPaymentFrequency {  }
 }
 namespace eCISPre2007CardType {
-    public unsafe partial struct eCISPre2007CardType
-    {
-    }
+    public enum eCISPre2007CardType {  }
 }
 namespace eCISPre2007Type {
-    public unsafe partial struct eCISPre2007Type
-    {
-    }
+    public enum eCISPre2007Type {  }
 }
 namespace eCISReturnDeclaration {
-    public unsafe partial struct eCISReturnDeclaration
-    {
-    }
+    public enum eCISReturnDeclaration {  }
 }
 public enum eCISTaxGroup {  }
 namespace eCISTaxTreatment {
-    public unsafe partial struct eCISTaxTreatment
-    {
-    }
+    public enum eCISTaxTreatment {  }
 }
 namespace eCISVerificationAction {
-    public unsafe partial struct eCISVerificationAction
-    {
-    }
+    public enum eCISVerificationAction {  }
 }
 namespace eCISVerificationStatus {
-    public unsafe partial struct eCISVerificationStatus
-    {
-    }
+    public enum eCISVerificationStatus {  }
 }
 namespace eCalendarAccountType {
-    public unsafe partial struct eCalendarAccountType
-    {
-    }
+    public enum eCalendarAccountType {  }
 }
 namespace eCalendarEventBusyStatus {
-    public unsafe partial struct eCalendarEventBusyStatus
-    {
-    }
+    public enum eCalendarEventBusyStatus {  }
 }
 namespace eCalendarEventImportance {
-    public unsafe partial struct eCalendarEventImportance
-    {
-    }
+    public enum eCalendarEventImportance {  }
 }
 namespace eCalendarEventOccurrenceType {
-    public unsafe partial struct eCalendarEventOccurrenceType
-    {
-    }
+    public enum eCalendarEventOccurrenceType {  }
 }
 namespace eCalendarRecurrenceDayOccurrence {
-    public unsafe partial struct eCalendarRecurrenceDayOccurrence
-    {
-    }
+    public enum eCalendarRecurrenceDayOccurrence {  }
 }
 namespace eCalendarRecurrenceEndType {
-    public unsafe partial struct eCalendarRecurrenceEndType
-    {
-    }
+    public enum eCalendarRecurrenceEndType {  }
 }
 namespace eCalendarRecurrencePeriod {
-    public unsafe partial struct eCalendarRecurrencePeriod
-    {
-    }
+    public enum eCalendarRecurrencePeriod {  }
 }
 namespace eChartPrimaryCategories {
-    public unsafe partial struct eChartPrimaryCategories
-    {
-    }
+    public enum eChartPrimaryCategories {  }
 }
 namespace eContactHistoryContactOutcome {
-    public unsafe partial struct eContactHistoryContactOutcome
-    {
-    }
+    public enum eContactHistoryContactOutcome {  }
 }
 namespace eContactHistoryContactType {
-    public unsafe partial struct eContactHistoryContactType
-    {
-    }
+    public enum eContactHistoryContactType {  }
 }
 namespace eContactHistoryMajorContactType {
-    public unsafe partial struct eContactHistoryMajorContactType
-    {
-    }
+    public enum eContactHistoryMajorContactType {  }
 }
 namespace eDepreciationType {
-    public unsafe partial struct eDepreciationType
-    {
-    }
+    public enum eDepreciationType {  }
 }
 namespace eDirectWriteLevel {
-    public unsafe partial struct eDirectWriteLevel
-    {
-    }
+    public enum eDirectWriteLevel {  }
 }
 namespace eESubmissionFamily {
-    public unsafe partial struct eESubmissionFamily
-    {
-    }
+    public enum eESubmissionFamily {  }
 }
 namespace eESubmissionSenderType {
-    public unsafe partial struct eESubmissionSenderType
-    {
-    }
+    public enum eESubmissionSenderType {  }
 }
 namespace eEmailClient {
-    public unsafe partial struct eEmailClient
-    {
-    }
+    public enum eEmailClient {  }
 }
 namespace eEmailSendingOptions {
-    public unsafe partial struct eEmailSendingOptions
-    {
-    }
+    public enum eEmailSendingOptions {  }
 }
 namespace eEuroSupplyType {
-    public unsafe partial struct eEuroSupplyType
-    {
-    }
+    public enum eEuroSupplyType {  }
 }
 namespace eLetterType {
-    public unsafe partial struct eLetterType
-    {
-    }
+    public enum eLetterType {  }
 }
 namespace eNominalAccount {
-    public unsafe partial struct eNominalAccount
-    {
-    }
+    public enum eNominalAccount {  }
 }
 namespace eProductArtefactCreationType {
-    public unsafe partial struct eProductArtefactCreationType
-    {
-    }
+    public enum eProductArtefactCreationType {  }
 }
 namespace eProductTransactionArtefactType {
-    public unsafe partial struct eProductTransactionArtefactType
-    {
-    }
+    public enum eProductTransactionArtefactType {  }
 }
-public unsafe partial struct eProgTypes
-{
-}
+public enum eProgTypes {  }
 namespace eProtxPaymentType {
-    public unsafe partial struct eProtxPaymentType
-    {
-    }
+    public enum eProtxPaymentType {  }
 }
 namespace eProtxTransactionType {
-    public unsafe partial struct eProtxTransactionType
-    {
-    }
+    public enum eProtxTransactionType {  }
 }
 namespace eRecurringEntryType {
-    public unsafe partial struct eRecurringEntryType
-    {
-    }
+    public enum eRecurringEntryType {  }
 }
 namespace eRecurringFrequencyType {
-    public unsafe partial struct eRecurringFrequencyType
-    {
-    }
+    public enum eRecurringFrequencyType {  }
 }
 namespace eReportDesignerExpressionType {
-    public unsafe partial struct eReportDesignerExpressionType
-    {
-    }
+    public enum eReportDesignerExpressionType {  }
 }
 namespace eStockTransaction {
-    public unsafe partial struct eStockTransaction
-    {
-    }
+    public enum eStockTransaction {  }
 }
 namespace eTraderType {
-    public unsafe partial struct eTraderType
-    {
-    }
+    public enum eTraderType {  }
 }
 namespace eTransaction {
-    public unsafe partial struct eTransaction
-    {
-    }
+    public enum eTransaction {  }
 }
 namespace eVATRate {
-    public unsafe partial struct eVATRate
-    {
-    }
+    public enum eVATRate {  }
 }
 namespace eVATReturnReceiptTypes {
-    public unsafe partial struct eVATReturnReceiptTypes
-    {
-    }
+    public enum eVATReturnReceiptTypes {  }
 }
 namespace eVATScheme {
-    public unsafe partial struct eVATScheme
-    {
-    }
+    public enum eVATScheme {  }
 }
 namespace eVatPaymentType {
-    public unsafe partial struct eVatPaymentType
-    {
-    }
+    public enum eVatPaymentType {  }
 }
 namespace eVatReturnStatus {
-    public unsafe partial struct eVatReturnStatus
-    {
-    }
+    public enum eVatReturnStatus {  }
 }
 namespace eVatReturnType {
-    public unsafe partial struct eVatReturnType
-    {
-    }
+    public enum eVatReturnType {  }
 }
 namespace eVatTransferedStatus {
-    public unsafe partial struct eVatTransferedStatus
-    {
-    }
+    public enum eVatTransferedStatus {  }
 }
 public unsafe partial struct financialSettings
 {
@@ -4206,144 +4070,88 @@ public unsafe partial struct nomreportmap
 {
 }
 namespace nsAccessLevel {
-    public unsafe partial struct AccessLevel
-    {
-    }
+    public enum AccessLevel {  }
 }
 namespace nsAccessRightModule {
-    public unsafe partial struct AccessRightModule
-    {
-    }
+    public enum AccessRightModule {  }
 }
 namespace nsVATReturnSubmissionMethod {
-    public unsafe partial struct VATReturnSubmissionMethod
-    {
-    }
+    public enum VATReturnSubmissionMethod {  }
 }
 namespace nseAuthServiceCredentialsOrigin {
-    public unsafe partial struct eAuthServiceCredentialsOrigin
-    {
-    }
+    public enum eAuthServiceCredentialsOrigin {  }
 }
 namespace nseBankFeedProvider {
-    public unsafe partial struct eBankFeedProvider
-    {
-    }
+    public enum eBankFeedProvider {  }
 }
 namespace nseBankFeedsState {
-    public unsafe partial struct eBankFeedsState
-    {
-    }
+    public enum eBankFeedsState {  }
 }
 namespace nseBankFeedsTransactionType {
-    public unsafe partial struct eBankFeedsTransactionType
-    {
-    }
+    public enum eBankFeedsTransactionType {  }
 }
 namespace nseCustomAlertType {
-    public unsafe partial struct eCustomAlertType
-    {
-    }
+    public enum eCustomAlertType {  }
 }
 namespace nseDirectDebitResourceOrigin {
-    public unsafe partial struct eDirectDebitResourceOrigin
-    {
-    }
+    public enum eDirectDebitResourceOrigin {  }
 }
 namespace nseErrorMessageTypes {
-    public unsafe partial struct eErrorMessageTypes
-    {
-    }
+    public enum eErrorMessageTypes {  }
 }
 namespace nseFailureType {
-    public unsafe partial struct eFailureType
-    {
-    }
+    public enum eFailureType {  }
 }
 namespace nseGraphType {
-    public unsafe partial struct eGraphType
-    {
-    }
+    public enum eGraphType {  }
 }
 namespace nseInvoicePaymentFailureState {
-    public unsafe partial struct eInvoicePaymentFailureState
-    {
-    }
+    public enum eInvoicePaymentFailureState {  }
 }
 namespace nseMandatePaymentStatus {
-    public unsafe partial struct eMandatePaymentStatus
-    {
-    }
+    public enum eMandatePaymentStatus {  }
 }
 namespace nseMandateStatus {
-    public unsafe partial struct eMandateStatus
-    {
-    }
+    public enum eMandateStatus {  }
 }
 namespace nsePIMandateProvider {
-    public unsafe partial struct ePIMandateProvider
-    {
-    }
+    public enum ePIMandateProvider {  }
 }
 namespace nsePaymentDueFromOptions {
-    public unsafe partial struct ePaymentDueFromOptions
-    {
-    }
+    public enum ePaymentDueFromOptions {  }
 }
 namespace nsePostedStatus {
-    public unsafe partial struct ePostedStatus
-    {
-    }
+    public enum ePostedStatus {  }
 }
 namespace nseProductsGraphValuesTypes {
-    public unsafe partial struct eProductsGraphValuesTypes
-    {
-    }
+    public enum eProductsGraphValuesTypes {  }
 }
 namespace nseReverseChargeType {
-    public unsafe partial struct eReverseChargeType
-    {
-    }
+    public enum eReverseChargeType {  }
 }
 namespace nseSipsPaymentStatus {
-    public unsafe partial struct eSipsPaymentStatus
-    {
-    }
+    public enum eSipsPaymentStatus {  }
 }
 namespace nseSipsTraderStatus {
-    public unsafe partial struct eSipsTraderStatus
-    {
-    }
+    public enum eSipsTraderStatus {  }
 }
 namespace nseTokenServiceBasedFeatureState {
-    public unsafe partial struct eTokenServiceBasedFeatureState
-    {
-    }
+    public enum eTokenServiceBasedFeatureState {  }
 }
 namespace nseTransactionMatchState {
-    public unsafe partial struct eTransactionMatchState
-    {
-    }
+    public enum eTransactionMatchState {  }
 }
 namespace nseUpdateLedgersWithRefFrom {
-    public unsafe partial struct eUpdateLedgersWithRefFrom
-    {
-    }
+    public enum eUpdateLedgersWithRefFrom {  }
 }
 namespace nseUserType {
-    public unsafe partial struct eUserType
-    {
-    }
+    public enum eUserType {  }
 }
 namespace nseVerbResultType {
-    public unsafe partial struct eVerbResultType
-    {
-    }
+    public enum eVerbResultType {  }
 }
 namespace nseWarningActionType {
-    public unsafe partial struct eWarningActionType
-    {
-    }
+    public enum eWarningActionType {  }
 }
 public unsafe partial struct op
 {
