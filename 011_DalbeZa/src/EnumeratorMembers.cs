@@ -1,21 +1,14 @@
 using DalbeZa.MetaData;
 
 // The enumeration members the wrapper enumerators and enumerables lack. Each enumerator walks
-// its native enumerator through the engine; each enumerable starts a new native enumerator.
+// its native enumerator through the engine: MoveNext steps it on and wraps the item it then
+// stands on, and past the end Current is null. Each enumerable starts a new native enumerator,
+// which the enumerator it hands out owns.
 
 namespace DalbeZa
 {
     internal unsafe partial class AccLinkMaterialChangeEnumerator
     {
-        public AccLinkMaterialChangeEnumerator(global::NativeEnumeratorHandle* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -36,15 +29,6 @@ namespace DalbeZa
 
     internal unsafe partial class AllocationEnumerator
     {
-        public AllocationEnumerator(global::AllocationNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -65,15 +49,6 @@ namespace DalbeZa
 
     internal unsafe partial class AssetCategoryEnumerator
     {
-        public AssetCategoryEnumerator(global::NativeAssetCategoryEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -94,15 +69,6 @@ namespace DalbeZa
 
     internal unsafe partial class AssetEnumerator
     {
-        public AssetEnumerator(global::NativeAssetEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -125,15 +91,6 @@ namespace DalbeZa
     {
         public virtual CBBank Current { get; private set; }
 
-        public BankEnumerator(NativeBankEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -156,15 +113,6 @@ namespace DalbeZa
     {
         public virtual CBBankExchangeRate Current { get; private set; }
 
-        public BankExchangeRateEnumerator(NativeBankExchangeRateEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -187,15 +135,6 @@ namespace DalbeZa
     {
         public virtual CBBankFeedLine Current { get; private set; }
 
-        public BankFeedLineEnumerator(NativeBankFeedLineEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -218,15 +157,6 @@ namespace DalbeZa
     {
         public virtual global::DalbeZa.CBBankFeedPosting Current { get; private set; }
 
-        public BankFeedPostingEnumerator(BankFeedPostingEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -249,15 +179,6 @@ namespace DalbeZa
     {
         public virtual global::DalbeZa.CBBankRecDifference Current { get; private set; }
 
-        public BankRecDifferenceEnumerator(BankRecDifferenceEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -280,15 +201,6 @@ namespace DalbeZa
     {
         public virtual global::DalbeZa.CBBankReconciliation Current { get; private set; }
 
-        public BankReconciliationEnumerator(BankReconciliationEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -311,15 +223,6 @@ namespace DalbeZa
     {
         public virtual global::DalbeZa.CBBankRemit Current { get; private set; }
 
-        public BankRemitEnumerator(BankRemitEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -340,15 +243,6 @@ namespace DalbeZa
 
     internal unsafe partial class BankStatementEnumerator
     {
-        public BankStatementEnumerator(global::NativeBankStatementEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -374,10 +268,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -398,15 +288,6 @@ namespace DalbeZa
 
     internal unsafe partial class BankWwwEnumerator
     {
-        public BankWwwEnumerator(global::NativeBankWwwEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -427,15 +308,6 @@ namespace DalbeZa
 
     internal unsafe partial class BillEnumerator
     {
-        public BillEnumerator(global::NativeBillEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -456,15 +328,6 @@ namespace DalbeZa
 
     internal unsafe partial class BudgetIterator
     {
-        public BudgetIterator(global::BudgetIteratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -485,15 +348,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBACCSTATUSEnumerator
     {
-        public CBACCSTATUSEnumerator(global::NativeAccrualStatusEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -514,15 +368,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBAccLinkChangeEnumerator
     {
-        public CBAccLinkChangeEnumerator(pb* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -543,15 +388,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBAccLinkJournalEnumerator
     {
-        public CBAccLinkJournalEnumerator(pn* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -572,15 +408,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBAccLinkUpdateEnumerator
     {
-        public CBAccLinkUpdateEnumerator(si* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -601,15 +428,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBAccessEnumerator
     {
-        public CBAccessEnumerator(NativeAccessEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -630,15 +448,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBAccrualEnumerator
     {
-        public CBAccrualEnumerator(global::NativeAccrualEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -659,15 +468,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBCFLOWTRANDETAILSEnumerator
     {
-        public CBCFLOWTRANDETAILSEnumerator(global::NativeCBCFLOWTRANDETAILSEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -688,15 +488,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBCISReturnedTransactionEnumerator
     {
-        public CBCISReturnedTransactionEnumerator(global::NativeCISReturnedTransactionEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -717,15 +508,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBCISSettingsEnumerator
     {
-        public CBCISSettingsEnumerator(global::NativeCISSettingsEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -746,15 +528,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBCOURIERWWWEnumerator
     {
-        public CBCOURIERWWWEnumerator(NativeCourierWwwEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -775,15 +548,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBCREDITRATEEnumerator
     {
-        public CBCREDITRATEEnumerator(NativeCreditRateEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -804,15 +568,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBChartEnumerator
     {
-        public CBChartEnumerator(global::NativeCBChartEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -838,10 +593,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -862,15 +613,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBControlEnumerator
     {
-        public CBControlEnumerator(NativeControlEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -891,15 +633,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBCountryEnumerator
     {
-        public CBCountryEnumerator(NativeCountryEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -920,15 +653,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBDeletedRecordsEnumerator
     {
-        public CBDeletedRecordsEnumerator(NativeDeletedRecordsEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -949,15 +673,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBDepEnumerator
     {
-        public CBDepEnumerator(NativeDepEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -978,15 +693,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBDepreciationEnumerator
     {
-        public CBDepreciationEnumerator(NativeDepreciationEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1007,15 +713,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBDirectDebitPaymentRequestEnumerator
     {
-        public CBDirectDebitPaymentRequestEnumerator(NativeDirectDebitEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1036,15 +733,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBECSalesListArchiveEnumerator
     {
-        public CBECSalesListArchiveEnumerator(global::ArchiveEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1065,15 +753,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBECSalesNarrativeEnumerator
     {
-        public CBECSalesNarrativeEnumerator(global::NarrativeEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1094,15 +773,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBESubmissionSettingsEnumerator
     {
-        public CBESubmissionSettingsEnumerator(global::SettingsEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1123,15 +793,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBGoodsDespatchedEnumerator
     {
-        public CBGoodsDespatchedEnumerator(NativeGoodsDespatchedEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1152,15 +813,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBGoodsReceivedEnumerator
     {
-        public CBGoodsReceivedEnumerator(NativeGoodsReceivedEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1181,15 +833,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBIntraStatRecordEnumerator
     {
-        public CBIntraStatRecordEnumerator(NativeIntraStatRecordEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1210,15 +853,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvRecurEnumerator
     {
-        public CBInvRecurEnumerator(bdb* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1239,15 +873,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvRecurItemEnumerator
     {
-        public CBInvRecurItemEnumerator(bct* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1268,15 +893,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvitemBaseEnumerator
     {
-        public CBInvitemBaseEnumerator(global::NativeInvitemBaseEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1297,15 +913,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvoiceEnumerator
     {
-        public CBInvoiceEnumerator(global::NativeInvoiceEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1326,15 +933,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvoicePaymentsFailureEnumerator
     {
-        public CBInvoicePaymentsFailureEnumerator(global::NativeInvoicePaymentsFailureEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1355,15 +953,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvoicePaymentsOutlookMetaDataEnumerator
     {
-        public CBInvoicePaymentsOutlookMetaDataEnumerator(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1384,15 +973,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvoicePaymentsProviderEnumerator
     {
-        public CBInvoicePaymentsProviderEnumerator(bcj* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1413,15 +993,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBInvoicePaymentsProviderForeignSettingEnumerator
     {
-        public CBInvoicePaymentsProviderForeignSettingEnumerator(bby* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1442,15 +1013,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBLaunchPadTaskStateEnumerator
     {
-        public CBLaunchPadTaskStateEnumerator(global::NativeLaunchPadTaskStateEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1471,15 +1033,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBLetterTypeEnumerator
     {
-        public CBLetterTypeEnumerator(global::NativeLetterTypeEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1500,15 +1053,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBMISCWWWEnumerator
     {
-        public CBMISCWWWEnumerator(global::NativeMISCWWWEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1529,15 +1073,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBPaymentMethodEnumerator
     {
-        public CBPaymentMethodEnumerator(global::NativePaymentMethodEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1558,15 +1093,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBPrepaymentEnumerator
     {
-        public CBPrepaymentEnumerator(global::NativePrepaymentEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1587,15 +1113,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBPriceEnumerator
     {
-        public CBPriceEnumerator(global::PriceEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1616,15 +1133,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBPriceListNamedEnumerator
     {
-        public CBPriceListNamedEnumerator(global::NamedEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1645,15 +1153,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBProjectBudgetEnumerator
     {
-        public CBProjectBudgetEnumerator(global::BudgetEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1674,15 +1173,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBRTDArchiveEnumerator
     {
-        public CBRTDArchiveEnumerator(bpf* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1703,15 +1193,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBReportEnumerator
     {
-        public CBReportEnumerator(bon* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1732,15 +1213,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBReverseChargeSalesListArchiveEnumerator
     {
-        public CBReverseChargeSalesListArchiveEnumerator(bov* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1763,15 +1235,6 @@ namespace DalbeZa
     {
         public virtual CBTotalTransactionCount Current { get; private set; }
 
-        public CBTotalTransactionCountEnumerator(global::NativeTotalTransactionCountIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1794,15 +1257,6 @@ namespace DalbeZa
     {
         public virtual CBTranHeadHistorical Current { get; private set; }
 
-        public CBTranHeadHistoricalEnumerator(global::NativeTranHeadHistoricalIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1823,15 +1277,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBTranSplitHistoricalEnumerator
     {
-        public CBTranSplitHistoricalEnumerator(NativeTranSplitHistoricalEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1852,15 +1297,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBTranUsageHistoricalEnumerator
     {
-        public CBTranUsageHistoricalEnumerator(NativeTranUsageHistoricalEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1881,15 +1317,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBTransactionAttachmentEnumerator
     {
-        public CBTransactionAttachmentEnumerator(NativeTransactionAttachmentEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1910,15 +1337,6 @@ namespace DalbeZa
 
     internal unsafe partial class CBTranusageEnumerator
     {
-        public CBTranusageEnumerator(NativeTranusageEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1939,15 +1357,6 @@ namespace DalbeZa
 
     internal unsafe partial class CDFieldEnumerator
     {
-        public CDFieldEnumerator(global::CDFieldNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -1973,10 +1382,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2002,10 +1407,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2026,15 +1427,6 @@ namespace DalbeZa
 
     internal unsafe partial class CISReturnEnumerator
     {
-        public CISReturnEnumerator(CISReturnEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2055,15 +1447,6 @@ namespace DalbeZa
 
     internal unsafe partial class CalendarEventEnumerator
     {
-        public CalendarEventEnumerator(global::NativeCalendarEventEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2084,15 +1467,6 @@ namespace DalbeZa
 
     internal unsafe partial class CalendarEventLabelEnumerator
     {
-        public CalendarEventLabelEnumerator(global::NativeCalendarEventLabelEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2113,15 +1487,6 @@ namespace DalbeZa
 
     internal unsafe partial class CalendarEventLocationEnumerator
     {
-        public CalendarEventLocationEnumerator(global::NativeCalendarEventLocationEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2147,10 +1512,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2171,15 +1532,6 @@ namespace DalbeZa
 
     internal unsafe partial class ClearAuditTrailEventEnumerator
     {
-        public ClearAuditTrailEventEnumerator(NativeClearAuditTrailEventEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2200,15 +1552,6 @@ namespace DalbeZa
 
     internal unsafe partial class ClearedTransRangeEnumerator
     {
-        public ClearedTransRangeEnumerator(NativeClearedTransRangeEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2229,15 +1572,6 @@ namespace DalbeZa
 
     internal unsafe partial class ColumnSettingEnumerator
     {
-        public ColumnSettingEnumerator(NativeColumnSettingEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2258,15 +1592,6 @@ namespace DalbeZa
 
     internal unsafe partial class CommittedCostEnumerator
     {
-        public CommittedCostEnumerator(global::CommittedCostEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2287,15 +1612,6 @@ namespace DalbeZa
 
     internal unsafe partial class CommunicationAddressEnumerator
     {
-        public CommunicationAddressEnumerator(global::CommunicationAddressEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2316,15 +1632,6 @@ namespace DalbeZa
 
     internal unsafe partial class CompanyDelAddEnumerator
     {
-        public CompanyDelAddEnumerator(global::CompanyDelAddEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2345,15 +1652,6 @@ namespace DalbeZa
 
     internal unsafe partial class ContactHistEnumerator
     {
-        public ContactHistEnumerator(global::NativeContactHistEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2379,10 +1677,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2403,15 +1697,6 @@ namespace DalbeZa
 
     internal unsafe partial class ContactMajorTypeEnumerator
     {
-        public ContactMajorTypeEnumerator(global::NativeContactMajorTypeEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2434,15 +1719,6 @@ namespace DalbeZa
     {
         public virtual CBContactHistoryContactOutcome Current { get; private set; }
 
-        public ContactOutcomeEnumerator(apo* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2465,15 +1741,6 @@ namespace DalbeZa
     {
         public virtual CBContactHistoryContactType Current { get; private set; }
 
-        public ContactTypeEnumerator(apy* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2494,15 +1761,6 @@ namespace DalbeZa
 
     internal unsafe partial class CreditWwwEnumerator
     {
-        public CreditWwwEnumerator(CreditWwwEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2523,15 +1781,6 @@ namespace DalbeZa
 
     internal unsafe partial class CurrencyEnumerator
     {
-        public CurrencyEnumerator(CurrencyEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2552,15 +1801,6 @@ namespace DalbeZa
 
     internal unsafe partial class CustomAlertEnumerator
     {
-        public CustomAlertEnumerator(CustomAlertEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2586,10 +1826,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2610,15 +1846,6 @@ namespace DalbeZa
 
     internal unsafe partial class CustomerEnumerator
     {
-        public CustomerEnumerator(CustomerEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2644,10 +1871,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2668,15 +1891,6 @@ namespace DalbeZa
 
     internal unsafe partial class DisputeReasonEnumerator
     {
-        public DisputeReasonEnumerator(NativeDisputeReasonEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2697,15 +1911,6 @@ namespace DalbeZa
 
     internal unsafe partial class DocLinkContactHistoryEnumerator
     {
-        public DocLinkContactHistoryEnumerator(NativeDocLinkContactHistoryEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2726,15 +1931,6 @@ namespace DalbeZa
 
     internal unsafe partial class DocLinkInvOrderEnumerator
     {
-        public DocLinkInvOrderEnumerator(NativeDocLinkInvOrderEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2755,15 +1951,6 @@ namespace DalbeZa
 
     internal unsafe partial class DocumentLinkEnumerator
     {
-        public DocumentLinkEnumerator(NativeDocumentLinkEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2789,10 +1976,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2818,10 +2001,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2842,15 +2021,6 @@ namespace DalbeZa
 
     internal unsafe partial class FundIterator
     {
-        public FundIterator(global::FundIteratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2871,15 +2041,6 @@ namespace DalbeZa
 
     internal unsafe partial class FundTypeIterator
     {
-        public FundTypeIterator(global::FundTypeIteratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2907,10 +2068,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2936,10 +2093,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2960,15 +2113,6 @@ namespace DalbeZa
 
     internal unsafe partial class LegacySubcontractorEnumerator
     {
-        public LegacySubcontractorEnumerator(NativeLegacySubcontractorEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -2994,10 +2138,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3018,15 +2158,6 @@ namespace DalbeZa
 
     internal unsafe partial class OpeningBalanceReversalEnumerator
     {
-        public OpeningBalanceReversalEnumerator(NativeOpeningBalanceReversalEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3054,10 +2185,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3083,10 +2210,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3107,15 +2230,6 @@ namespace DalbeZa
 
     internal unsafe partial class ProjectOnlyTransactionEnumerator
     {
-        public ProjectOnlyTransactionEnumerator(NativeProjectOnlyTransactionIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3141,10 +2255,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3165,15 +2275,6 @@ namespace DalbeZa
 
     internal unsafe partial class ProjectRelationshipEnumerator
     {
-        public ProjectRelationshipEnumerator(NativeProjectRelationshipIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3194,15 +2295,6 @@ namespace DalbeZa
 
     internal unsafe partial class ProjectResourceEnumerator2
     {
-        public ProjectResourceEnumerator2(ProjectResourceNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3223,15 +2315,6 @@ namespace DalbeZa
 
     internal unsafe partial class ProjectRevenueCodeEnumerator
     {
-        public ProjectRevenueCodeEnumerator(ProjectRevenueCodeNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3252,15 +2335,6 @@ namespace DalbeZa
 
     internal unsafe partial class ProjectStatusEnumerator
     {
-        public ProjectStatusEnumerator(ProjectStatusNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3283,15 +2357,6 @@ namespace DalbeZa
     {
         public virtual CBProtxPayment Current { get; private set; }
 
-        public ProtxPaymentEnumerator(ProtxPaymentEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3314,15 +2379,6 @@ namespace DalbeZa
     {
         public virtual CBPurchaseOrder Current { get; private set; }
 
-        public PurchaseOrderEnumerator(PurchaseOrderEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3350,10 +2406,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3374,15 +2426,6 @@ namespace DalbeZa
 
     internal unsafe partial class PurchaseOrderRecurEnumerator
     {
-        public PurchaseOrderRecurEnumerator(global::NativePurchaseOrderRecurEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3405,15 +2448,6 @@ namespace DalbeZa
     {
         public virtual CBPurchaseOrderRecurItem Current { get; private set; }
 
-        public PurchaseOrderRecurItemEnumerator(PurchaseOrderRecurItemEnumeratorNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3434,15 +2468,6 @@ namespace DalbeZa
 
     internal unsafe partial class QueueEnumerator
     {
-        public QueueEnumerator(global::NativeQueueEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3463,15 +2488,6 @@ namespace DalbeZa
 
     internal unsafe partial class RecurrencePatternEnumerator
     {
-        public RecurrencePatternEnumerator(global::NativeRecurrencePatternEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3492,15 +2508,6 @@ namespace DalbeZa
 
     internal unsafe partial class RecurringEntryEnumerator
     {
-        public RecurringEntryEnumerator(global::NativeRecurringEntryEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3521,15 +2528,6 @@ namespace DalbeZa
 
     internal unsafe partial class RemittanceEnumerator
     {
-        public RemittanceEnumerator(global::NativeRemittanceEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3550,15 +2548,6 @@ namespace DalbeZa
 
     internal unsafe partial class SagePayEMailMapEnumerator
     {
-        public SagePayEMailMapEnumerator(global::CBSagePayEMailMapCollectionEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3579,15 +2568,6 @@ namespace DalbeZa
 
     internal unsafe partial class SalesOrderEnumerator
     {
-        public SalesOrderEnumerator(global::CBSalesOrderCollectionEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3613,10 +2593,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3637,15 +2613,6 @@ namespace DalbeZa
 
     internal unsafe partial class SalesOrderRecurEnumerator
     {
-        public SalesOrderRecurEnumerator(bra* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3666,15 +2633,6 @@ namespace DalbeZa
 
     internal unsafe partial class SalesOrderRecurItemEnumerator
     {
-        public SalesOrderRecurItemEnumerator(bqu* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3695,15 +2653,6 @@ namespace DalbeZa
 
     internal unsafe partial class SettlementFailuresEnumerator
     {
-        public SettlementFailuresEnumerator(NativeSettlementFailuresEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3724,15 +2673,6 @@ namespace DalbeZa
 
     internal unsafe partial class SetupEnumerator
     {
-        public SetupEnumerator(NativeSetupEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3758,10 +2698,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3782,15 +2718,6 @@ namespace DalbeZa
 
     internal unsafe partial class SofaCategoryEnumerator
     {
-        public SofaCategoryEnumerator(global::SofaCategoryNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3811,15 +2738,6 @@ namespace DalbeZa
 
     internal unsafe partial class StatisticsEnumerator
     {
-        public StatisticsEnumerator(global::uh* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3840,15 +2758,6 @@ namespace DalbeZa
 
     internal unsafe partial class StkcatEnumerator
     {
-        public StkcatEnumerator(global::StkcatNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3869,15 +2778,6 @@ namespace DalbeZa
 
     internal unsafe partial class StockAllocationEnumerator
     {
-        public StockAllocationEnumerator(global::StockAllocationNative* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3898,15 +2798,6 @@ namespace DalbeZa
 
     internal unsafe partial class StockEnumerator
     {
-        public StockEnumerator(global::NativeStockIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3932,10 +2823,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3956,15 +2843,6 @@ namespace DalbeZa
 
     internal unsafe partial class SubcontractorEnumerator
     {
-        public SubcontractorEnumerator(NativeSubcontractorEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -3985,15 +2863,6 @@ namespace DalbeZa
 
     internal unsafe partial class SubcontractorReturnEnumerator
     {
-        public SubcontractorReturnEnumerator(NativeSubcontractorReturnEnumerator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4019,10 +2888,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4043,15 +2908,6 @@ namespace DalbeZa
 
     internal unsafe partial class SupplierEnumerator
     {
-        public SupplierEnumerator(global::NativeSupplierIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4077,10 +2933,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4101,15 +2953,6 @@ namespace DalbeZa
 
     internal unsafe partial class TableMetadataEnumerator
     {
-        public TableMetadataEnumerator(global::NativeTableMetadataIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4137,10 +2980,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4166,10 +3005,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4190,15 +3025,6 @@ namespace DalbeZa
 
     internal unsafe partial class ToDoEnumerator
     {
-        public ToDoEnumerator(global::NativeToDoIterator* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4226,10 +3052,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4257,10 +3079,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4281,15 +3099,6 @@ namespace DalbeZa
 
     internal unsafe partial class UserToolbarStateEnumerator
     {
-        public UserToolbarStateEnumerator(global::cft* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4315,10 +3124,6 @@ namespace DalbeZa
             NativePtr = native;
         }
 
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4339,15 +3144,6 @@ namespace DalbeZa
 
     internal unsafe partial class VatLedgerRecordEnumerator
     {
-        public VatLedgerRecordEnumerator(global::cfw* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4368,15 +3164,6 @@ namespace DalbeZa
 
     internal unsafe partial class VatReturnArchiveEnumerator
     {
-        public VatReturnArchiveEnumerator(global::cfz* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4397,15 +3184,6 @@ namespace DalbeZa
 
     internal unsafe partial class VatReturnReceiptEnumerator
     {
-        public VatReturnReceiptEnumerator(global::cgc* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4426,15 +3204,6 @@ namespace DalbeZa
 
     internal unsafe partial class VatVerifySettingsEnumerator
     {
-        public VatVerifySettingsEnumerator(global::cgf* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
@@ -4455,15 +3224,6 @@ namespace DalbeZa
 
     internal unsafe partial class VerbResultEnumerator
     {
-        public VerbResultEnumerator(global::cgi* native)
-        {
-            NativePtr = native;
-        }
-
-        /// <summary>
-        /// Steps the native enumerator on and wraps the item it stands on; past the end
-        /// Current is null.
-        /// </summary>
         public bool MoveNext()
         {
             if (!global::DalbeZa.Module1.EnumeratorMoveNext(NativePtr))
