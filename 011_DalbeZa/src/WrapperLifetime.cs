@@ -8239,11 +8239,7 @@ namespace DalbeZa
     {
         protected void __ReleaseOwnedNative()
         {
-            if (!__ownsNativeInstance)
-                return;
-            var __ptr = NativePtr;
-            NativePtr = null;
-            global::DalbeZa.Module1.delete((void*) __ptr);
+            DisposeCleanup();
         }
     }
 }
