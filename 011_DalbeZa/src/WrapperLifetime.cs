@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using DalbeZa.MetaData;
 
 // The constructors the wrapper factories and derived wrappers chain to, and the release helpers
@@ -41,7 +42,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankStatementLineCollection(global::CBBankStatementLineCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankStatementLineCollection(global::CBBankStatementLineCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -94,7 +95,7 @@ namespace DalbeZa
         {
         }
 
-        public CVatBreakdownList(global::CVatBreakdownList* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CVatBreakdownList(global::CVatBreakdownList* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -127,7 +128,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoiceCollection(global::CBInvoiceCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoiceCollection(global::CBInvoiceCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -160,7 +161,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoiceItemCollection(global::CBInvoiceItemCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoiceItemCollection(global::CBInvoiceItemCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -191,7 +192,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoicePaymentsFailureCollection(global::CBInvoicePaymentsFailureCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoicePaymentsFailureCollection(global::CBInvoicePaymentsFailureCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -232,7 +233,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoicePaymentsOutlookMetaDataCollection(global::CBInvoicePaymentsOutlookMetaDataCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoicePaymentsOutlookMetaDataCollection(global::CBInvoicePaymentsOutlookMetaDataCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -283,7 +284,7 @@ namespace DalbeZa
         {
         }
 
-        public CAgedBalancesValueEnumerator(global::CAgedBalancesValueEnumerator* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CAgedBalancesValueEnumerator(global::CAgedBalancesValueEnumerator* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -314,7 +315,7 @@ namespace DalbeZa
         {
         }
 
-        public CBACCSTATUSCollection(global::CBACCSTATUSCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBACCSTATUSCollection(global::CBACCSTATUSCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -357,7 +358,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAccLinkMaterialChangeCollection(global::CBAccLinkMaterialChangeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAccLinkMaterialChangeCollection(global::CBAccLinkMaterialChangeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -412,7 +413,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAccLinkChangeCollection(global::CBAccLinkChangeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAccLinkChangeCollection(global::CBAccLinkChangeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -459,7 +460,7 @@ namespace DalbeZa
         {
         }
 
-        public CDDataResources(global::CDDataResources* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDDataResources(global::CDDataResources* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -500,7 +501,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAccLinkJournalCollection(global::CBAccLinkJournalCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAccLinkJournalCollection(global::CBAccLinkJournalCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -541,7 +542,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAccrualCollection(global::CBAccrualCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAccrualCollection(global::CBAccrualCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -574,7 +575,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAgedBalances(global::CBAgedBalances* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAgedBalances(global::CBAgedBalances* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -605,7 +606,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAnalyticsStatisticsCollection(global::CBAnalyticsStatisticsCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAnalyticsStatisticsCollection(global::CBAnalyticsStatisticsCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -670,7 +671,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBANKWWWCollection(global::CBBANKWWWCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBANKWWWCollection(global::CBBANKWWWCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -733,7 +734,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankFeedPostingCollection(global::CBBankFeedPostingCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankFeedPostingCollection(global::CBBankFeedPostingCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -774,7 +775,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankRecDifferenceCollection(global::CBBankRecDifferenceCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankRecDifferenceCollection(global::CBBankRecDifferenceCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -815,7 +816,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankReconciliationCollection(global::CBBankReconciliationCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankReconciliationCollection(global::CBBankReconciliationCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -856,7 +857,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankRemitCollection(global::CBBankRemitCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankRemitCollection(global::CBBankRemitCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -897,7 +898,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankStatementCollection(global::CBBankStatementCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankStatementCollection(global::CBBankStatementCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -936,7 +937,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBillCollection(global::CBBillCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBillCollection(global::CBBillCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -967,7 +968,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISReturnedTransactionCollection(global::CBCISReturnedTransactionCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISReturnedTransactionCollection(global::CBCISReturnedTransactionCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1008,7 +1009,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSettingsCollection(global::CBCISSettingsCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSettingsCollection(global::CBCISSettingsCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1049,7 +1050,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSubcontractorCollection(global::CBCISSubcontractorCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSubcontractorCollection(global::CBCISSubcontractorCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1080,7 +1081,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSubcontractorLegacyCollection(global::CBCISSubcontractorLegacyCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSubcontractorLegacyCollection(global::CBCISSubcontractorLegacyCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1103,7 +1104,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSubcontractorPreVerificationReport(global::CBCISSubcontractorPreVerificationReport* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSubcontractorPreVerificationReport(global::CBCISSubcontractorPreVerificationReport* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1125,7 +1126,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSubcontractorReturnTransaction(global::CBCISSubcontractorReturnTransaction* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSubcontractorReturnTransaction(global::CBCISSubcontractorReturnTransaction* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1156,7 +1157,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSubcontractorTaxHistoryCollection(global::CBCISSubcontractorTaxHistoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSubcontractorTaxHistoryCollection(global::CBCISSubcontractorTaxHistoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1187,7 +1188,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCOURIERWWWCollection(global::CBCOURIERWWWCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCOURIERWWWCollection(global::CBCOURIERWWWCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1228,7 +1229,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCREDITRATECollection(global::CBCREDITRATECollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCREDITRATECollection(global::CBCREDITRATECollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1269,7 +1270,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCREDITWWWCollection(global::CBCREDITWWWCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCREDITWWWCollection(global::CBCREDITWWWCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1300,7 +1301,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCalendarEventCollection(global::CBCalendarEventCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCalendarEventCollection(global::CBCalendarEventCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1341,7 +1342,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCalendarEventLabelCollection(global::CBCalendarEventLabelCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCalendarEventLabelCollection(global::CBCalendarEventLabelCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1382,7 +1383,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCalendarEventLocationCollection(global::CBCalendarEventLocationCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCalendarEventLocationCollection(global::CBCalendarEventLocationCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1423,7 +1424,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCalendarRecurrencePatternCollection(global::CBCalendarRecurrencePatternCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCalendarRecurrencePatternCollection(global::CBCalendarRecurrencePatternCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1456,7 +1457,7 @@ namespace DalbeZa
         {
         }
 
-        public CBChartSecondaryCategorySequence2(global::CBChartSecondaryCategorySequence* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBChartSecondaryCategorySequence2(global::CBChartSecondaryCategorySequence* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1479,7 +1480,7 @@ namespace DalbeZa
         {
         }
 
-        public CBClearAuditTrailEventCollection(global::CBClearAuditTrailEventCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBClearAuditTrailEventCollection(global::CBClearAuditTrailEventCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1493,7 +1494,7 @@ namespace DalbeZa
         {
         }
 
-        public CBClearedTransRangeCollection(global::CBClearedTransRangeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBClearedTransRangeCollection(global::CBClearedTransRangeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1507,7 +1508,7 @@ namespace DalbeZa
         {
         }
 
-        public CBColumnSettingCollection(global::CBColumnSettingCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBColumnSettingCollection(global::CBColumnSettingCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1521,7 +1522,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCommittedCostEnumerator(global::CBCommittedCostEnumerator* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCommittedCostEnumerator(global::CBCommittedCostEnumerator* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1543,7 +1544,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCommunicationAddressCollection(global::CBCommunicationAddressCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCommunicationAddressCollection(global::CBCommunicationAddressCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1574,7 +1575,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCompanyDelAddCollection(global::CBCompanyDelAddCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCompanyDelAddCollection(global::CBCompanyDelAddCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1613,7 +1614,7 @@ namespace DalbeZa
         {
         }
 
-        public CBContactHistCollection(global::CBContactHistCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBContactHistCollection(global::CBContactHistCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1654,7 +1655,7 @@ namespace DalbeZa
         {
         }
 
-        public CBContactHistoryCollection(global::CBContactHistoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBContactHistoryCollection(global::CBContactHistoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1695,7 +1696,7 @@ namespace DalbeZa
         {
         }
 
-        public CBContactHistoryContactMajorTypeCollection(global::CBContactHistoryContactMajorTypeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBContactHistoryContactMajorTypeCollection(global::CBContactHistoryContactMajorTypeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1728,7 +1729,7 @@ namespace DalbeZa
         {
         }
 
-        public CBControlCollection(global::CBControlCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBControlCollection(global::CBControlCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1769,7 +1770,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCountryCollection(global::CBCountryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCountryCollection(global::CBCountryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1810,7 +1811,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCurrencyCollection(global::CBCurrencyCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCurrencyCollection(global::CBCurrencyCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1841,7 +1842,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCustomAlertCollection(global::CBCustomAlertCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCustomAlertCollection(global::CBCustomAlertCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1872,7 +1873,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCustomerCollection(global::CBCustomerCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCustomerCollection(global::CBCustomerCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1903,7 +1904,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCustomerDelAddCollection(global::CBCustomerDelAddCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCustomerDelAddCollection(global::CBCustomerDelAddCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1926,7 +1927,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCustomerPriceList(global::CBCustomerPriceList* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCustomerPriceList(global::CBCustomerPriceList* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CBPriceListNamed*) native, ownNativeInstance)
         {
         }
@@ -1952,7 +1953,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDISPUTEREASONCollection(global::CBDISPUTEREASONCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDISPUTEREASONCollection(global::CBDISPUTEREASONCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -1983,7 +1984,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDeletedRecordsCollection(global::CBDeletedRecordsCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDeletedRecordsCollection(global::CBDeletedRecordsCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2032,7 +2033,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDepBudgetValues(global::CBDepBudgetValues* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDepBudgetValues(global::CBDepBudgetValues* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2055,7 +2056,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDepCollection(global::CBDepCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDepCollection(global::CBDepCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2096,7 +2097,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDepreciationCollection(global::CBDepreciationCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDepreciationCollection(global::CBDepreciationCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2137,7 +2138,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDirectDebitPaymentRequestCollection(global::CBDirectDebitPaymentRequestCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDirectDebitPaymentRequestCollection(global::CBDirectDebitPaymentRequestCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2178,7 +2179,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDocLinkContactHistoryCollection(global::CBDocLinkContactHistoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDocLinkContactHistoryCollection(global::CBDocLinkContactHistoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2209,7 +2210,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDocLinkInvOrderCollection(global::CBDocLinkInvOrderCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDocLinkInvOrderCollection(global::CBDocLinkInvOrderCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2240,7 +2241,7 @@ namespace DalbeZa
         {
         }
 
-        public CBDocumentLinkCollection(global::CBDocumentLinkCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBDocumentLinkCollection(global::CBDocumentLinkCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2271,7 +2272,7 @@ namespace DalbeZa
         {
         }
 
-        public CBECSalesListArchiveCollection(global::CBECSalesListArchiveCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBECSalesListArchiveCollection(global::CBECSalesListArchiveCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2312,7 +2313,7 @@ namespace DalbeZa
         {
         }
 
-        public CBECSalesNarrativeCollection(global::CBECSalesNarrativeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBECSalesNarrativeCollection(global::CBECSalesNarrativeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2353,7 +2354,7 @@ namespace DalbeZa
         {
         }
 
-        public CBESubmissionSettingsCollection(global::CBESubmissionSettingsCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBESubmissionSettingsCollection(global::CBESubmissionSettingsCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2394,7 +2395,7 @@ namespace DalbeZa
         {
         }
 
-        public CBFinancialBudgetCollection(global::CBFinancialBudgetCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBFinancialBudgetCollection(global::CBFinancialBudgetCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2425,7 +2426,7 @@ namespace DalbeZa
         {
         }
 
-        public CBFundCollection(global::CBFundCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBFundCollection(global::CBFundCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2456,7 +2457,7 @@ namespace DalbeZa
         {
         }
 
-        public CBFundTypeCollection(global::CBFundTypeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBFundTypeCollection(global::CBFundTypeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2487,7 +2488,7 @@ namespace DalbeZa
         {
         }
 
-        public CBGoodsDespatchedCollection(global::CBGoodsDespatchedCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBGoodsDespatchedCollection(global::CBGoodsDespatchedCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2528,7 +2529,7 @@ namespace DalbeZa
         {
         }
 
-        public CBGoodsReceivedCollection(global::CBGoodsReceivedCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBGoodsReceivedCollection(global::CBGoodsReceivedCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2602,7 +2603,7 @@ namespace DalbeZa
         {
         }
 
-        public CBIntraStatRecordCollection(global::CBIntraStatRecordCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBIntraStatRecordCollection(global::CBIntraStatRecordCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2643,7 +2644,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvRecurCollection(global::CBInvRecurCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvRecurCollection(global::CBInvRecurCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2684,7 +2685,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvRecurItemCollection(global::CBInvRecurItemCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvRecurItemCollection(global::CBInvRecurItemCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2749,7 +2750,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoicePaymentsProviderCollection(global::CBInvoicePaymentsProviderCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoicePaymentsProviderCollection(global::CBInvoicePaymentsProviderCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2790,7 +2791,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoicePaymentsProviderForeignSettingCollection(global::CBInvoicePaymentsProviderForeignSettingCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoicePaymentsProviderForeignSettingCollection(global::CBInvoicePaymentsProviderForeignSettingCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2823,7 +2824,7 @@ namespace DalbeZa
         {
         }
 
-        public CBInvoiceUpdateInfo(global::CBInvoiceUpdateInfo* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBInvoiceUpdateInfo(global::CBInvoiceUpdateInfo* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::updatestruct*) native, ownNativeInstance)
         {
         }
@@ -2841,7 +2842,7 @@ namespace DalbeZa
         {
         }
 
-        public CBJournalEntry(global::CBJournalEntry* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBJournalEntry(global::CBJournalEntry* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2872,7 +2873,7 @@ namespace DalbeZa
         {
         }
 
-        public CBLaunchPadTaskStateCollection(global::CBLaunchPadTaskStateCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBLaunchPadTaskStateCollection(global::CBLaunchPadTaskStateCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2913,7 +2914,7 @@ namespace DalbeZa
         {
         }
 
-        public CBLetterTypeCollection(global::CBLetterTypeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBLetterTypeCollection(global::CBLetterTypeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -2962,7 +2963,7 @@ namespace DalbeZa
         {
         }
 
-        public CBMISCWWWCollection(global::CBMISCWWWCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBMISCWWWCollection(global::CBMISCWWWCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3027,7 +3028,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPaymentMethodCollection(global::CBPaymentMethodCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPaymentMethodCollection(global::CBPaymentMethodCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3068,7 +3069,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPrepaymentCollection(global::CBPrepaymentCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPrepaymentCollection(global::CBPrepaymentCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3109,7 +3110,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPriceCollection(global::CBPriceCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPriceCollection(global::CBPriceCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3150,7 +3151,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPriceListNamedCollection(global::CBPriceListNamedCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPriceListNamedCollection(global::CBPriceListNamedCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3191,7 +3192,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectBudgetCollection(global::CBProjectBudgetCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectBudgetCollection(global::CBProjectBudgetCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3232,7 +3233,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectOnlyTransactionCollection(global::CBProjectOnlyTransactionCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectOnlyTransactionCollection(global::CBProjectOnlyTransactionCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3273,7 +3274,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectRecordCollection(global::CBProjectRecordCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectRecordCollection(global::CBProjectRecordCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3324,7 +3325,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectRelationshipCollection(global::CBProjectRelationshipCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectRelationshipCollection(global::CBProjectRelationshipCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3365,7 +3366,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectResourceCollection(global::CBProjectResourceCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectResourceCollection(global::CBProjectResourceCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3396,7 +3397,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectResourceTypeCollection(global::CBProjectResourceTypeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectResourceTypeCollection(global::CBProjectResourceTypeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3427,7 +3428,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectTotals(global::CBProjectTotals* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectTotals(global::CBProjectTotals* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3458,7 +3459,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProtxPaymentCollection(global::CBProtxPaymentCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProtxPaymentCollection(global::CBProtxPaymentCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3499,7 +3500,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPurchaseOrderCollection(global::CBPurchaseOrderCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPurchaseOrderCollection(global::CBPurchaseOrderCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3557,7 +3558,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPurchaseOrderItemCollection(global::CBPurchaseOrderItemCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPurchaseOrderItemCollection(global::CBPurchaseOrderItemCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3588,7 +3589,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPurchaseOrderRecurCollection(global::CBPurchaseOrderRecurCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPurchaseOrderRecurCollection(global::CBPurchaseOrderRecurCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3639,7 +3640,7 @@ namespace DalbeZa
         {
         }
 
-        public CBPurchaseOrderRecurItemCollection(global::CBPurchaseOrderRecurItemCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBPurchaseOrderRecurItemCollection(global::CBPurchaseOrderRecurItemCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3670,7 +3671,7 @@ namespace DalbeZa
         {
         }
 
-        public CBQueueCollection(global::CBQueueCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBQueueCollection(global::CBQueueCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3719,7 +3720,7 @@ namespace DalbeZa
         {
         }
 
-        public CBRTDArchiveCollection(global::CBRTDArchiveCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBRTDArchiveCollection(global::CBRTDArchiveCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3760,7 +3761,7 @@ namespace DalbeZa
         {
         }
 
-        public CBRecurringEntryCollection(global::CBRecurringEntryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBRecurringEntryCollection(global::CBRecurringEntryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3801,7 +3802,7 @@ namespace DalbeZa
         {
         }
 
-        public CBRemittanceCollection(global::CBRemittanceCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBRemittanceCollection(global::CBRemittanceCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3842,7 +3843,7 @@ namespace DalbeZa
         {
         }
 
-        public CBReportCollection(global::CBReportCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBReportCollection(global::CBReportCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3899,7 +3900,7 @@ namespace DalbeZa
         {
         }
 
-        public CBReverseChargeSalesListArchiveCollection(global::CBReverseChargeSalesListArchiveCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBReverseChargeSalesListArchiveCollection(global::CBReverseChargeSalesListArchiveCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3966,7 +3967,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSalesOrderRecurCollection(global::CBSalesOrderRecurCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSalesOrderRecurCollection(global::CBSalesOrderRecurCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -3999,7 +4000,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSalesOrderRecurItemCollection(global::CBSalesOrderRecurItemCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSalesOrderRecurItemCollection(global::CBSalesOrderRecurItemCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4038,7 +4039,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSettlementFailuresCollection(global::CBSettlementFailuresCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSettlementFailuresCollection(global::CBSettlementFailuresCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4079,7 +4080,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSetupCollection(global::CBSetupCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSetupCollection(global::CBSetupCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4145,7 +4146,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSipsPaymentCollection(global::CBSipsPaymentCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSipsPaymentCollection(global::CBSipsPaymentCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4282,7 +4283,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSpecialPriceList(global::CBSpecialPriceList* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSpecialPriceList(global::CBSpecialPriceList* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CBPriceListNamed*) native, ownNativeInstance)
         {
         }
@@ -4316,7 +4317,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSupplierPriceList(global::CBSupplierPriceList* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSupplierPriceList(global::CBSupplierPriceList* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CBPriceListNamed*) native, ownNativeInstance)
         {
         }
@@ -4352,7 +4353,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTransactionAttachmentCollection(global::CBTransactionAttachmentCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTransactionAttachmentCollection(global::CBTransactionAttachmentCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4409,7 +4410,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTranSplitHistoricalCollection(global::CBTranSplitHistoricalCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTranSplitHistoricalCollection(global::CBTranSplitHistoricalCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4458,7 +4459,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTranheadCollection(global::CBTranheadCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTranheadCollection(global::CBTranheadCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4489,7 +4490,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTransplitCollection(global::CBTransplitCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTransplitCollection(global::CBTransplitCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4520,7 +4521,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTranusageCollection(global::CBTranusageCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTranusageCollection(global::CBTranusageCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4543,7 +4544,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTranUsageHistoricalCollection(global::CBTranUsageHistoricalCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTranUsageHistoricalCollection(global::CBTranUsageHistoricalCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4616,7 +4617,7 @@ namespace DalbeZa
         {
         }
 
-        public CBVatCashPayment(global::CBVatCashPayment* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBVatCashPayment(global::CBVatCashPayment* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4657,7 +4658,7 @@ namespace DalbeZa
         {
         }
 
-        public CDDataResourceManager(global::CDDataResourceManager* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDDataResourceManager(global::CDDataResourceManager* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4688,7 +4689,7 @@ namespace DalbeZa
         {
         }
 
-        public CDField(global::CDField* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDField(global::CDField* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4736,7 +4737,7 @@ namespace DalbeZa
         {
         }
 
-        public CDFieldSequence(global::CDFieldSequence* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDFieldSequence(global::CDFieldSequence* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4759,7 +4760,7 @@ namespace DalbeZa
         {
         }
 
-        public CDIndexedPersistentObject(global::CDIndexedPersistentObject* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDIndexedPersistentObject(global::CDIndexedPersistentObject* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CDPersistentObject*) native, ownNativeInstance)
         {
         }
@@ -4772,7 +4773,7 @@ namespace DalbeZa
         {
         }
 
-        public CDNonIndexedPersistentObject(global::CDNonIndexedPersistentObject* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDNonIndexedPersistentObject(global::CDNonIndexedPersistentObject* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
             : base((global::CDPersistentObject*) native, ownNativeInstance)
         {
         }
@@ -4785,7 +4786,7 @@ namespace DalbeZa
         {
         }
 
-        public CDNullEventLogger(global::CDNullEventLogger* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDNullEventLogger(global::CDNullEventLogger* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -4808,7 +4809,7 @@ namespace DalbeZa
         {
         }
 
-        public CDObject(global::CDObject* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDObject(global::CDObject* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -5807,7 +5808,7 @@ namespace DalbeZa
         {
         }
 
-        public CDPrimaryKey(global::CDPrimaryKey* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDPrimaryKey(global::CDPrimaryKey* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -5830,7 +5831,7 @@ namespace DalbeZa
         {
         }
 
-        public CDocResult(global::CDocResult* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDocResult(global::CDocResult* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -5865,7 +5866,7 @@ namespace DalbeZa
         {
         }
 
-        public CIChangesMonitor(global::CIChangesMonitor* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CIChangesMonitor(global::CIChangesMonitor* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -5888,7 +5889,7 @@ namespace DalbeZa
         {
         }
 
-        public CIEventLogger(global::CIEventLogger* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CIEventLogger(global::CIEventLogger* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -5911,7 +5912,7 @@ namespace DalbeZa
         {
         }
 
-        public CITaskMonitor(global::CITaskMonitor* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CITaskMonitor(global::CITaskMonitor* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -5946,7 +5947,7 @@ namespace DalbeZa
         {
         }
 
-        public CNullTaskMonitor(global::CNullTaskMonitor* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CNullTaskMonitor(global::CNullTaskMonitor* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6077,7 +6078,7 @@ namespace DalbeZa
         {
         }
 
-        public CBContactHistoryContactOutcomeCollection(global::CBContactHistoryContactOutcomeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBContactHistoryContactOutcomeCollection(global::CBContactHistoryContactOutcomeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6118,7 +6119,7 @@ namespace DalbeZa
         {
         }
 
-        public CBContactHistoryContactTypeCollection(global::CBContactHistoryContactTypeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBContactHistoryContactTypeCollection(global::CBContactHistoryContactTypeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6187,7 +6188,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAssetCategoryCollection(global::CBAssetCategoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAssetCategoryCollection(global::CBAssetCategoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6220,7 +6221,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAssetCollection(global::CBAssetCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAssetCollection(global::CBAssetCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6253,7 +6254,7 @@ namespace DalbeZa
         {
         }
 
-        public CBNomCollection(global::CBNomCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBNomCollection(global::CBNomCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6292,7 +6293,7 @@ namespace DalbeZa
         {
         }
 
-        public CBOpeningBalanceReversalCollection(global::CBOpeningBalanceReversalCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBOpeningBalanceReversalCollection(global::CBOpeningBalanceReversalCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6341,7 +6342,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankCollection(global::CBBankCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankCollection(global::CBBankCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6364,7 +6365,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankExchangeRateCollection(global::CBBankExchangeRateCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankExchangeRateCollection(global::CBBankExchangeRateCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6440,7 +6441,7 @@ namespace DalbeZa
         {
         }
 
-        public CBBankFeedLineCollection(global::CBBankFeedLineCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBBankFeedLineCollection(global::CBBankFeedLineCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6493,7 +6494,7 @@ namespace DalbeZa
         {
         }
 
-        public CBUserToolbarStateCollection(global::CBUserToolbarStateCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBUserToolbarStateCollection(global::CBUserToolbarStateCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6516,7 +6517,7 @@ namespace DalbeZa
         {
         }
 
-        public CBVATLedgerRecordCollection(global::CBVATLedgerRecordCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBVATLedgerRecordCollection(global::CBVATLedgerRecordCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6539,7 +6540,7 @@ namespace DalbeZa
         {
         }
 
-        public CBVATReturnArchiveCollection(global::CBVATReturnArchiveCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBVATReturnArchiveCollection(global::CBVATReturnArchiveCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6562,7 +6563,7 @@ namespace DalbeZa
         {
         }
 
-        public CBVATReturnReceiptCollection(global::CBVATReturnReceiptCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBVATReturnReceiptCollection(global::CBVATReturnReceiptCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6585,7 +6586,7 @@ namespace DalbeZa
         {
         }
 
-        public CBVATVerifySettingsCollection(global::CBVATVerifySettingsCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBVATVerifySettingsCollection(global::CBVATVerifySettingsCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6608,7 +6609,7 @@ namespace DalbeZa
         {
         }
 
-        public CBVerbResultCollection(global::CBVerbResultCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBVerbResultCollection(global::CBVerbResultCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6679,7 +6680,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSagePayEMailMapCollection(global::CBSagePayEMailMapCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSagePayEMailMapCollection(global::CBSagePayEMailMapCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6753,7 +6754,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSalesOrderCollection(global::CBSalesOrderCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSalesOrderCollection(global::CBSalesOrderCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6786,7 +6787,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSalesOrderItemCollection(global::CBSalesOrderItemCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSalesOrderItemCollection(global::CBSalesOrderItemCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6819,7 +6820,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAccessCollection(global::CBAccessCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAccessCollection(global::CBAccessCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6890,7 +6891,7 @@ namespace DalbeZa
         {
         }
 
-        public IAllocation(global::IAllocation* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public IAllocation(global::IAllocation* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6913,7 +6914,7 @@ namespace DalbeZa
         {
         }
 
-        public ICommittedCost(global::ICommittedCost* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public ICommittedCost(global::ICommittedCost* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6927,7 +6928,7 @@ namespace DalbeZa
         {
         }
 
-        public IFactory(global::IFactory* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public IFactory(global::IFactory* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -6950,7 +6951,7 @@ namespace DalbeZa
         {
         }
 
-        public IPaidInvoiceRecorder(global::IPaidInvoiceRecorder* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public IPaidInvoiceRecorder(global::IPaidInvoiceRecorder* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7071,7 +7072,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectRevenueCodeCollection(global::CBProjectRevenueCodeCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectRevenueCodeCollection(global::CBProjectRevenueCodeCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7104,7 +7105,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectStatusCollection(global::CBProjectStatusCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectStatusCollection(global::CBProjectStatusCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7145,7 +7146,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAllocationEnumerator(global::CBAllocationEnumerator* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAllocationEnumerator(global::CBAllocationEnumerator* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7184,7 +7185,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTranHeadHistoricalCollection(global::CBTranHeadHistoricalCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTranHeadHistoricalCollection(global::CBTranHeadHistoricalCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7225,7 +7226,7 @@ namespace DalbeZa
         {
         }
 
-        public CBProjectTransactionCollection(global::CBProjectTransactionCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBProjectTransactionCollection(global::CBProjectTransactionCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7248,7 +7249,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTotalTransactionCountCollection(global::CBTotalTransactionCountCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTotalTransactionCountCollection(global::CBTotalTransactionCountCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7346,7 +7347,7 @@ namespace DalbeZa
         {
         }
 
-        public CBStockCollection(global::CBStockCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBStockCollection(global::CBStockCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7379,7 +7380,7 @@ namespace DalbeZa
         {
         }
 
-        public CBStocktranCollection(global::CBStocktranCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBStocktranCollection(global::CBStocktranCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7402,7 +7403,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSupplierCollection(global::CBSupplierCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSupplierCollection(global::CBSupplierCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7435,7 +7436,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSupplierDelAddCollection(global::CBSupplierDelAddCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSupplierDelAddCollection(global::CBSupplierDelAddCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7466,7 +7467,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTableMetadataCollection(global::CBTableMetadataCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTableMetadataCollection(global::CBTableMetadataCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7499,7 +7500,7 @@ namespace DalbeZa
         {
         }
 
-        public CBTaxCollection(global::CBTaxCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBTaxCollection(global::CBTaxCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7530,7 +7531,7 @@ namespace DalbeZa
         {
         }
 
-        public CBToDoCollection(global::CBToDoCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBToDoCollection(global::CBToDoCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7606,7 +7607,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCFLOWTRANDETAILSCollection(global::CBCFLOWTRANDETAILSCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCFLOWTRANDETAILSCollection(global::CBCFLOWTRANDETAILSCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7680,7 +7681,7 @@ namespace DalbeZa
         {
         }
 
-        public CBChartCollection(global::CBChartCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBChartCollection(global::CBChartCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7766,7 +7767,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSipsSupplierInfoCollection(global::CBSipsSupplierInfoCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSipsSupplierInfoCollection(global::CBSipsSupplierInfoCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7789,7 +7790,7 @@ namespace DalbeZa
         {
         }
 
-        public CBSofaCategoryCollection(global::CBSofaCategoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBSofaCategoryCollection(global::CBSofaCategoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7830,7 +7831,7 @@ namespace DalbeZa
         {
         }
 
-        public CBStkcatCollection(global::CBStkcatCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBStkcatCollection(global::CBStkcatCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7893,7 +7894,7 @@ namespace DalbeZa
         {
         }
 
-        public CBStockAllocationCollection(global::CBStockAllocationCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBStockAllocationCollection(global::CBStockAllocationCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -7967,7 +7968,7 @@ namespace DalbeZa
         {
         }
 
-        public CIUpdateMonitor(global::CIUpdateMonitor* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CIUpdateMonitor(global::CIUpdateMonitor* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8050,7 +8051,7 @@ namespace DalbeZa
         {
         }
 
-        public CBChartPrimaryCategoryCollection(global::CBChartPrimaryCategoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBChartPrimaryCategoryCollection(global::CBChartPrimaryCategoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8098,7 +8099,7 @@ namespace DalbeZa
         {
         }
 
-        public CBChartSecondaryCategoryCollection(global::CBChartSecondaryCategoryCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBChartSecondaryCategoryCollection(global::CBChartSecondaryCategoryCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8129,7 +8130,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISSubcontractorReturnCollection(global::CBCISSubcontractorReturnCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISSubcontractorReturnCollection(global::CBCISSubcontractorReturnCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8152,7 +8153,7 @@ namespace DalbeZa
         {
         }
 
-        public CBCISReturnCollection(global::CBCISReturnCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBCISReturnCollection(global::CBCISReturnCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8185,7 +8186,7 @@ namespace DalbeZa
         {
         }
 
-        public CBAccLinkUpdateCollection(global::CBAccLinkUpdateCollection* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CBAccLinkUpdateCollection(global::CBAccLinkUpdateCollection* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8283,7 +8284,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDEnumeration(global::MetaData.CDEnumeration* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDEnumeration(global::MetaData.CDEnumeration* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8306,7 +8307,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDEnumerationValue(global::MetaData.CDEnumerationValue* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDEnumerationValue(global::MetaData.CDEnumerationValue* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8329,7 +8330,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDMetaData(global::MetaData.CDMetaData* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDMetaData(global::MetaData.CDMetaData* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8352,7 +8353,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDPersistentObjectMetaData(global::MetaData.CDPersistentObjectMetaData* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDPersistentObjectMetaData(global::MetaData.CDPersistentObjectMetaData* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8375,7 +8376,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDFieldMetaData(global::MetaData.CDFieldMetaData* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDFieldMetaData(global::MetaData.CDFieldMetaData* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8398,7 +8399,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDFlatFile(global::MetaData.CDFlatFile* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDFlatFile(global::MetaData.CDFlatFile* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8421,7 +8422,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDIndex(global::MetaData.CDIndex* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDIndex(global::MetaData.CDIndex* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
@@ -8444,7 +8445,7 @@ namespace DalbeZa.MetaData
         {
         }
 
-        public CDIndexField(global::MetaData.CDIndexField* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance)
+        public CDIndexField(global::MetaData.CDIndexField* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
         {
             __ownsNativeInstance = ownNativeInstance;
             NativePtr = native;
