@@ -4,7 +4,7 @@
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
-internal unsafe partial class API_BridgeLibrary
+internal unsafe class API_BridgeLibrary
 {
     public static double CDPersistentInvoiceBase_GetAmountPaid(global::CDPersistentInvoiceBase* a0) { return default; }
     public static int CDPersistentInvoiceBase_GetAnalysisElementCount(global::CDPersistentInvoiceBase* a0) { return default; }
@@ -164,7 +164,7 @@ internal unsafe partial class API_BridgeLibrary
     public static void CDPersistentInvoicePaymentsProvider_SetConnected(global::CDPersistentInvoicePaymentsProvider* a0, int a1) { }
     public static void CDPersistentInvoicePaymentsProvider_SetFeesTaxCode(global::CDPersistentInvoicePaymentsProvider* a0, int a1) { }
 }
-internal unsafe partial class ActWrappers_Functions
+internal unsafe class ActWrappers_Functions
 {
     public static global::tagBANKWWWMAP* CDPersistentBANKWWW_StructPtr(global::CDPersistentBANKWWW* a0) { return default; }
     public static ushort CDPersistentBankReconciliation_GetEditedOn(global::CDPersistentBankReconciliation* a0) { return default; }
@@ -293,13 +293,13 @@ internal unsafe partial class ActWrappers_Functions
     public static void CDPersistentCalendarEvent_SetUniqueID(global::CDPersistentCalendarEvent* a0, uint a1) { }
     public static global::CalendarEvent* CDPersistentCalendarEvent_StructPtr(global::CDPersistentCalendarEvent* a0) { return default; }
 }
-internal unsafe partial class CBPaymentAllocationBatchCollectionInterop
+internal unsafe class CBPaymentAllocationBatchCollectionInterop
 {
     public static bool PostCISTaxTransactionsAndFixupVat(global::CBPaymentAllocationBatchCollection* a0) { return default; }
     public static void SetForeignRate(global::CBPaymentAllocationBatchCollection* a0, double a1) { }
     public static bool SetMode(global::CBPaymentAllocationBatchCollection* a0, global::CBPaymentAllocationBatch.Mode a1) { return default; }
 }
-internal unsafe partial class CBPaymentAllocationBatchInterop
+internal unsafe class CBPaymentAllocationBatchInterop
 {
     public static double GetForeignRate(global::CBPaymentAllocationBatch* a0) { return default; }
     public static int GetGroupCount(global::CBPaymentAllocationBatch* a0) { return default; }
@@ -311,7 +311,7 @@ internal unsafe partial class CBPaymentAllocationBatchInterop
     public static void SetOverpayment(global::CBPaymentAllocationBatch* a0, double a1) { }
     public static double TaxFromGross(global::CBPaymentAllocationBatch* a0, double a1, int a2) { return default; }
 }
-internal unsafe partial class CBPaymentMethodCollectionInterop
+internal unsafe class CBPaymentMethodCollectionInterop
 {
     public static bool Delete(global::NativePaymentMethodIterator* a0) { return default; }
     public static uint GetPageSize(global::NativePaymentMethodIterator* a0) { return default; }
@@ -321,11 +321,11 @@ internal unsafe partial class CBPaymentMethodCollectionInterop
     public static void SetPageStart(global::NativePaymentMethodIterator* a0, uint a1) { }
     public static void UpdateProgressOnMoveNext(global::NativePaymentMethodIterator* a0, bool a1) { }
 }
-internal unsafe partial class CBPaymentMethodInterop
+internal unsafe class CBPaymentMethodInterop
 {
     public static bool IsDirectDebit(global::CBPaymentMethod* a0) { return default; }
 }
-internal unsafe partial class CBPrepaymentCollectionInterop
+internal unsafe class CBPrepaymentCollectionInterop
 {
     public static bool Delete(global::NativePrepaymentIterator* a0) { return default; }
     public static uint GetPageSize(global::NativePrepaymentIterator* a0) { return default; }
@@ -335,24 +335,18 @@ internal unsafe partial class CBPrepaymentCollectionInterop
     public static void SetPageStart(global::NativePrepaymentIterator* a0, uint a1) { }
     public static void UpdateProgressOnMoveNext(global::NativePrepaymentIterator* a0, bool a1) { }
 }
-internal unsafe partial class CBTranusageInterop
+internal unsafe class CBTranusageInterop
 {
     public static void AssignFrom(global::CBTranusage* a0, global::CBTranusage* a1, int a2) { }
     public static void Destroy(global::CBTranusage* a0) { }
     public static double GetCISNet(global::CBTranusage* a0) { return default; }
     public static bool IsLinkRemoved(global::CBTranusage* a0) { return default; }
 }
-internal unsafe partial class CGroupKeyInterop
+internal unsafe class CGroupKeyInterop
 {
     public static void Destroy(global::CGroupKey* a0) { }
 }
-namespace CLI {
-    internal unsafe partial class Std
-    {
-        public static string marshalString(global::std.NativeString* a0) { return default; }
-    }
-}
-internal unsafe partial class Common
+internal unsafe class Common
 {
     public static void AddSpacePadding(global::CISSubcontractor* a0) { }
     public static void AddSpacePadding(global::CISSubcontractorLegacy* a0) { }
@@ -391,151 +385,7 @@ internal unsafe partial class Common
     public static void SetVerificationStatus(global::CISSubcontractor* a0, global::eCISVerificationStatus.eCISVerificationStatus a1) { }
     public static void delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
 }
-namespace DalbeZa {
-    internal unsafe partial class Module1 : global::Module1
-    {
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class NativeMethods : global::NativeMethods
-    {
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __CBSettlementFailuresCollectionInternal
-    {
-        public static bool Delete(global::NativeSettlementFailuresCollection* a0) { return default; }
-        public static uint GetPageSize(global::NativeSettlementFailuresCollection* a0) { return default; }
-        public static uint GetPageStart(global::NativeSettlementFailuresCollection* a0) { return default; }
-        public static void SetIndexHint(global::NativeSettlementFailuresCollection* a0, uint a1) { }
-        public static void SetPageSize(global::NativeSettlementFailuresCollection* a0, uint a1) { }
-        public static void SetPageStart(global::NativeSettlementFailuresCollection* a0, uint a1) { }
-        public static void UpdateProgressOnMoveNext(global::NativeSettlementFailuresCollection* a0, bool a1) { }
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __CBSettlementFailuresInternal
-    {
-        public static uint GetApproximateCount(global::CDContext* a0) { return default; }
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __CBSetupCollectionInternal
-    {
-        public static bool Delete(global::NativeSetupCollection* a0) { return default; }
-        public static uint GetPageSize(global::NativeSetupCollection* a0) { return default; }
-        public static uint GetPageStart(global::NativeSetupCollection* a0) { return default; }
-        public static void SetIndexHint(global::NativeSetupCollection* a0, uint a1) { }
-        public static void SetPageSize(global::NativeSetupCollection* a0, uint a1) { }
-        public static void SetPageStart(global::NativeSetupCollection* a0, uint a1) { }
-        public static void UpdateProgressOnMoveNext(global::NativeSetupCollection* a0, bool a1) { }
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __CBSetupInternal
-    {
-        public static bool CanChangeVatCashStatus(global::CBSetup* a0) { return default; }
-        public static void CheckDefaultNominalCodes(global::CBSetup* a0) { }
-        public static void ClearDefaultDeliveryAddress(global::CBSetup* a0) { }
-        public static bool CreateDefault(global::CBSetup* a0) { return default; }
-        public static bool CreateRegisteredAddressRecord(global::CBSetup* a0) { return default; }
-        public static bool EnableVatCashAccounting(global::CBSetup* a0, bool a1) { return default; }
-        public static bool GetCheckCustDuplicates(global::CBSetup* a0) { return default; }
-        public static bool GetCheckSuppDuplicates(global::CBSetup* a0) { return default; }
-        public static int GetCurrentFinancialMonth(global::CBSetup* a0) { return default; }
-        public static sbyte GetDefaultTaxCode(global::CBSetup* a0) { return default; }
-        public static int GetFinancialYearEndYear__0(global::CBSetup* a0) { return default; }
-        public static int GetFinancialYearEndYear__1(global::CBSetup* a0, ushort a1) { return default; }
-        public static bool GetSagePayDownloadEInvoices(global::CBSetup* a0) { return default; }
-        public static bool GetSagePayDownloadMySagePayInvoices(global::CBSetup* a0) { return default; }
-        public static bool HasExistingAuthServiceCredentials(global::CBSetup* a0) { return default; }
-        public static bool HasExistingConnectedCloudCredentials(global::CBSetup* a0) { return default; }
-        public static bool IsForeignTraderEnabled(global::CBSetup* a0) { return default; }
-        public static void ReSyncSIPSWatermarks(global::CBSetup* a0) { }
-        public static bool SaveInvoicePaymentsEnabled(global::CBSetup* a0, bool a1) { return default; }
-        public static void SetCheckCustDuplicates(global::CBSetup* a0, bool a1) { }
-        public static void SetCheckSuppDuplicates(global::CBSetup* a0, bool a1) { }
-        public static void SetDefaultTaxCode(global::CBSetup* a0, short a1) { }
-        public static void SetSagePayDownloadEInvoices(global::CBSetup* a0, bool a1) { }
-        public static void SetSagePayDownloadMySagePayInvoices(global::CBSetup* a0, bool a1) { }
-        public static void UpdateContextCopy(global::CBSetup* a0) { }
-        public static void UpdateDirectDebitDatesFromSetupDate(global::CBSetup* a0, double a1, bool a2) { }
-        public static bool UpdateRegisteredAddressRecord(global::CBSetup* a0) { return default; }
-        public static void UpdateVersionStamp(global::CBSetup* a0) { }
-        public static void UpdateVersionStamp(global::CBSetup* a0, short a1, short a2, short a3, short a4) { }
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __CBSipsPaymentCollectionInternal
-    {
-        public static bool Delete(global::NativeSipsPaymentCollection* a0) { return default; }
-        public static uint GetPageSize(global::NativeSipsPaymentCollection* a0) { return default; }
-        public static uint GetPageStart(global::NativeSipsPaymentCollection* a0) { return default; }
-        public static void SetIndexHint(global::NativeSipsPaymentCollection* a0, uint a1) { }
-        public static void SetPageSize(global::NativeSipsPaymentCollection* a0, uint a1) { }
-        public static void SetPageStart(global::NativeSipsPaymentCollection* a0, uint a1) { }
-        public static void UpdateProgressOnMoveNext(global::NativeSipsPaymentCollection* a0, bool a1) { }
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __CBSipsPaymentInternal
-    {
-        public static bool IsAuthorised(global::CBSipsPayment* a0) { return default; }
-        public static bool IsFailed(global::CBSipsPayment* a0) { return default; }
-        public static bool IsPaid(global::CBSipsPayment* a0) { return default; }
-        public static bool IsQueried(global::CBSipsPayment* a0) { return default; }
-        public static bool IsRejected(global::CBSipsPayment* a0) { return default; }
-        public static bool IsRequiringAuthorisation(global::CBSipsPayment* a0) { return default; }
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __Internal : global::__Internal
-    {
-    }
-}
-namespace DalbeZa {
-    internal unsafe partial class __Module
-    {
-        public static bool DalbeZa_CBASRegister__IsActivated(global::CBASRegister* a0) { return default; }
-        public static global::CBASRegister* DalbeZa_CBASRegister__ctor(global::CBASRegister* a0, global::CDContext* a1) { return default; }
-        public static void DalbeZa_CBASRegister__dtor_(global::CBASRegister* a0) { }
-        public static bool DalbeZa_CBAnalyticsStatisticsCollection__Delete(global::uk* a0) { return default; }
-        public static uint DalbeZa_CBAnalyticsStatisticsCollection__GetPageSize(global::uk* a0) { return default; }
-        public static uint DalbeZa_CBAnalyticsStatisticsCollection__GetPageStart(global::uk* a0) { return default; }
-        public static void DalbeZa_CBAnalyticsStatisticsCollection__SetIndexHint(global::uk* a0, uint a1) { }
-        public static void DalbeZa_CBAnalyticsStatisticsCollection__SetPageSize(global::uk* a0, uint a1) { }
-        public static void DalbeZa_CBAnalyticsStatisticsCollection__SetPageStart(global::uk* a0, uint a1) { }
-        public static void DalbeZa_CBAnalyticsStatisticsCollection__UpdateProgressOnMoveNext(global::uk* a0, bool a1) { }
-        public static void DalbeZa_CBAnalyticsStatistics__CollectStatistics(global::CBAnalyticsStatistics* a0) { }
-        public static bool DalbeZa_CBAnalyticsStatistics__HasChanged(global::CBAnalyticsStatistics* a0, int a1, int a2) { return default; }
-        public static void DalbeZa_CBAsset__ClearNonDuplicateFields(global::CBAsset* a0) { }
-        public static void DalbeZa_CBCustomAlert__SetDefaults(global::CBCustomAlert* a0) { }
-        public static void DalbeZa_CBCustomAlert__SetDisplayInFlags(global::CBCustomAlert* a0, global::CBCustomAlert.DisplayInFlags* a1) { }
-        public static void DalbeZa_CBSalpurBase__ClearDefaultDeliveryAddress(global::CBSalpurBase* a0) { }
-        public static bool DalbeZa_CBSalpurBase__CreateTradeContactAddressRecordDuringConvert(global::CBSalpurBase* a0, int a1) { return default; }
-        public static ushort DalbeZa_CBSalpurBase__GetDueDateFor(global::CBSalpurBase* a0, ushort a1) { return default; }
-        public static ushort DalbeZa_CBSalpurBase__GetOldestFollowUpDate(global::CBSalpurBase* a0) { return default; }
-        public static double DalbeZa_CBSalpurBase__GetOverdue(global::CBSalpurBase* a0, int a1) { return default; }
-        public static int DalbeZa_CBSalpurBase__GetPostingDepartment(global::CBSalpurBase* a0, int a1) { return default; }
-        public static double DalbeZa_CBSalpurBase__GetUnallocatedTotal(global::CBSalpurBase* a0, bool a1) { return default; }
-        public static bool DalbeZa_CBSalpurBase__HasTransactionsPosted(global::CBSalpurBase* a0) { return default; }
-        public static bool DalbeZa_CBSalpurBase__IsSIPSTrader(global::CBSalpurBase* a0) { return default; }
-        public static void DalbeZa_CBSalpurBase__ResetPaymentMethodFields(global::CBSalpurBase* a0) { }
-        public static void DalbeZa_CBSalpurBase__ResetSipsFieldsAndPaymentMethodFields(global::CBSalpurBase* a0) { }
-        public static void DalbeZa_CBSalpurBase__UpdateSIPSStatusIfCriticalFieldChanged(global::CBSalpurBase* a0, global::salpurmap* a1) { }
-        public static global::DalbeZa.CLOSType DalbeZa_CLGetOSType() { return default; }
-        public static uint DalbeZa_CValidationError__GetValidationRuleNumber(global::CValidationError* a0) { return default; }
-        public static bool DalbeZa_CValidationError__IsEmpty(global::CValidationError* a0) { return default; }
-        public static void DalbeZa_delete(void* a0, int a1) { }
-        public static void DalbeZa_operator_delete(void* a0, uint a1) { }
-        public static int DalbeZa_operator_new(uint a0) { return default; }
-        public static void std___less_double__double___arrow_(void* a0) { }
-        public static void std___less_double__double___ctor(void* a0) { }
-        public static void std_tu___arrow_(void* a0, void* a1) { }
-        public static void std_tu___arrow_2(void* a0) { }
-    }
-}
-internal unsafe partial class Internal
+internal unsafe class Internal
 {
     public static void AssignIndexRef(global::NativeIndexRef* a0, global::MetaData.CDIndex* a1) { }
     public static void AssignMetaDataRef(global::NativeMetaDataRef* a0, global::MetaData.CDPersistentObjectMetaData* a1) { }
@@ -587,65 +437,7 @@ internal unsafe partial class Internal
     public static void delete(void* a0, int a1) { NativeHeap.Delete(a0); }
     public static string wrapString(global::System.IntPtr a0) { return default; }
 }
-namespace Interop {
-    internal unsafe partial class CBCFLOWTRANDETAILSCollection
-    {
-        public static bool Delete(global::NativeCBCFLOWTRANDETAILSCollection* a0) { return default; }
-        public static uint GetPageSize(global::NativeCBCFLOWTRANDETAILSCollection* a0) { return default; }
-        public static uint GetPageStart(global::NativeCBCFLOWTRANDETAILSCollection* a0) { return default; }
-        public static void SetIndexHint(global::NativeCBCFLOWTRANDETAILSCollection* a0, uint a1) { }
-        public static void SetPageSize(global::NativeCBCFLOWTRANDETAILSCollection* a0, uint a1) { }
-        public static void SetPageStart(global::NativeCBCFLOWTRANDETAILSCollection* a0, uint a1) { }
-        public static void UpdateProgressOnMoveNext(global::NativeCBCFLOWTRANDETAILSCollection* a0, bool a1) { }
-    }
-}
-namespace Interop {
-    internal unsafe partial class CBChart
-    {
-        public static int GetChartPrimaryCategoryElementCount(global::CBChart* a0) { return default; }
-    }
-}
-namespace Interop {
-    internal unsafe partial class CBChartCollection
-    {
-        public static bool Delete(global::NativeCBChartCollection* a0) { return default; }
-        public static uint GetPageSize(global::NativeCBChartCollection* a0) { return default; }
-        public static uint GetPageStart(global::NativeCBChartCollection* a0) { return default; }
-        public static void SetIndexHint(global::NativeCBChartCollection* a0, uint a1) { }
-        public static void SetPageSize(global::NativeCBChartCollection* a0, uint a1) { }
-        public static void SetPageStart(global::NativeCBChartCollection* a0, uint a1) { }
-        public static void UpdateProgressOnMoveNext(global::NativeCBChartCollection* a0, bool a1) { }
-    }
-}
-namespace Interop {
-    internal unsafe partial class CBChartPrimaryCategory
-    {
-        public static bool GetIsPNLCategory(global::CBChartPrimaryCategory* a0) { return default; }
-    }
-}
-namespace Interop {
-    internal unsafe partial class CBChartSecondaryCategory
-    {
-        public static bool GetIsFloating(global::CBChartSecondaryCategory* a0) { return default; }
-        public static void IntialiseFile(global::CBChartSecondaryCategory* a0) { }
-        public static void SetDataFile(global::CBChartSecondaryCategory* a0, global::datafilemap* a1) { }
-    }
-}
-namespace Interop {
-    internal unsafe partial class NativeCounter4
-    {
-        public static void Assign(global::NativeCounter4* a0, global::CBChartPrimaryCategory* a1) { }
-    }
-}
-namespace Interop {
-    internal unsafe partial class datafilemap
-    {
-        public static void Assign(global::datafilemap* a0, global::datafilemap* a1) { }
-        public static global::datafilemap* __ctor(global::datafilemap* a0) { return default; }
-        public static void __dtor(global::datafilemap* a0) { }
-    }
-}
-internal unsafe partial class InvoicePaymentsFailureExt
+internal unsafe class InvoicePaymentsFailureExt
 {
     public static void AddSpacePadding(global::InvoicePaymentsFailure* a0) { }
     public static double GetAmount(global::InvoicePaymentsFailure* a0) { return default; }
@@ -663,7 +455,7 @@ internal unsafe partial class InvoicePaymentsFailureExt
     public static void SetUniqueID(global::InvoicePaymentsFailure* a0, uint a1) { }
     public static global::DalbeZa.eTransaction.eTransaction _GetType(global::InvoicePaymentsFailure* a0) { return default; }
 }
-internal unsafe partial class InvoicePaymentsOutlookMetaDataExt
+internal unsafe class InvoicePaymentsOutlookMetaDataExt
 {
     public static void AddSpacePadding(global::InvoicePaymentsOutlookMetaData* a0) { }
     public static uint GetInvoiceNumber(global::InvoicePaymentsOutlookMetaData* a0) { return default; }
@@ -671,7 +463,7 @@ internal unsafe partial class InvoicePaymentsOutlookMetaDataExt
     public static void RemoveSpacePadding(global::InvoicePaymentsOutlookMetaData* a0) { }
     public static void SetInvoiceNumber(global::InvoicePaymentsOutlookMetaData* a0, uint a1) { }
 }
-internal unsafe partial class InvoicePaymentsProviderExt
+internal unsafe class InvoicePaymentsProviderExt
 {
     public static void AddSpacePadding(global::InvoicePaymentsProvider* a0) { }
     public static int GetConnected(global::InvoicePaymentsProvider* a0) { return default; }
@@ -681,7 +473,7 @@ internal unsafe partial class InvoicePaymentsProviderExt
     public static void SetConnected(global::InvoicePaymentsProvider* a0, int a1) { }
     public static void SetFeesTaxCode(global::InvoicePaymentsProvider* a0, int a1) { }
 }
-internal unsafe partial class InvoicePaymentsProviderForeignSettingExt
+internal unsafe class InvoicePaymentsProviderForeignSettingExt
 {
     public static void AddSpacePadding(global::InvoicePaymentsProviderForeignSetting* a0) { }
     public static sbyte GetCurrency(global::InvoicePaymentsProviderForeignSetting* a0) { return default; }
@@ -691,7 +483,7 @@ internal unsafe partial class InvoicePaymentsProviderForeignSettingExt
     public static void SetCurrency(global::InvoicePaymentsProviderForeignSetting* a0, sbyte a1) { }
     public static void SetUniqueID(global::InvoicePaymentsProviderForeignSetting* a0, uint a1) { }
 }
-internal unsafe partial class InvoicePaymentsSetupExt
+internal unsafe class InvoicePaymentsSetupExt
 {
     public static void AddSpacePadding(global::InvoicePaymentsSetup* a0) { }
     public static global::DalbeZa.nseTokenServiceBasedFeatureState.eTokenServiceBasedFeatureState GetInvoicePaymentsState(global::InvoicePaymentsSetup* a0) { return default; }
@@ -705,12 +497,12 @@ internal unsafe partial class InvoicePaymentsSetupExt
     public static void SetSyncEnabled(global::InvoicePaymentsSetup* a0, int a1) { }
     public static void SetSyncStateEnabled(global::InvoicePaymentsSetup* a0, int a1) { }
 }
-internal unsafe partial class NativeInt322Interop
+internal unsafe class NativeInt322Interop
 {
     public static void AfterCopy(global::NativeInt322* a0) { }
     public static void Destroy(global::NativeInt322* a0) { }
 }
-internal unsafe partial class NativeMethods
+internal unsafe class NativeMethods
 {
     public static void AddSpacePadding(global::skcriteria* a0) { }
     public static void AddSpacePadding(global::tagSKELHEADMAP* a0) { }
@@ -1571,7 +1363,7 @@ internal unsafe partial class NativeMethods
     public static void stockdetmap_SetWebSpecialOffer(global::stockdetmap* a0, short a1) { }
     public static void stockdetmap_SetWeight(global::stockdetmap* a0, double a1) { }
 }
-internal unsafe partial class NativeModule
+internal unsafe class NativeModule
 {
     public static void AddSpacePadding(global::tranheadmap* a0) { }
     public static void Delete(void* a0, int a1) { }
@@ -1713,7 +1505,7 @@ internal unsafe partial class NativeModule
     public static void SetUnique(global::tranheadmap* a0, uint a1) { }
     public static void SetVatFlag(global::tranheadmap* a0, sbyte a1) { }
 }
-internal unsafe partial class QuaviTiaAccounts50BusinessObjects
+internal unsafe class QuaviTiaAccounts50BusinessObjects
 {
     public static void BankRecDifference_AddSpacePadding(global::BankRecDifference* a0) { }
     public static ushort BankRecDifference_GetEditedDate(global::BankRecDifference* a0) { return default; }
@@ -1791,16 +1583,16 @@ internal unsafe partial class QuaviTiaAccounts50BusinessObjects
     public static void bankStatement_SetStatementDate(global::bankStatement* a0, ushort a1) { }
     public static void delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
 }
-internal unsafe partial class __Internal
+internal unsafe class __Internal
 {
     public static void AddSpacePadding(global::System.IntPtr a0) { }
     public static void AddSpacePadding(global::contactdateindexmap* a0) { }
     public static void AddSpacePadding(global::contacthistmap* a0) { }
     public static void AddSpacePadding(global::contactHistory* a0) { }
     public static void AddSpacePadding(global::ContactHistoryContactMajorType* a0) { }
-    public static void AddSpacePadding(global::tagRounder* a0) { }
     public static void AddSpacePadding(global::RTDSummary* a0) { }
     public static void AddSpacePadding(global::SagePayEMailMap* a0) { }
+    public static void AddSpacePadding(global::tagRounder* a0) { }
     public static void AddSpacePadding(global::SalesListArchiveBase* a0) { }
     public static void AddSpacePadding(global::reportsmap* a0) { }
     public static void AddSpacePadding(global::reportssetup* a0) { }
@@ -1922,9 +1714,9 @@ internal unsafe partial class __Internal
     public static void Initialise(global::contacthistmap* a0) { }
     public static void Initialise(global::contactHistory* a0) { }
     public static void Initialise(global::ContactHistoryContactMajorType* a0) { }
-    public static void Initialise(global::tagRounder* a0) { }
     public static void Initialise(global::RTDSummary* a0) { }
     public static void Initialise(global::SagePayEMailMap* a0) { }
+    public static void Initialise(global::tagRounder* a0) { }
     public static void Initialise(global::SalesListArchiveBase* a0) { }
     public static void Initialise(global::reportsmap* a0) { }
     public static void Initialise(global::reportssetup* a0) { }
@@ -1955,9 +1747,9 @@ internal unsafe partial class __Internal
     public static void RemoveSpacePadding(global::contacthistmap* a0) { }
     public static void RemoveSpacePadding(global::contactHistory* a0) { }
     public static void RemoveSpacePadding(global::ContactHistoryContactMajorType* a0) { }
-    public static void RemoveSpacePadding(global::tagRounder* a0) { }
     public static void RemoveSpacePadding(global::RTDSummary* a0) { }
     public static void RemoveSpacePadding(global::SagePayEMailMap* a0) { }
+    public static void RemoveSpacePadding(global::tagRounder* a0) { }
     public static void RemoveSpacePadding(global::SalesListArchiveBase* a0) { }
     public static void RemoveSpacePadding(global::reportsmap* a0) { }
     public static void RemoveSpacePadding(global::reportssetup* a0) { }
@@ -2060,12 +1852,12 @@ internal unsafe partial class __Internal
     public static void __delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
     public static void delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
 }
-internal unsafe partial class cli
+internal unsafe class cli
 {
     public static void operator_delete(global::datafilemap* a0, uint a1) { }
     public static int operator_new(uint a0) { return default; }
 }
-internal unsafe partial class dll
+internal unsafe class dll
 {
     public static bool Check(global::CBAccessManager* a0, global::nsAccessRightModule.AccessRightModule a1, int a2, global::OptionAccess.Desired a3) { return default; }
     public static bool Check(global::CBAccessManager* a0, global::nsAccessRightModule.AccessRightModule a1, global::ModuleAccess.Desired a2) { return default; }
@@ -2087,4 +1879,182 @@ internal unsafe partial class dll
     public static bool Read(global::CDIndexedPersistentObject* a0, int a1) { return default; }
     public static bool op_Equality(global::CDPersistentObject* a0, global::CDPersistentObject* a1) { return default; }
     public static void operator_delete(void* a0, int a1) { }
+}
+
+namespace CLI
+{
+    internal unsafe class Std
+    {
+        public static string marshalString(global::std.NativeString* a0) { return default; }
+    }
+}
+
+namespace DalbeZa
+{
+    internal unsafe class Module1 : global::Module1 { }
+    internal unsafe class NativeMethods : global::NativeMethods { }
+    internal unsafe class __CBSettlementFailuresCollectionInternal
+    {
+        public static bool Delete(global::NativeSettlementFailuresCollection* a0) { return default; }
+        public static uint GetPageSize(global::NativeSettlementFailuresCollection* a0) { return default; }
+        public static uint GetPageStart(global::NativeSettlementFailuresCollection* a0) { return default; }
+        public static void SetIndexHint(global::NativeSettlementFailuresCollection* a0, uint a1) { }
+        public static void SetPageSize(global::NativeSettlementFailuresCollection* a0, uint a1) { }
+        public static void SetPageStart(global::NativeSettlementFailuresCollection* a0, uint a1) { }
+        public static void UpdateProgressOnMoveNext(global::NativeSettlementFailuresCollection* a0, bool a1) { }
+    }
+    internal unsafe class __CBSettlementFailuresInternal
+    {
+        public static uint GetApproximateCount(global::CDContext* a0) { return default; }
+    }
+    internal unsafe class __CBSetupCollectionInternal
+    {
+        public static bool Delete(global::NativeSetupCollection* a0) { return default; }
+        public static uint GetPageSize(global::NativeSetupCollection* a0) { return default; }
+        public static uint GetPageStart(global::NativeSetupCollection* a0) { return default; }
+        public static void SetIndexHint(global::NativeSetupCollection* a0, uint a1) { }
+        public static void SetPageSize(global::NativeSetupCollection* a0, uint a1) { }
+        public static void SetPageStart(global::NativeSetupCollection* a0, uint a1) { }
+        public static void UpdateProgressOnMoveNext(global::NativeSetupCollection* a0, bool a1) { }
+    }
+    internal unsafe class __CBSetupInternal
+    {
+        public static bool CanChangeVatCashStatus(global::CBSetup* a0) { return default; }
+        public static void CheckDefaultNominalCodes(global::CBSetup* a0) { }
+        public static void ClearDefaultDeliveryAddress(global::CBSetup* a0) { }
+        public static bool CreateDefault(global::CBSetup* a0) { return default; }
+        public static bool CreateRegisteredAddressRecord(global::CBSetup* a0) { return default; }
+        public static bool EnableVatCashAccounting(global::CBSetup* a0, bool a1) { return default; }
+        public static bool GetCheckCustDuplicates(global::CBSetup* a0) { return default; }
+        public static bool GetCheckSuppDuplicates(global::CBSetup* a0) { return default; }
+        public static int GetCurrentFinancialMonth(global::CBSetup* a0) { return default; }
+        public static sbyte GetDefaultTaxCode(global::CBSetup* a0) { return default; }
+        public static int GetFinancialYearEndYear__0(global::CBSetup* a0) { return default; }
+        public static int GetFinancialYearEndYear__1(global::CBSetup* a0, ushort a1) { return default; }
+        public static bool GetSagePayDownloadEInvoices(global::CBSetup* a0) { return default; }
+        public static bool GetSagePayDownloadMySagePayInvoices(global::CBSetup* a0) { return default; }
+        public static bool HasExistingAuthServiceCredentials(global::CBSetup* a0) { return default; }
+        public static bool HasExistingConnectedCloudCredentials(global::CBSetup* a0) { return default; }
+        public static bool IsForeignTraderEnabled(global::CBSetup* a0) { return default; }
+        public static void ReSyncSIPSWatermarks(global::CBSetup* a0) { }
+        public static bool SaveInvoicePaymentsEnabled(global::CBSetup* a0, bool a1) { return default; }
+        public static void SetCheckCustDuplicates(global::CBSetup* a0, bool a1) { }
+        public static void SetCheckSuppDuplicates(global::CBSetup* a0, bool a1) { }
+        public static void SetDefaultTaxCode(global::CBSetup* a0, short a1) { }
+        public static void SetSagePayDownloadEInvoices(global::CBSetup* a0, bool a1) { }
+        public static void SetSagePayDownloadMySagePayInvoices(global::CBSetup* a0, bool a1) { }
+        public static void UpdateContextCopy(global::CBSetup* a0) { }
+        public static void UpdateDirectDebitDatesFromSetupDate(global::CBSetup* a0, double a1, bool a2) { }
+        public static bool UpdateRegisteredAddressRecord(global::CBSetup* a0) { return default; }
+        public static void UpdateVersionStamp(global::CBSetup* a0) { }
+        public static void UpdateVersionStamp(global::CBSetup* a0, short a1, short a2, short a3, short a4) { }
+    }
+    internal unsafe class __CBSipsPaymentCollectionInternal
+    {
+        public static bool Delete(global::NativeSipsPaymentCollection* a0) { return default; }
+        public static uint GetPageSize(global::NativeSipsPaymentCollection* a0) { return default; }
+        public static uint GetPageStart(global::NativeSipsPaymentCollection* a0) { return default; }
+        public static void SetIndexHint(global::NativeSipsPaymentCollection* a0, uint a1) { }
+        public static void SetPageSize(global::NativeSipsPaymentCollection* a0, uint a1) { }
+        public static void SetPageStart(global::NativeSipsPaymentCollection* a0, uint a1) { }
+        public static void UpdateProgressOnMoveNext(global::NativeSipsPaymentCollection* a0, bool a1) { }
+    }
+    internal unsafe class __CBSipsPaymentInternal
+    {
+        public static bool IsAuthorised(global::CBSipsPayment* a0) { return default; }
+        public static bool IsFailed(global::CBSipsPayment* a0) { return default; }
+        public static bool IsPaid(global::CBSipsPayment* a0) { return default; }
+        public static bool IsQueried(global::CBSipsPayment* a0) { return default; }
+        public static bool IsRejected(global::CBSipsPayment* a0) { return default; }
+        public static bool IsRequiringAuthorisation(global::CBSipsPayment* a0) { return default; }
+    }
+    internal unsafe class __Internal : global::__Internal { }
+    internal unsafe class __Module
+    {
+        public static bool DalbeZa_CBASRegister__IsActivated(global::CBASRegister* a0) { return default; }
+        public static global::CBASRegister* DalbeZa_CBASRegister__ctor(global::CBASRegister* a0, global::CDContext* a1) { return default; }
+        public static void DalbeZa_CBASRegister__dtor_(global::CBASRegister* a0) { }
+        public static bool DalbeZa_CBAnalyticsStatisticsCollection__Delete(global::uk* a0) { return default; }
+        public static uint DalbeZa_CBAnalyticsStatisticsCollection__GetPageSize(global::uk* a0) { return default; }
+        public static uint DalbeZa_CBAnalyticsStatisticsCollection__GetPageStart(global::uk* a0) { return default; }
+        public static void DalbeZa_CBAnalyticsStatisticsCollection__SetIndexHint(global::uk* a0, uint a1) { }
+        public static void DalbeZa_CBAnalyticsStatisticsCollection__SetPageSize(global::uk* a0, uint a1) { }
+        public static void DalbeZa_CBAnalyticsStatisticsCollection__SetPageStart(global::uk* a0, uint a1) { }
+        public static void DalbeZa_CBAnalyticsStatisticsCollection__UpdateProgressOnMoveNext(global::uk* a0, bool a1) { }
+        public static void DalbeZa_CBAnalyticsStatistics__CollectStatistics(global::CBAnalyticsStatistics* a0) { }
+        public static bool DalbeZa_CBAnalyticsStatistics__HasChanged(global::CBAnalyticsStatistics* a0, int a1, int a2) { return default; }
+        public static void DalbeZa_CBAsset__ClearNonDuplicateFields(global::CBAsset* a0) { }
+        public static void DalbeZa_CBCustomAlert__SetDefaults(global::CBCustomAlert* a0) { }
+        public static void DalbeZa_CBCustomAlert__SetDisplayInFlags(global::CBCustomAlert* a0, global::CBCustomAlert.DisplayInFlags* a1) { }
+        public static void DalbeZa_CBSalpurBase__ClearDefaultDeliveryAddress(global::CBSalpurBase* a0) { }
+        public static bool DalbeZa_CBSalpurBase__CreateTradeContactAddressRecordDuringConvert(global::CBSalpurBase* a0, int a1) { return default; }
+        public static ushort DalbeZa_CBSalpurBase__GetDueDateFor(global::CBSalpurBase* a0, ushort a1) { return default; }
+        public static ushort DalbeZa_CBSalpurBase__GetOldestFollowUpDate(global::CBSalpurBase* a0) { return default; }
+        public static double DalbeZa_CBSalpurBase__GetOverdue(global::CBSalpurBase* a0, int a1) { return default; }
+        public static int DalbeZa_CBSalpurBase__GetPostingDepartment(global::CBSalpurBase* a0, int a1) { return default; }
+        public static double DalbeZa_CBSalpurBase__GetUnallocatedTotal(global::CBSalpurBase* a0, bool a1) { return default; }
+        public static bool DalbeZa_CBSalpurBase__HasTransactionsPosted(global::CBSalpurBase* a0) { return default; }
+        public static bool DalbeZa_CBSalpurBase__IsSIPSTrader(global::CBSalpurBase* a0) { return default; }
+        public static void DalbeZa_CBSalpurBase__ResetPaymentMethodFields(global::CBSalpurBase* a0) { }
+        public static void DalbeZa_CBSalpurBase__ResetSipsFieldsAndPaymentMethodFields(global::CBSalpurBase* a0) { }
+        public static void DalbeZa_CBSalpurBase__UpdateSIPSStatusIfCriticalFieldChanged(global::CBSalpurBase* a0, global::salpurmap* a1) { }
+        public static global::DalbeZa.CLOSType DalbeZa_CLGetOSType() { return default; }
+        public static uint DalbeZa_CValidationError__GetValidationRuleNumber(global::CValidationError* a0) { return default; }
+        public static bool DalbeZa_CValidationError__IsEmpty(global::CValidationError* a0) { return default; }
+        public static void DalbeZa_delete(void* a0, int a1) { }
+        public static void DalbeZa_operator_delete(void* a0, uint a1) { }
+        public static int DalbeZa_operator_new(uint a0) { return default; }
+        public static void std___less_double__double___arrow_(void* a0) { }
+        public static void std___less_double__double___ctor(void* a0) { }
+        public static void std_tu___arrow_(void* a0, void* a1) { }
+        public static void std_tu___arrow_2(void* a0) { }
+    }
+}
+
+namespace Interop
+{
+    internal unsafe class CBCFLOWTRANDETAILSCollection
+    {
+        public static bool Delete(global::NativeCBCFLOWTRANDETAILSCollection* a0) { return default; }
+        public static uint GetPageSize(global::NativeCBCFLOWTRANDETAILSCollection* a0) { return default; }
+        public static uint GetPageStart(global::NativeCBCFLOWTRANDETAILSCollection* a0) { return default; }
+        public static void SetIndexHint(global::NativeCBCFLOWTRANDETAILSCollection* a0, uint a1) { }
+        public static void SetPageSize(global::NativeCBCFLOWTRANDETAILSCollection* a0, uint a1) { }
+        public static void SetPageStart(global::NativeCBCFLOWTRANDETAILSCollection* a0, uint a1) { }
+        public static void UpdateProgressOnMoveNext(global::NativeCBCFLOWTRANDETAILSCollection* a0, bool a1) { }
+    }
+    internal unsafe class CBChart
+    {
+        public static int GetChartPrimaryCategoryElementCount(global::CBChart* a0) { return default; }
+    }
+    internal unsafe class CBChartCollection
+    {
+        public static bool Delete(global::NativeCBChartCollection* a0) { return default; }
+        public static uint GetPageSize(global::NativeCBChartCollection* a0) { return default; }
+        public static uint GetPageStart(global::NativeCBChartCollection* a0) { return default; }
+        public static void SetIndexHint(global::NativeCBChartCollection* a0, uint a1) { }
+        public static void SetPageSize(global::NativeCBChartCollection* a0, uint a1) { }
+        public static void SetPageStart(global::NativeCBChartCollection* a0, uint a1) { }
+        public static void UpdateProgressOnMoveNext(global::NativeCBChartCollection* a0, bool a1) { }
+    }
+    internal unsafe class CBChartPrimaryCategory
+    {
+        public static bool GetIsPNLCategory(global::CBChartPrimaryCategory* a0) { return default; }
+    }
+    internal unsafe class CBChartSecondaryCategory
+    {
+        public static bool GetIsFloating(global::CBChartSecondaryCategory* a0) { return default; }
+        public static void IntialiseFile(global::CBChartSecondaryCategory* a0) { }
+        public static void SetDataFile(global::CBChartSecondaryCategory* a0, global::datafilemap* a1) { }
+    }
+    internal unsafe class NativeCounter4
+    {
+        public static void Assign(global::NativeCounter4* a0, global::CBChartPrimaryCategory* a1) { }
+    }
+    internal unsafe class datafilemap
+    {
+        public static void Assign(global::datafilemap* a0, global::datafilemap* a1) { }
+        public static global::datafilemap* __ctor(global::datafilemap* a0) { return default; }
+        public static void __dtor(global::datafilemap* a0) { }
+    }
 }

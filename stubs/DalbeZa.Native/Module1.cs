@@ -15,18 +15,18 @@ internal unsafe partial class Module1
     public static void AddSpacePadding(global::SofaCategory* a0) { }
     public static void AddSpacePadding(global::accessmap* a0) { }
     public static void AddSpacePadding(global::stockmap* a0) { }
-    public static void AddSpacePadding(global::overdrivesetup* a0) { }
-    public static void AddSpacePadding(global::PaymentMethod* a0) { }
-    public static void AddSpacePadding(global::period* a0) { }
-    public static void AddSpacePadding(global::tagOrderDefaults* a0) { }
-    public static void AddSpacePadding(global::plcriteria* a0) { }
-    public static void AddSpacePadding(global::popcriteria* a0) { }
-    public static void AddSpacePadding(global::VersionNumberParts* a0) { }
     public static void AddSpacePadding(global::stockdetails* a0) { }
     public static void AddSpacePadding(global::stocklabels* a0) { }
     public static void AddSpacePadding(global::stockpostmap* a0) { }
     public static void AddSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
     public static void AddSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
+    public static void AddSpacePadding(global::overdrivesetup* a0) { }
+    public static void AddSpacePadding(global::PaymentMethod* a0) { }
+    public static void AddSpacePadding(global::period* a0) { }
+    public static void AddSpacePadding(global::plcriteria* a0) { }
+    public static void AddSpacePadding(global::popcriteria* a0) { }
+    public static void AddSpacePadding(global::VersionNumberParts* a0) { }
+    public static void AddSpacePadding(global::tagOrderDefaults* a0) { }
     public static void AddSpacePadding(global::salessetup* a0) { }
     public static void AddSpacePadding(global::slcriteria* a0) { }
     public static void AddYearsToDateTime(global::datemap* a0, uint a1) { }
@@ -189,7 +189,6 @@ internal unsafe partial class Module1
     public static bool CBSupplier_IsSubcontractor(global::CBSupplier* a0) { return default; }
     public static bool CBSupplier_IsValidToSubmitToSips(global::CBSupplier* a0, global::CDValidationErrors* a1) { return default; }
     public static bool CBSupplier_UpdateTradeContactAddressRecord(global::CBSupplier* a0) { return default; }
-    public static void CDFunctionFilter_Delete(global::CDFunctionFilter* a0) { }
     public static global::DISPUTEREASON* CDPersistentDISPUTEREASON__GetpStruct_withSigabort(global::CDPersistentDISPUTEREASON* a0) { return default; }
     public static double CDPersistentDepreciation__GetBalance_withSigabort(global::CDPersistentDepreciation* a0) { return default; }
     public static ushort CDPersistentDepreciation__GetDate_withSigabort(global::CDPersistentDepreciation* a0) { return default; }
@@ -1372,8 +1371,8 @@ internal unsafe partial class Module1
     public static double GetQtyOrder(global::stockpostmap* a0) { return default; }
     public static double GetQtyStock(global::stockpostmap* a0) { return default; }
     public static double GetQtyToDespatch(global::stockdetails* a0) { return default; }
-    public static double GetQuantity(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static double GetQuantity(global::period* a0) { return default; }
+    public static double GetQuantity(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static double GetRate(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static int GetReadOnly(global::PaymentMethod* a0) { return default; }
     public static int GetRefnElementCount(global::plcriteria* a0) { return default; }
@@ -1411,11 +1410,11 @@ internal unsafe partial class Module1
     public static int GetTurnoverYtdElementCount(global::plcriteria* a0) { return default; }
     public static int GetTurnoverYtdElementCount(global::slcriteria* a0) { return default; }
     public static int GetType(global::tagSTOCKRETURNFILLMAP* a0) { return default; }
+    public static uint GetUniqueID(global::PaymentMethod* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectCostCode* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectCostType* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectRecord* a0) { return default; }
-    public static uint GetUniqueID(global::PaymentMethod* a0) { return default; }
     public static double GetUnitPrice(global::stockdetails* a0) { return default; }
     public static global::nseUserType.eUserType GetUserType(global::accessmap* a0) { return default; }
     public static double GetValue(global::CDPersistentPrepayBase* a0) { return default; }
@@ -1440,18 +1439,18 @@ internal unsafe partial class Module1
     public static void Initialise(global::SofaCategory* a0) { }
     public static void Initialise(global::accessmap* a0) { }
     public static void Initialise(global::stockmap* a0) { }
-    public static void Initialise(global::overdrivesetup* a0) { }
-    public static void Initialise(global::PaymentMethod* a0) { }
-    public static void Initialise(global::period* a0) { }
-    public static void Initialise(global::tagOrderDefaults* a0) { }
-    public static void Initialise(global::plcriteria* a0) { }
-    public static void Initialise(global::popcriteria* a0) { }
-    public static void Initialise(global::VersionNumberParts* a0) { }
     public static void Initialise(global::stockdetails* a0) { }
     public static void Initialise(global::stocklabels* a0) { }
     public static void Initialise(global::stockpostmap* a0) { }
     public static void Initialise(global::tagSTOCKRETURNFILLMAP* a0) { }
     public static void Initialise(global::tagSTOCKSELECTMAP* a0) { }
+    public static void Initialise(global::overdrivesetup* a0) { }
+    public static void Initialise(global::PaymentMethod* a0) { }
+    public static void Initialise(global::period* a0) { }
+    public static void Initialise(global::plcriteria* a0) { }
+    public static void Initialise(global::popcriteria* a0) { }
+    public static void Initialise(global::VersionNumberParts* a0) { }
+    public static void Initialise(global::tagOrderDefaults* a0) { }
     public static void Initialise(global::salessetup* a0) { }
     public static void Initialise(global::slcriteria* a0) { }
     public static int InsertRow(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
@@ -1715,18 +1714,18 @@ internal unsafe partial class Module1
     public static void RemoveSpacePadding(global::SofaCategory* a0) { }
     public static void RemoveSpacePadding(global::accessmap* a0) { }
     public static void RemoveSpacePadding(global::stockmap* a0) { }
-    public static void RemoveSpacePadding(global::overdrivesetup* a0) { }
-    public static void RemoveSpacePadding(global::PaymentMethod* a0) { }
-    public static void RemoveSpacePadding(global::period* a0) { }
-    public static void RemoveSpacePadding(global::tagOrderDefaults* a0) { }
-    public static void RemoveSpacePadding(global::plcriteria* a0) { }
-    public static void RemoveSpacePadding(global::popcriteria* a0) { }
-    public static void RemoveSpacePadding(global::VersionNumberParts* a0) { }
     public static void RemoveSpacePadding(global::stockdetails* a0) { }
     public static void RemoveSpacePadding(global::stocklabels* a0) { }
     public static void RemoveSpacePadding(global::stockpostmap* a0) { }
     public static void RemoveSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
     public static void RemoveSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
+    public static void RemoveSpacePadding(global::overdrivesetup* a0) { }
+    public static void RemoveSpacePadding(global::PaymentMethod* a0) { }
+    public static void RemoveSpacePadding(global::period* a0) { }
+    public static void RemoveSpacePadding(global::plcriteria* a0) { }
+    public static void RemoveSpacePadding(global::popcriteria* a0) { }
+    public static void RemoveSpacePadding(global::VersionNumberParts* a0) { }
+    public static void RemoveSpacePadding(global::tagOrderDefaults* a0) { }
     public static void RemoveSpacePadding(global::salessetup* a0) { }
     public static void RemoveSpacePadding(global::slcriteria* a0) { }
     public static int Restore(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
@@ -1872,8 +1871,8 @@ internal unsafe partial class Module1
     public static void SetQtyOrder(global::stockpostmap* a0, double a1) { }
     public static void SetQtyStock(global::stockpostmap* a0, double a1) { }
     public static void SetQtyToDespatch(global::stockdetails* a0, double a1) { }
-    public static void SetQuantity(global::CDPersistentProjectOnlyTransaction* a0, double a1) { }
     public static void SetQuantity(global::period* a0, double a1) { }
+    public static void SetQuantity(global::CDPersistentProjectOnlyTransaction* a0, double a1) { }
     public static void SetRate(global::CDPersistentProjectOnlyTransaction* a0, double a1) { }
     public static void SetReadOnly(global::PaymentMethod* a0, int a1) { }
     public static void SetReservedElement(global::CDPersistentProjectOnlyTransaction* a0, byte a1, int a2) { }
@@ -1900,15 +1899,15 @@ internal unsafe partial class Module1
     public static void SetTurnoverMthElement(global::slcriteria* a0, double a1, int a2) { }
     public static void SetTurnoverYtdElement(global::plcriteria* a0, double a1, int a2) { }
     public static void SetTurnoverYtdElement(global::slcriteria* a0, double a1, int a2) { }
+    public static void SetType(global::tagSTOCKRETURNFILLMAP* a0, int a1) { }
     public static void SetType(global::CDPersistentPrice* a0, int a1) { }
     public static void SetType(global::CDPersistentPriceListNamed* a0, sbyte a1) { }
     public static void SetType(global::CDPersistentProjectOnlyTransaction* a0, sbyte a1) { }
-    public static void SetType(global::tagSTOCKRETURNFILLMAP* a0, int a1) { }
+    public static void SetUniqueID(global::PaymentMethod* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectCostCode* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectCostType* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectOnlyTransaction* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectRecord* a0, uint a1) { }
-    public static void SetUniqueID(global::PaymentMethod* a0, uint a1) { }
     public static void SetUnitPrice(global::stockdetails* a0, double a1) { }
     public static void SetUserType(global::accessmap* a0, global::nseUserType.eUserType a1) { }
     public static void SetValue(global::CDPersistentPrepayBase* a0, double a1) { }
@@ -5044,6 +5043,7 @@ internal unsafe partial class Module1
     public static void criteria_SetSubcontractors(global::criteria* a0, sbyte a1) { }
     public static void criteria_SetVatLedgerRecord(global::criteria* a0, sbyte a1) { }
     public static void delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
+    public static void delete(void* a0) { NativeHeap.Delete(a0); }
     public static void directdebitssetup_AddSpacePadding(global::directdebitssetup* a0) { }
     public static int directdebitssetup_GetAutoPostSettlementBankTransfer(global::directdebitssetup* a0) { return default; }
     public static int directdebitssetup_GetAutomaticallyReconcileDirectDebitTransactions(global::directdebitssetup* a0) { return default; }

@@ -4,202 +4,72 @@
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
-public unsafe partial struct ASWizardData
-{
-}
-public unsafe partial struct AccessOptions
-{
-}
-public unsafe partial struct AdditionalCompanyInfo
-{
-}
-public unsafe partial struct AllocationNative
-{
-}
-public unsafe partial struct AnalyticsStatistics
-{
-}
-public unsafe partial struct ApplicationInteropHelper
-{
-}
-public unsafe partial struct ArchiveCollectionNative
-{
-}
-public unsafe partial struct ArchiveEnumeratorNative
-{
-}
-public unsafe partial struct AuthServiceSetup
-{
-}
-public unsafe partial struct BBusinessType
-{
-}
-public unsafe partial struct BCompanyList
-{
-}
-public unsafe partial struct BConsolidation
-{
-}
-public unsafe partial struct BDriveOnboarding
-{
-}
-public unsafe partial struct BOMNode
-{
-}
-public unsafe partial struct BOMTree
-{
-}
-public unsafe partial struct BackupRestoreObservable
-{
-}
-public unsafe partial struct BankChargeDefaults
-{
-}
-public unsafe partial struct BankExchangeRate
-{
-}
-public unsafe partial struct BankFeedLine
-{
-}
-public unsafe partial struct BankFeedPosting
-{
-}
-public unsafe partial struct BankFeedPostingCollectionNative
-{
-}
-public unsafe partial struct BankFeedPostingEntity
-{
-}
-public unsafe partial struct BankFeedPostingEnumeratorNative
-{
-}
-public unsafe partial struct BankFeedSettings
-{
-}
-public unsafe partial struct BankRecDifference
-{
-}
-public unsafe partial struct BankRecDifferenceCollectionNative
-{
-}
-public unsafe partial struct BankRecDifferenceEnumeratorNative
-{
-}
-public unsafe partial struct BankReconciliation
-{
-}
-public unsafe partial struct BankReconciliationCollectionNative
-{
-}
-public unsafe partial struct BankReconciliationEnumeratorNative
-{
-}
-public unsafe partial struct BankRemitCollectionNative
-{
-}
-public unsafe partial struct BankRemitEnumeratorNative
-{
-}
-public unsafe partial struct BudgetCollectionNative
-{
-}
-public unsafe partial struct BudgetCollectionNative2
-{
-}
-public unsafe partial struct BudgetEnumeratorNative
-{
-}
-public unsafe partial struct BudgetIteratorNative
-{
-}
-public unsafe partial struct CAgedBalancesValueEnumerator
-{
-}
-public unsafe partial struct CBACCSTATUS
-{
-}
-public unsafe partial struct CBACCSTATUSCollection
-{
-}
-public unsafe partial struct CBASRegister
-{
-}
-public unsafe partial struct CBASWizard
-{
-}
-public unsafe partial struct CBAccLinkChange
-{
-}
-public unsafe partial struct CBAccLinkChangeBase
-{
-}
-public unsafe partial struct CBAccLinkChangeCollection
-{
-}
-public unsafe partial struct CBAccLinkChangeMemo
-{
-}
-public unsafe partial struct CBAccLinkJournal
-{
-}
-public unsafe partial struct CBAccLinkJournalCollection
-{
-}
-public unsafe partial struct CBAccLinkMaterialChange
-{
-}
-public unsafe partial struct CBAccLinkMaterialChangeCollection
-{
-}
-public unsafe partial struct CBAccLinkMaterialChangeMemo
-{
-}
-public unsafe partial struct CBAccLinkUpdate
-{
-}
-public unsafe partial struct CBAccLinkUpdateCollection
-{
-}
-public unsafe partial struct CBAccess
-{
-}
-public unsafe partial struct CBAccessCollection
-{
-}
-public unsafe partial struct CBAccessManager
-{
-}
-public unsafe partial struct CBAccrual
-{
-}
-public unsafe partial struct CBAccrualCollection
-{
-}
-public unsafe partial struct CBAgedBalances
-{
-}
-public unsafe partial struct CBAllocationEnumerator
-{
-}
-public unsafe partial struct CBAnalyticsStatistics
-{
-}
-public unsafe partial struct CBAnalyticsStatisticsCollection
-{
-}
-public unsafe partial struct CBAsset
-{
-}
-public unsafe partial struct CBAssetCategory
-{
-}
-public unsafe partial struct CBAssetCategoryCollection
-{
-}
-public unsafe partial struct CBAssetCollection
-{
-}
-public unsafe partial struct CBAuditTrailHistory
+public unsafe struct ASWizardData { }
+public unsafe struct AccessOptions { }
+public unsafe struct AdditionalCompanyInfo { }
+public unsafe struct AllocationNative { }
+public unsafe struct AnalyticsStatistics { }
+public unsafe struct ApplicationInteropHelper { }
+public unsafe struct ArchiveCollectionNative { }
+public unsafe struct ArchiveEnumeratorNative { }
+public unsafe struct AuthServiceSetup { }
+public unsafe struct BBusinessType { }
+public unsafe struct BCompanyList { }
+public unsafe struct BConsolidation { }
+public unsafe struct BDriveOnboarding { }
+public unsafe struct BOMNode { }
+public unsafe struct BOMTree { }
+public unsafe struct BackupRestoreObservable { }
+public unsafe struct BankChargeDefaults { }
+public unsafe struct BankExchangeRate { }
+public unsafe struct BankFeedLine { }
+public unsafe struct BankFeedPosting { }
+public unsafe struct BankFeedPostingCollectionNative { }
+public unsafe struct BankFeedPostingEntity { }
+public unsafe struct BankFeedPostingEnumeratorNative { }
+public unsafe struct BankFeedSettings { }
+public unsafe struct BankRecDifference { }
+public unsafe struct BankRecDifferenceCollectionNative { }
+public unsafe struct BankRecDifferenceEnumeratorNative { }
+public unsafe struct BankReconciliation { }
+public unsafe struct BankReconciliationCollectionNative { }
+public unsafe struct BankReconciliationEnumeratorNative { }
+public unsafe struct BankRemitCollectionNative { }
+public unsafe struct BankRemitEnumeratorNative { }
+public unsafe struct BudgetCollectionNative { }
+public unsafe struct BudgetCollectionNative2 { }
+public unsafe struct BudgetEnumeratorNative { }
+public unsafe struct BudgetIteratorNative { }
+public unsafe struct CAgedBalancesValueEnumerator { }
+public unsafe struct CBACCSTATUS { }
+public unsafe struct CBACCSTATUSCollection { }
+public unsafe struct CBASRegister { }
+public unsafe struct CBASWizard { }
+public unsafe struct CBAccLinkChange { }
+public unsafe struct CBAccLinkChangeBase { }
+public unsafe struct CBAccLinkChangeCollection { }
+public unsafe struct CBAccLinkChangeMemo { }
+public unsafe struct CBAccLinkJournal { }
+public unsafe struct CBAccLinkJournalCollection { }
+public unsafe struct CBAccLinkMaterialChange { }
+public unsafe struct CBAccLinkMaterialChangeCollection { }
+public unsafe struct CBAccLinkMaterialChangeMemo { }
+public unsafe struct CBAccLinkUpdate { }
+public unsafe struct CBAccLinkUpdateCollection { }
+public unsafe struct CBAccess { }
+public unsafe struct CBAccessCollection { }
+public unsafe struct CBAccessManager { }
+public unsafe struct CBAccrual { }
+public unsafe struct CBAccrualCollection { }
+public unsafe struct CBAgedBalances { }
+public unsafe struct CBAllocationEnumerator { }
+public unsafe struct CBAnalyticsStatistics { }
+public unsafe struct CBAnalyticsStatisticsCollection { }
+public unsafe struct CBAsset { }
+public unsafe struct CBAssetCategory { }
+public unsafe struct CBAssetCategoryCollection { }
+public unsafe struct CBAssetCollection { }
+public unsafe struct CBAuditTrailHistory
 {
     internal void AddHeader(global::tranheadmap* a0) { }
     internal void AddSplitRecNoConvert(uint a0, uint a1) { }
@@ -208,969 +78,343 @@ public unsafe partial struct CBAuditTrailHistory
     internal uint ConvertUsageRecNo(uint a0) { return default; }
     internal void SetCATEvent(uint a0) { }
 }
-public unsafe partial struct CBBANKWWW
-{
-}
-public unsafe partial struct CBBANKWWWCollection
-{
-}
-public unsafe partial struct CBBackup
-{
-}
-public unsafe partial struct CBBackupRestore
-{
-}
-public unsafe partial struct CBBank
-{
-}
-public unsafe partial struct CBBankCollection
-{
-}
-public unsafe partial struct CBBankExchangeRate
-{
-}
-public unsafe partial struct CBBankExchangeRateCollection
-{
-}
-public unsafe partial struct CBBankFeedLine
-{
-}
-public unsafe partial struct CBBankFeedLineCollection
-{
-}
-public unsafe partial struct CBBankFeedPosting
-{
-}
-public unsafe partial struct CBBankFeedPostingCollection
-{
-}
-public unsafe partial struct CBBankRecDifference
-{
-}
-public unsafe partial struct CBBankRecDifferenceCollection
-{
-}
-public unsafe partial struct CBBankReconciliation
-{
-}
-public unsafe partial struct CBBankReconciliationCollection
-{
-}
-public unsafe partial struct CBBankRemit
-{
-}
-public unsafe partial struct CBBankRemitCollection
-{
-}
-public unsafe partial struct CBBankStatement
-{
-}
-public unsafe partial struct CBBankStatementCollection
-{
-}
-public unsafe partial struct CBBankStatementLine
-{
-}
-public unsafe partial struct CBBankStatementLineCollection
-{
-}
-public unsafe partial struct CBBill
-{
-}
-public unsafe partial struct CBBillCollection
-{
-}
-public unsafe partial struct CBBusContext
-{
-    public unsafe partial struct GetDataModeResponse
-    {
-    }
-}
-public unsafe partial struct CBCFLOWTRANDETAILS
-{
-}
-public unsafe partial struct CBCFLOWTRANDETAILSCollection
-{
-}
-public unsafe partial struct CBCISReturn
-{
-}
-public unsafe partial struct CBCISReturnCollection
-{
-}
-public unsafe partial struct CBCISReturnTotals
-{
-}
-public unsafe partial struct CBCISReturnedTransaction
-{
-}
-public unsafe partial struct CBCISReturnedTransactionCollection
-{
-}
-public unsafe partial struct CBCISSettings
-{
-}
-public unsafe partial struct CBCISSettingsCollection
-{
-}
-public unsafe partial struct CBCISSubcontractor
-{
-}
-public unsafe partial struct CBCISSubcontractorCollection
-{
-}
-public unsafe partial struct CBCISSubcontractorLegacy
-{
-}
-public unsafe partial struct CBCISSubcontractorLegacyCollection
-{
-}
-public unsafe partial struct CBCISSubcontractorPreVerificationReport
-{
-}
-public unsafe partial struct CBCISSubcontractorReturn
-{
-}
-public unsafe partial struct CBCISSubcontractorReturnCollection
-{
-}
-public unsafe partial struct CBCISSubcontractorReturnTransaction
-{
-}
-public unsafe partial struct CBCISSubcontractorTaxHistory
-{
-}
-public unsafe partial struct CBCISSubcontractorTaxHistoryCollection
-{
-}
-public unsafe partial struct CBCOURIERWWW
-{
-}
-public unsafe partial struct CBCOURIERWWWCollection
-{
-}
-public unsafe partial struct CBCREDITRATE
-{
-}
-public unsafe partial struct CBCREDITRATECollection
-{
-}
-public unsafe partial struct CBCREDITWWW
-{
-}
-public unsafe partial struct CBCREDITWWWCollection
-{
-}
-public unsafe partial struct CBCalendarEvent
-{
-}
-public unsafe partial struct CBCalendarEventCollection
-{
-}
-public unsafe partial struct CBCalendarEventLabel
-{
-}
-public unsafe partial struct CBCalendarEventLabelCollection
-{
-}
-public unsafe partial struct CBCalendarEventLocation
-{
-}
-public unsafe partial struct CBCalendarEventLocationCollection
-{
-}
-public unsafe partial struct CBCalendarRecurrencePattern
-{
-}
-public unsafe partial struct CBCalendarRecurrencePatternCollection
-{
-}
-public unsafe partial struct CBChart
-{
-}
-public unsafe partial struct CBChartCollection
-{
-}
-public unsafe partial struct CBChartPrimaryCategory
-{
-}
-public unsafe partial struct CBChartPrimaryCategoryCollection
-{
-}
-public unsafe partial struct CBChartSecondaryCategory
-{
-}
-public unsafe partial struct CBChartSecondaryCategoryCollection
-{
-}
-public unsafe partial struct CBChartSecondaryCategorySequence
-{
-}
-public unsafe partial struct CBClearAuditTrailEvent
-{
-}
-public unsafe partial struct CBClearAuditTrailEventCollection
-{
-}
-public unsafe partial struct CBClearedTransRange
-{
-}
-public unsafe partial struct CBClearedTransRangeCollection
-{
-}
-public unsafe partial struct CBColumnSetting
-{
-}
-public unsafe partial struct CBColumnSettingCollection
-{
-}
-public unsafe partial struct CBCommittedCostEnumerator
-{
-}
-public unsafe partial struct CBCommunicationAddress
-{
-}
-public unsafe partial struct CBCommunicationAddressCollection
-{
-}
-public unsafe partial struct CBCompanyDelAdd
-{
-}
-public unsafe partial struct CBCompanyDelAddCollection
-{
-}
-public unsafe partial struct CBCompanyFolderHelper
-{
-}
-public unsafe partial struct CBConnectedCloud
-{
-}
-public unsafe partial struct CBContactHist
-{
-}
-public unsafe partial struct CBContactHistCollection
-{
-}
-public unsafe partial struct CBContactHistory
-{
-}
-public unsafe partial struct CBContactHistoryCollection
-{
-}
-public unsafe partial struct CBContactHistoryContactMajorType
-{
-}
-public unsafe partial struct CBContactHistoryContactMajorTypeCollection
-{
-}
-public unsafe partial struct CBContactHistoryContactOutcome
-{
-}
-public unsafe partial struct CBContactHistoryContactOutcomeCollection
-{
-}
-public unsafe partial struct CBContactHistoryContactType
-{
-}
-public unsafe partial struct CBContactHistoryContactTypeCollection
-{
-}
-public unsafe partial struct CBControl
-{
-}
-public unsafe partial struct CBControlCollection
-{
-}
-public unsafe partial struct CBCountry
-{
-}
-public unsafe partial struct CBCountryCollection
-{
-}
-public unsafe partial struct CBCurrency
-{
-}
-public unsafe partial struct CBCurrencyCollection
-{
-}
-public unsafe partial struct CBCustomAlert
-{
-    public unsafe partial struct DisplayInFlags
-    {
-    }
-}
-public unsafe partial struct CBCustomAlertCollection
-{
-}
-public unsafe partial struct CBCustomer
-{
-}
-public unsafe partial struct CBCustomerAgedBalances
-{
-}
-public unsafe partial struct CBCustomerCollection
-{
-}
-public unsafe partial struct CBCustomerDelAdd
-{
-}
-public unsafe partial struct CBCustomerDelAddCollection
-{
-}
-public unsafe partial struct CBCustomerPriceList
-{
-}
-public unsafe partial struct CBDISPUTEREASON
-{
-}
-public unsafe partial struct CBDISPUTEREASONCollection
-{
-}
-public unsafe partial struct CBDeletedRecords
-{
-}
-public unsafe partial struct CBDeletedRecordsCollection
-{
-}
-public unsafe partial struct CBDeliveryAddressBase
-{
-}
-public unsafe partial struct CBDep
-{
-}
-public unsafe partial struct CBDepBudgetValues
-{
-}
-public unsafe partial struct CBDepCollection
-{
-}
-public unsafe partial struct CBDepreciation
-{
-}
-public unsafe partial struct CBDepreciationCollection
-{
-}
-public unsafe partial struct CBDirectDebitPaymentRequest
-{
-}
-public unsafe partial struct CBDirectDebitPaymentRequestCollection
-{
-}
-public unsafe partial struct CBDocLinkContactHistory
-{
-}
-public unsafe partial struct CBDocLinkContactHistoryCollection
-{
-}
-public unsafe partial struct CBDocLinkInvOrder
-{
-}
-public unsafe partial struct CBDocLinkInvOrderCollection
-{
-}
-public unsafe partial struct CBDocumentLink
-{
-}
-public unsafe partial struct CBDocumentLinkCollection
-{
-}
-public unsafe partial struct CBECSalesListArchive
-{
-}
-public unsafe partial struct CBECSalesListArchiveCollection
-{
-}
-public unsafe partial struct CBECSalesNarrative
-{
-}
-public unsafe partial struct CBECSalesNarrativeCollection
-{
-}
-public unsafe partial struct CBESubmissionSettings
-{
-}
-public unsafe partial struct CBESubmissionSettingsCollection
-{
-}
-public unsafe partial struct CBFinancialBudget
-{
-}
-public unsafe partial struct CBFinancialBudgetCollection
-{
-}
-public unsafe partial struct CBFund
-{
-}
-public unsafe partial struct CBFundCollection
-{
-}
-public unsafe partial struct CBFundType
-{
-}
-public unsafe partial struct CBFundTypeCollection
-{
-}
-public unsafe partial struct CBGoodsDespatched
-{
-}
-public unsafe partial struct CBGoodsDespatchedCollection
-{
-}
-public unsafe partial struct CBGoodsReceived
-{
-}
-public unsafe partial struct CBGoodsReceivedCollection
-{
-}
-public unsafe partial struct CBINVRECURBase
-{
-}
-public unsafe partial struct CBIntraStatRecord
-{
-}
-public unsafe partial struct CBIntraStatRecordCollection
-{
-}
-public unsafe partial struct CBInvRecur
-{
-}
-public unsafe partial struct CBInvRecurCollection
-{
-}
-public unsafe partial struct CBInvRecurItem
-{
-}
-public unsafe partial struct CBInvRecurItemCollection
-{
-}
-public unsafe partial struct CBInvitemBase
-{
-}
-public unsafe partial struct CBInvoice
-{
-}
-public unsafe partial struct CBInvoiceBase
-{
-}
-public unsafe partial struct CBInvoiceCollection
-{
-}
-public unsafe partial struct CBInvoiceItem
-{
-}
-public unsafe partial struct CBInvoiceItemCollection
-{
-}
-public unsafe partial struct CBInvoicePaymentsFailure
-{
-}
-public unsafe partial struct CBInvoicePaymentsFailureCollection
-{
-}
-public unsafe partial struct CBInvoicePaymentsOutlookMetaData
-{
-}
-public unsafe partial struct CBInvoicePaymentsOutlookMetaDataCollection
-{
-}
-public unsafe partial struct CBInvoicePaymentsProvider
-{
-}
-public unsafe partial struct CBInvoicePaymentsProviderCollection
-{
-}
-public unsafe partial struct CBInvoicePaymentsProviderForeignSetting
-{
-}
-public unsafe partial struct CBInvoicePaymentsProviderForeignSettingCollection
-{
-}
-public unsafe partial struct CBInvoiceUpdateInfo
-{
-}
-public unsafe partial struct CBJournalEntry
-{
-}
-public unsafe partial struct CBLaunchPadTaskState
-{
-}
-public unsafe partial struct CBLaunchPadTaskStateCollection
-{
-}
-public unsafe partial struct CBLetterType
-{
-}
-public unsafe partial struct CBLetterTypeCollection
-{
-}
-public unsafe partial struct CBLicence
-{
-}
-public unsafe partial struct CBLordeRex
-{
-}
-public unsafe partial struct CBMISCWWW
-{
-}
-public unsafe partial struct CBMISCWWWCollection
-{
-}
-public unsafe partial struct CBMemo
-{
-}
-public unsafe partial struct CBMigrationHelper
-{
-}
-public unsafe partial struct CBNom
-{
-}
-public unsafe partial struct CBNomCollection
-{
-}
-public unsafe partial struct CBOException
-{
-}
-public unsafe partial struct CBOpeningBalanceReversal
-{
-}
-public unsafe partial struct CBOpeningBalanceReversalCollection
-{
-}
-public unsafe partial struct CBPaymentAllocationBatch
-{
-    public enum Mode {  }
-}
-public unsafe partial struct CBPaymentAllocationBatchCollection
-{
-}
-public unsafe partial struct CBPaymentAllocationGroup
-{
-}
-public unsafe partial struct CBPaymentAllocationItem
-{
-}
-public unsafe partial struct CBPaymentMethod
-{
-}
-public unsafe partial struct CBPaymentMethodCollection
-{
-}
-public unsafe partial struct CBPrepayBase
-{
-}
-public unsafe partial struct CBPrepayment
-{
-}
-public unsafe partial struct CBPrepaymentCollection
-{
-}
-public unsafe partial struct CBPrice
-{
-}
-public unsafe partial struct CBPriceCollection
-{
-}
-public unsafe partial struct CBPriceListNamed
-{
-}
-public unsafe partial struct CBPriceListNamedCollection
-{
-}
-public unsafe partial struct CBProjectBudget
-{
-}
-public unsafe partial struct CBProjectBudgetCollection
-{
-}
-public unsafe partial struct CBProjectCostCode
-{
-}
-public unsafe partial struct CBProjectCostCodeCollection
-{
-}
-public unsafe partial struct CBProjectCostType
-{
-}
-public unsafe partial struct CBProjectCostTypeCollection
-{
-}
-public unsafe partial struct CBProjectOnlyTransaction
-{
-}
-public unsafe partial struct CBProjectOnlyTransactionCollection
-{
-}
-public unsafe partial struct CBProjectRecord
-{
-}
-public unsafe partial struct CBProjectRecordCollection
-{
-}
-public unsafe partial struct CBProjectRelationship
-{
-}
-public unsafe partial struct CBProjectRelationshipCollection
-{
-}
-public unsafe partial struct CBProjectResource
-{
-}
-public unsafe partial struct CBProjectResourceCollection
-{
-}
-public unsafe partial struct CBProjectResourceType
-{
-}
-public unsafe partial struct CBProjectResourceTypeCollection
-{
-}
-public unsafe partial struct CBProjectRevenueCode
-{
-}
-public unsafe partial struct CBProjectRevenueCodeCollection
-{
-}
-public unsafe partial struct CBProjectStatus
-{
-}
-public unsafe partial struct CBProjectStatusCollection
-{
-}
-public unsafe partial struct CBProjectTotals
-{
-}
-public unsafe partial struct CBProjectTransactionCollection
-{
-}
-public unsafe partial struct CBProtxPayment
-{
-}
-public unsafe partial struct CBProtxPaymentCollection
-{
-}
-public unsafe partial struct CBPurchaseOrder
-{
-}
-public unsafe partial struct CBPurchaseOrderCollection
-{
-}
-public unsafe partial struct CBPurchaseOrderItem
-{
-}
-public unsafe partial struct CBPurchaseOrderItemCollection
-{
-}
-public unsafe partial struct CBPurchaseOrderRecur
-{
-}
-public unsafe partial struct CBPurchaseOrderRecurCollection
-{
-}
-public unsafe partial struct CBPurchaseOrderRecurItem
-{
-}
-public unsafe partial struct CBPurchaseOrderRecurItemCollection
-{
-}
-public unsafe partial struct CBQueue
-{
-}
-public unsafe partial struct CBQueueCollection
-{
-}
-public unsafe partial struct CBREMITTANCELINEBase
-{
-}
-public unsafe partial struct CBRTDArchive
-{
-}
-public unsafe partial struct CBRTDArchiveCollection
-{
-}
-public unsafe partial struct CBRecurringEntry
-{
-}
-public unsafe partial struct CBRecurringEntryCollection
-{
-}
-public unsafe partial struct CBRemittance
-{
-}
-public unsafe partial struct CBRemittanceCollection
-{
-}
-public unsafe partial struct CBReport
-{
-}
-public unsafe partial struct CBReportCollection
-{
-}
-public unsafe partial struct CBRequest
-{
-}
-public unsafe partial struct CBRestore
-{
-}
-public unsafe partial struct CBReverseChargeSalesListArchive
-{
-}
-public unsafe partial struct CBReverseChargeSalesListArchiveCollection
-{
-}
-public unsafe partial struct CBSagePayEMailMap
-{
-}
-public unsafe partial struct CBSagePayEMailMapCollection
-{
-}
-public unsafe partial struct CBSagePayEMailMapCollectionBase
-{
-}
-public unsafe partial struct CBSagePayEMailMapCollectionEnumerator
-{
-}
-public unsafe partial struct CBSalesListArchiveBase
-{
-}
-public unsafe partial struct CBSalesOrder
-{
-}
-public unsafe partial struct CBSalesOrderCollection
-{
-}
-public unsafe partial struct CBSalesOrderCollectionBase
-{
-}
-public unsafe partial struct CBSalesOrderCollectionEnumerator
-{
-}
-public unsafe partial struct CBSalesOrderItem
-{
-}
-public unsafe partial struct CBSalesOrderItemCollection
-{
-}
-public unsafe partial struct CBSalesOrderItemCollectionBase
-{
-}
-public unsafe partial struct CBSalesOrderItemCollectionEnumerable
-{
-}
-public unsafe partial struct CBSalesOrderItemCollectionEnumerator
-{
-}
-public unsafe partial struct CBSalesOrderItemCollectionSequence
-{
-}
-public unsafe partial struct CBSalesOrderRecur
-{
-}
-public unsafe partial struct CBSalesOrderRecurCollection
-{
-}
-public unsafe partial struct CBSalesOrderRecurItem
-{
-}
-public unsafe partial struct CBSalesOrderRecurItemCollection
-{
-}
-public unsafe partial struct CBSalpurBase
-{
-}
-public unsafe partial struct CBSettlementFailures
-{
-}
-public unsafe partial struct CBSettlementFailuresCollection
-{
-}
-public unsafe partial struct CBSetup
-{
-}
-public unsafe partial struct CBSetupCollection
-{
-}
-public unsafe partial struct CBSipsPayment
-{
-}
-public unsafe partial struct CBSipsPaymentCollection
-{
-}
-public unsafe partial struct CBSipsSupplierInfo
-{
-}
-public unsafe partial struct CBSipsSupplierInfoCollection
-{
-}
-public unsafe partial struct CBSipsTraderInfo
-{
-}
-public unsafe partial struct CBSofaCategory
-{
-}
-public unsafe partial struct CBSofaCategoryCollection
-{
-}
-public unsafe partial struct CBSpecialPriceList
-{
-}
-public unsafe partial struct CBStkcat
-{
-}
-public unsafe partial struct CBStkcatCollection
-{
-}
-public unsafe partial struct CBStock
-{
-}
-public unsafe partial struct CBStockAllocation
-{
-}
-public unsafe partial struct CBStockAllocationCollection
-{
-}
-public unsafe partial struct CBStockCollection
-{
-}
-public unsafe partial struct CBStocktran
-{
-}
-public unsafe partial struct CBStocktranCollection
-{
-}
-public unsafe partial struct CBSupplier
-{
-}
-public unsafe partial struct CBSupplierAgedBalances
-{
-}
-public unsafe partial struct CBSupplierCollection
-{
-}
-public unsafe partial struct CBSupplierDelAdd
-{
-}
-public unsafe partial struct CBSupplierDelAddCollection
-{
-}
-public unsafe partial struct CBSupplierPriceList
-{
-}
-public unsafe partial struct CBTableMetadata
-{
-}
-public unsafe partial struct CBTableMetadataCollection
-{
-}
-public unsafe partial struct CBTax
-{
-}
-public unsafe partial struct CBTaxCollection
-{
-}
-public unsafe partial struct CBToDo
-{
-}
-public unsafe partial struct CBToDoCollection
-{
-}
-public unsafe partial struct CBTotalTransactionCount
-{
-}
-public unsafe partial struct CBTotalTransactionCountCollection
-{
-}
-public unsafe partial struct CBTranHeadHistorical
+public unsafe struct CBBANKWWW { }
+public unsafe struct CBBANKWWWCollection { }
+public unsafe struct CBBackup { }
+public unsafe struct CBBackupRestore { }
+public unsafe struct CBBank { }
+public unsafe struct CBBankCollection { }
+public unsafe struct CBBankExchangeRate { }
+public unsafe struct CBBankExchangeRateCollection { }
+public unsafe struct CBBankFeedLine { }
+public unsafe struct CBBankFeedLineCollection { }
+public unsafe struct CBBankFeedPosting { }
+public unsafe struct CBBankFeedPostingCollection { }
+public unsafe struct CBBankRecDifference { }
+public unsafe struct CBBankRecDifferenceCollection { }
+public unsafe struct CBBankReconciliation { }
+public unsafe struct CBBankReconciliationCollection { }
+public unsafe struct CBBankRemit { }
+public unsafe struct CBBankRemitCollection { }
+public unsafe struct CBBankStatement { }
+public unsafe struct CBBankStatementCollection { }
+public unsafe struct CBBankStatementLine { }
+public unsafe struct CBBankStatementLineCollection { }
+public unsafe struct CBBill { }
+public unsafe struct CBBillCollection { }
+public unsafe struct CBBusContext
+{
+    public unsafe struct GetDataModeResponse { }
+}
+public unsafe struct CBCFLOWTRANDETAILS { }
+public unsafe struct CBCFLOWTRANDETAILSCollection { }
+public unsafe struct CBCISReturn { }
+public unsafe struct CBCISReturnCollection { }
+public unsafe struct CBCISReturnTotals { }
+public unsafe struct CBCISReturnedTransaction { }
+public unsafe struct CBCISReturnedTransactionCollection { }
+public unsafe struct CBCISSettings { }
+public unsafe struct CBCISSettingsCollection { }
+public unsafe struct CBCISSubcontractor { }
+public unsafe struct CBCISSubcontractorCollection { }
+public unsafe struct CBCISSubcontractorLegacy { }
+public unsafe struct CBCISSubcontractorLegacyCollection { }
+public unsafe struct CBCISSubcontractorPreVerificationReport { }
+public unsafe struct CBCISSubcontractorReturn { }
+public unsafe struct CBCISSubcontractorReturnCollection { }
+public unsafe struct CBCISSubcontractorReturnTransaction { }
+public unsafe struct CBCISSubcontractorTaxHistory { }
+public unsafe struct CBCISSubcontractorTaxHistoryCollection { }
+public unsafe struct CBCOURIERWWW { }
+public unsafe struct CBCOURIERWWWCollection { }
+public unsafe struct CBCREDITRATE { }
+public unsafe struct CBCREDITRATECollection { }
+public unsafe struct CBCREDITWWW { }
+public unsafe struct CBCREDITWWWCollection { }
+public unsafe struct CBCalendarEvent { }
+public unsafe struct CBCalendarEventCollection { }
+public unsafe struct CBCalendarEventLabel { }
+public unsafe struct CBCalendarEventLabelCollection { }
+public unsafe struct CBCalendarEventLocation { }
+public unsafe struct CBCalendarEventLocationCollection { }
+public unsafe struct CBCalendarRecurrencePattern { }
+public unsafe struct CBCalendarRecurrencePatternCollection { }
+public unsafe struct CBChart { }
+public unsafe struct CBChartCollection { }
+public unsafe struct CBChartPrimaryCategory { }
+public unsafe struct CBChartPrimaryCategoryCollection { }
+public unsafe struct CBChartSecondaryCategory { }
+public unsafe struct CBChartSecondaryCategoryCollection { }
+public unsafe struct CBChartSecondaryCategorySequence { }
+public unsafe struct CBClearAuditTrailEvent { }
+public unsafe struct CBClearAuditTrailEventCollection { }
+public unsafe struct CBClearedTransRange { }
+public unsafe struct CBClearedTransRangeCollection { }
+public unsafe struct CBColumnSetting { }
+public unsafe struct CBColumnSettingCollection { }
+public unsafe struct CBCommittedCostEnumerator { }
+public unsafe struct CBCommunicationAddress { }
+public unsafe struct CBCommunicationAddressCollection { }
+public unsafe struct CBCompanyDelAdd { }
+public unsafe struct CBCompanyDelAddCollection { }
+public unsafe struct CBCompanyFolderHelper { }
+public unsafe struct CBConnectedCloud { }
+public unsafe struct CBContactHist { }
+public unsafe struct CBContactHistCollection { }
+public unsafe struct CBContactHistory { }
+public unsafe struct CBContactHistoryCollection { }
+public unsafe struct CBContactHistoryContactMajorType { }
+public unsafe struct CBContactHistoryContactMajorTypeCollection { }
+public unsafe struct CBContactHistoryContactOutcome { }
+public unsafe struct CBContactHistoryContactOutcomeCollection { }
+public unsafe struct CBContactHistoryContactType { }
+public unsafe struct CBContactHistoryContactTypeCollection { }
+public unsafe struct CBControl { }
+public unsafe struct CBControlCollection { }
+public unsafe struct CBCountry { }
+public unsafe struct CBCountryCollection { }
+public unsafe struct CBCurrency { }
+public unsafe struct CBCurrencyCollection { }
+public unsafe struct CBCustomAlert
+{
+    public unsafe struct DisplayInFlags { }
+}
+public unsafe struct CBCustomAlertCollection { }
+public unsafe struct CBCustomer { }
+public unsafe struct CBCustomerAgedBalances { }
+public unsafe struct CBCustomerCollection { }
+public unsafe struct CBCustomerDelAdd { }
+public unsafe struct CBCustomerDelAddCollection { }
+public unsafe struct CBCustomerPriceList { }
+public unsafe struct CBDISPUTEREASON { }
+public unsafe struct CBDISPUTEREASONCollection { }
+public unsafe struct CBDeletedRecords { }
+public unsafe struct CBDeletedRecordsCollection { }
+public unsafe struct CBDeliveryAddressBase { }
+public unsafe struct CBDep { }
+public unsafe struct CBDepBudgetValues { }
+public unsafe struct CBDepCollection { }
+public unsafe struct CBDepreciation { }
+public unsafe struct CBDepreciationCollection { }
+public unsafe struct CBDirectDebitPaymentRequest { }
+public unsafe struct CBDirectDebitPaymentRequestCollection { }
+public unsafe struct CBDocLinkContactHistory { }
+public unsafe struct CBDocLinkContactHistoryCollection { }
+public unsafe struct CBDocLinkInvOrder { }
+public unsafe struct CBDocLinkInvOrderCollection { }
+public unsafe struct CBDocumentLink { }
+public unsafe struct CBDocumentLinkCollection { }
+public unsafe struct CBECSalesListArchive { }
+public unsafe struct CBECSalesListArchiveCollection { }
+public unsafe struct CBECSalesNarrative { }
+public unsafe struct CBECSalesNarrativeCollection { }
+public unsafe struct CBESubmissionSettings { }
+public unsafe struct CBESubmissionSettingsCollection { }
+public unsafe struct CBFinancialBudget { }
+public unsafe struct CBFinancialBudgetCollection { }
+public unsafe struct CBFund { }
+public unsafe struct CBFundCollection { }
+public unsafe struct CBFundType { }
+public unsafe struct CBFundTypeCollection { }
+public unsafe struct CBGoodsDespatched { }
+public unsafe struct CBGoodsDespatchedCollection { }
+public unsafe struct CBGoodsReceived { }
+public unsafe struct CBGoodsReceivedCollection { }
+public unsafe struct CBINVRECURBase { }
+public unsafe struct CBIntraStatRecord { }
+public unsafe struct CBIntraStatRecordCollection { }
+public unsafe struct CBInvRecur { }
+public unsafe struct CBInvRecurCollection { }
+public unsafe struct CBInvRecurItem { }
+public unsafe struct CBInvRecurItemCollection { }
+public unsafe struct CBInvitemBase { }
+public unsafe struct CBInvoice { }
+public unsafe struct CBInvoiceBase { }
+public unsafe struct CBInvoiceCollection { }
+public unsafe struct CBInvoiceItem { }
+public unsafe struct CBInvoiceItemCollection { }
+public unsafe struct CBInvoicePaymentsFailure { }
+public unsafe struct CBInvoicePaymentsFailureCollection { }
+public unsafe struct CBInvoicePaymentsOutlookMetaData { }
+public unsafe struct CBInvoicePaymentsOutlookMetaDataCollection { }
+public unsafe struct CBInvoicePaymentsProvider { }
+public unsafe struct CBInvoicePaymentsProviderCollection { }
+public unsafe struct CBInvoicePaymentsProviderForeignSetting { }
+public unsafe struct CBInvoicePaymentsProviderForeignSettingCollection { }
+public unsafe struct CBInvoiceUpdateInfo { }
+public unsafe struct CBJournalEntry { }
+public unsafe struct CBLaunchPadTaskState { }
+public unsafe struct CBLaunchPadTaskStateCollection { }
+public unsafe struct CBLetterType { }
+public unsafe struct CBLetterTypeCollection { }
+public unsafe struct CBLicence { }
+public unsafe struct CBLordeRex { }
+public unsafe struct CBMISCWWW { }
+public unsafe struct CBMISCWWWCollection { }
+public unsafe struct CBMemo { }
+public unsafe struct CBMigrationHelper { }
+public unsafe struct CBNom { }
+public unsafe struct CBNomCollection { }
+public unsafe struct CBOException { }
+public unsafe struct CBOpeningBalanceReversal { }
+public unsafe struct CBOpeningBalanceReversalCollection { }
+public unsafe struct CBPaymentAllocationBatch
+{
+    public enum Mode { }
+}
+public unsafe struct CBPaymentAllocationBatchCollection { }
+public unsafe struct CBPaymentAllocationGroup { }
+public unsafe struct CBPaymentAllocationItem { }
+public unsafe struct CBPaymentMethod { }
+public unsafe struct CBPaymentMethodCollection { }
+public unsafe struct CBPrepayBase { }
+public unsafe struct CBPrepayment { }
+public unsafe struct CBPrepaymentCollection { }
+public unsafe struct CBPrice { }
+public unsafe struct CBPriceCollection { }
+public unsafe struct CBPriceListNamed { }
+public unsafe struct CBPriceListNamedCollection { }
+public unsafe struct CBProjectBudget { }
+public unsafe struct CBProjectBudgetCollection { }
+public unsafe struct CBProjectCostCode { }
+public unsafe struct CBProjectCostCodeCollection { }
+public unsafe struct CBProjectCostType { }
+public unsafe struct CBProjectCostTypeCollection { }
+public unsafe struct CBProjectOnlyTransaction { }
+public unsafe struct CBProjectOnlyTransactionCollection { }
+public unsafe struct CBProjectRecord { }
+public unsafe struct CBProjectRecordCollection { }
+public unsafe struct CBProjectRelationship { }
+public unsafe struct CBProjectRelationshipCollection { }
+public unsafe struct CBProjectResource { }
+public unsafe struct CBProjectResourceCollection { }
+public unsafe struct CBProjectResourceType { }
+public unsafe struct CBProjectResourceTypeCollection { }
+public unsafe struct CBProjectRevenueCode { }
+public unsafe struct CBProjectRevenueCodeCollection { }
+public unsafe struct CBProjectStatus { }
+public unsafe struct CBProjectStatusCollection { }
+public unsafe struct CBProjectTotals { }
+public unsafe struct CBProjectTransactionCollection { }
+public unsafe struct CBProtxPayment { }
+public unsafe struct CBProtxPaymentCollection { }
+public unsafe struct CBPurchaseOrder { }
+public unsafe struct CBPurchaseOrderCollection { }
+public unsafe struct CBPurchaseOrderItem { }
+public unsafe struct CBPurchaseOrderItemCollection { }
+public unsafe struct CBPurchaseOrderRecur { }
+public unsafe struct CBPurchaseOrderRecurCollection { }
+public unsafe struct CBPurchaseOrderRecurItem { }
+public unsafe struct CBPurchaseOrderRecurItemCollection { }
+public unsafe struct CBQueue { }
+public unsafe struct CBQueueCollection { }
+public unsafe struct CBREMITTANCELINEBase { }
+public unsafe struct CBRTDArchive { }
+public unsafe struct CBRTDArchiveCollection { }
+public unsafe struct CBRecurringEntry { }
+public unsafe struct CBRecurringEntryCollection { }
+public unsafe struct CBRemittance { }
+public unsafe struct CBRemittanceCollection { }
+public unsafe struct CBReport { }
+public unsafe struct CBReportCollection { }
+public unsafe struct CBRequest { }
+public unsafe struct CBRestore { }
+public unsafe struct CBReverseChargeSalesListArchive { }
+public unsafe struct CBReverseChargeSalesListArchiveCollection { }
+public unsafe struct CBSagePayEMailMap { }
+public unsafe struct CBSagePayEMailMapCollection { }
+public unsafe struct CBSagePayEMailMapCollectionBase { }
+public unsafe struct CBSagePayEMailMapCollectionEnumerator { }
+public unsafe struct CBSalesListArchiveBase { }
+public unsafe struct CBSalesOrder { }
+public unsafe struct CBSalesOrderCollection { }
+public unsafe struct CBSalesOrderCollectionBase { }
+public unsafe struct CBSalesOrderCollectionEnumerator { }
+public unsafe struct CBSalesOrderItem { }
+public unsafe struct CBSalesOrderItemCollection { }
+public unsafe struct CBSalesOrderItemCollectionBase { }
+public unsafe struct CBSalesOrderItemCollectionEnumerable { }
+public unsafe struct CBSalesOrderItemCollectionEnumerator { }
+public unsafe struct CBSalesOrderItemCollectionSequence { }
+public unsafe struct CBSalesOrderRecur { }
+public unsafe struct CBSalesOrderRecurCollection { }
+public unsafe struct CBSalesOrderRecurItem { }
+public unsafe struct CBSalesOrderRecurItemCollection { }
+public unsafe struct CBSalpurBase { }
+public unsafe struct CBSettlementFailures { }
+public unsafe struct CBSettlementFailuresCollection { }
+public unsafe struct CBSetup { }
+public unsafe struct CBSetupCollection { }
+public unsafe struct CBSipsPayment { }
+public unsafe struct CBSipsPaymentCollection { }
+public unsafe struct CBSipsSupplierInfo { }
+public unsafe struct CBSipsSupplierInfoCollection { }
+public unsafe struct CBSipsTraderInfo { }
+public unsafe struct CBSofaCategory { }
+public unsafe struct CBSofaCategoryCollection { }
+public unsafe struct CBSpecialPriceList { }
+public unsafe struct CBStkcat { }
+public unsafe struct CBStkcatCollection { }
+public unsafe struct CBStock { }
+public unsafe struct CBStockAllocation { }
+public unsafe struct CBStockAllocationCollection { }
+public unsafe struct CBStockCollection { }
+public unsafe struct CBStocktran { }
+public unsafe struct CBStocktranCollection { }
+public unsafe struct CBSupplier { }
+public unsafe struct CBSupplierAgedBalances { }
+public unsafe struct CBSupplierCollection { }
+public unsafe struct CBSupplierDelAdd { }
+public unsafe struct CBSupplierDelAddCollection { }
+public unsafe struct CBSupplierPriceList { }
+public unsafe struct CBTableMetadata { }
+public unsafe struct CBTableMetadataCollection { }
+public unsafe struct CBTax { }
+public unsafe struct CBTaxCollection { }
+public unsafe struct CBToDo { }
+public unsafe struct CBToDoCollection { }
+public unsafe struct CBTotalTransactionCount { }
+public unsafe struct CBTotalTransactionCountCollection { }
+public unsafe struct CBTranHeadHistorical
 {
     internal void ClearLinks() { }
     internal void SetCATEvent(uint a0) { }
 }
-public unsafe partial struct CBTranHeadHistoricalCollection
-{
-}
-public unsafe partial struct CBTranSplitHistorical
+public unsafe struct CBTranHeadHistoricalCollection { }
+public unsafe struct CBTranSplitHistorical
 {
     internal void ClearLinks() { }
 }
-public unsafe partial struct CBTranSplitHistoricalCollection
-{
-}
-public unsafe partial struct CBTranUsageHistorical
+public unsafe struct CBTranSplitHistoricalCollection { }
+public unsafe struct CBTranUsageHistorical
 {
     internal void ClearLinks() { }
 }
-public unsafe partial struct CBTranUsageHistoricalCollection
-{
-}
-public unsafe partial struct CBTranhead
-{
-}
-public unsafe partial struct CBTranheadCollection
-{
-}
-public unsafe partial struct CBTransactionAllocation
-{
-}
-public unsafe partial struct CBTransactionAttachment
-{
-}
-public unsafe partial struct CBTransactionAttachmentCollection
-{
-}
-public unsafe partial struct CBTransplit
-{
-}
-public unsafe partial struct CBTransplitCollection
-{
-}
-public unsafe partial struct CBTranusageCollection
-{
-}
-public unsafe partial struct CBUserToolbarState
-{
-}
-public unsafe partial struct CBUserToolbarStateCollection
-{
-}
-public unsafe partial struct CBVATLedgerRecord
-{
-}
-public unsafe partial struct CBVATLedgerRecordCollection
-{
-}
-public unsafe partial struct CBVATReturnArchive
-{
-}
-public unsafe partial struct CBVATReturnArchiveCollection
-{
-}
-public unsafe partial struct CBVATReturnReceipt
-{
-}
-public unsafe partial struct CBVATReturnReceiptCollection
-{
-}
-public unsafe partial struct CBVATVerifySettings
-{
-}
-public unsafe partial struct CBVATVerifySettingsCollection
-{
-}
-public unsafe partial struct CBVatCashPayment
-{
-}
-public unsafe partial struct CBVerbResult
-{
-}
-public unsafe partial struct CBVerbResultCollection
-{
-}
-public unsafe partial struct CDCashTransactionFilter
-{
-}
-public unsafe partial struct CDCashTransactionGroupFilter
-{
-}
-public unsafe partial struct CDDataResourceManager
+public unsafe struct CBTranUsageHistoricalCollection { }
+public unsafe struct CBTranhead { }
+public unsafe struct CBTranheadCollection { }
+public unsafe struct CBTransactionAllocation { }
+public unsafe struct CBTransactionAttachment { }
+public unsafe struct CBTransactionAttachmentCollection { }
+public unsafe struct CBTransplit { }
+public unsafe struct CBTransplitCollection { }
+public unsafe struct CBTranusageCollection { }
+public unsafe struct CBUserToolbarState { }
+public unsafe struct CBUserToolbarStateCollection { }
+public unsafe struct CBVATLedgerRecord { }
+public unsafe struct CBVATLedgerRecordCollection { }
+public unsafe struct CBVATReturnArchive { }
+public unsafe struct CBVATReturnArchiveCollection { }
+public unsafe struct CBVATReturnReceipt { }
+public unsafe struct CBVATReturnReceiptCollection { }
+public unsafe struct CBVATVerifySettings { }
+public unsafe struct CBVATVerifySettingsCollection { }
+public unsafe struct CBVatCashPayment { }
+public unsafe struct CBVerbResult { }
+public unsafe struct CBVerbResultCollection { }
+public unsafe struct CDCashTransactionFilter { }
+public unsafe struct CDCashTransactionGroupFilter { }
+public unsafe struct CDDataResourceManager
 {
     internal static bool s_bAllFilesAreExclusivelyOpened;
     internal void AddAllFilesExclusive() { }
@@ -1183,440 +427,154 @@ public unsafe partial struct CDDataResourceManager
     internal bool TryObtainResources(bool a0, global::CacheHint a1) { return default; }
     internal bool TryObtainResources(global::CacheHint a0) { return default; }
 }
-public unsafe partial struct CDDataResources
-{
-}
-public unsafe partial struct CDEventLogger
-{
-}
-public unsafe partial struct CDField
-{
-}
-public unsafe partial struct CDFieldMetaDataNative
-{
-}
-public unsafe partial struct CDFieldMetaSequenceNative
-{
-}
-public unsafe partial struct CDFieldNative
-{
-}
-public unsafe partial struct CDFieldSequence
-{
-}
-public unsafe partial struct CDFieldValue
-{
-}
-public unsafe partial struct CDFunctionFilter
-{
-}
-public unsafe partial struct CDIndexedPersistentObject
-{
-}
-public unsafe partial struct CDNonIndexedPersistentObject
-{
-}
-public unsafe partial struct CDNullEventLogger
-{
-}
-public unsafe partial struct CDObject
-{
-}
-public unsafe partial struct CDPersistentACCSTATUS
-{
-}
-public unsafe partial struct CDPersistentAccLinkChangeBase
-{
-}
-public unsafe partial struct CDPersistentAccLinkJournal
-{
-}
-public unsafe partial struct CDPersistentAccLinkUpdate
-{
-}
-public unsafe partial struct CDPersistentAccess
-{
-}
-public unsafe partial struct CDPersistentAnalyticsStatistics
-{
-}
-public unsafe partial struct CDPersistentAsset
-{
-}
-public unsafe partial struct CDPersistentAssetCategory
-{
-}
-public unsafe partial struct CDPersistentBANKWWW
-{
-}
-public unsafe partial struct CDPersistentBank
-{
-}
-public unsafe partial struct CDPersistentBankExchangeRate
-{
-}
-public unsafe partial struct CDPersistentBankFeedLine
-{
-}
-public unsafe partial struct CDPersistentBankFeedPosting
-{
-}
-public unsafe partial struct CDPersistentBankRecDifference
-{
-}
-public unsafe partial struct CDPersistentBankReconciliation
-{
-}
-public unsafe partial struct CDPersistentBankStatement
-{
-}
-public unsafe partial struct CDPersistentBankStatementLine
-{
-}
-public unsafe partial struct CDPersistentBill
-{
-}
-public unsafe partial struct CDPersistentCFLOWTRANDETAILS
-{
-}
-public unsafe partial struct CDPersistentCISReturn
-{
-}
-public unsafe partial struct CDPersistentCISReturnedTransaction
-{
-}
-public unsafe partial struct CDPersistentCISSettings
-{
-}
-public unsafe partial struct CDPersistentCISSubcontractor
-{
-}
-public unsafe partial struct CDPersistentCISSubcontractorLegacy
-{
-}
-public unsafe partial struct CDPersistentCISSubcontractorReturn
-{
-}
-public unsafe partial struct CDPersistentCISSubcontractorTaxHistory
-{
-}
-public unsafe partial struct CDPersistentCOURIERWWW
-{
-}
-public unsafe partial struct CDPersistentCREDITRATE
-{
-}
-public unsafe partial struct CDPersistentCREDITWWW
-{
-}
-public unsafe partial struct CDPersistentCalendarEvent
-{
-}
-public unsafe partial struct CDPersistentCalendarEventLabel
-{
-}
-public unsafe partial struct CDPersistentCalendarEventLocation
-{
-}
-public unsafe partial struct CDPersistentCalendarRecurrencePattern
-{
-}
-public unsafe partial struct CDPersistentChart
-{
-}
-public unsafe partial struct CDPersistentChartPrimaryCategory
-{
-}
-public unsafe partial struct CDPersistentChartSecondaryCategory
-{
-}
-public unsafe partial struct CDPersistentClearAuditTrailEvent
-{
-}
-public unsafe partial struct CDPersistentClearedTransRange
-{
-}
-public unsafe partial struct CDPersistentColumnSetting
-{
-}
-public unsafe partial struct CDPersistentCommunicationAddress
-{
-}
-public unsafe partial struct CDPersistentContactHist
-{
-}
-public unsafe partial struct CDPersistentContactHistory
-{
-}
-public unsafe partial struct CDPersistentContactHistoryContactMajorType
-{
-}
-public unsafe partial struct CDPersistentContactHistoryContactOutcome
-{
-}
-public unsafe partial struct CDPersistentContactHistoryContactType
-{
-}
-public unsafe partial struct CDPersistentControl
-{
-}
-public unsafe partial struct CDPersistentCountry
-{
-}
-public unsafe partial struct CDPersistentCurrency
-{
-}
-public unsafe partial struct CDPersistentCustomAlert
-{
-}
-public unsafe partial struct CDPersistentDISPUTEREASON
-{
-}
-public unsafe partial struct CDPersistentDeletedRecords
-{
-}
-public unsafe partial struct CDPersistentDeliveryAddressBase
-{
-}
-public unsafe partial struct CDPersistentDep
-{
-}
-public unsafe partial struct CDPersistentDepreciation
-{
-}
-public unsafe partial struct CDPersistentDirectDebitPaymentRequest
-{
-}
-public unsafe partial struct CDPersistentDocLinkContactHistory
-{
-}
-public unsafe partial struct CDPersistentDocLinkInvOrder
-{
-}
-public unsafe partial struct CDPersistentDocumentLink
-{
-}
-public unsafe partial struct CDPersistentECSalesNarrative
-{
-}
-public unsafe partial struct CDPersistentESubmissionSettings
-{
-}
-public unsafe partial struct CDPersistentFinancialBudget
-{
-}
-public unsafe partial struct CDPersistentFund
-{
-}
-public unsafe partial struct CDPersistentFundType
-{
-}
-public unsafe partial struct CDPersistentGoodsDespatched
-{
-}
-public unsafe partial struct CDPersistentGoodsReceived
-{
-}
-public unsafe partial struct CDPersistentINVRECURBase
-{
-}
-public unsafe partial struct CDPersistentIntraStatRecord
-{
-}
-public unsafe partial struct CDPersistentInvitemBase
-{
-}
-public unsafe partial struct CDPersistentInvoiceBase
-{
-}
-public unsafe partial struct CDPersistentInvoicePaymentsFailure
-{
-}
-public unsafe partial struct CDPersistentInvoicePaymentsOutlookMetaData
-{
-}
-public unsafe partial struct CDPersistentInvoicePaymentsProvider
-{
-}
-public unsafe partial struct CDPersistentInvoicePaymentsProviderForeignSetting
-{
-}
-public unsafe partial struct CDPersistentLaunchPadTaskState
-{
-}
-public unsafe partial struct CDPersistentLetterType
-{
-}
-public unsafe partial struct CDPersistentMISCWWW
-{
-}
-public unsafe partial struct CDPersistentNom
-{
-}
-public unsafe partial struct CDPersistentObject
-{
-}
-public unsafe partial struct CDPersistentOpeningBalanceReversal
-{
-}
-public unsafe partial struct CDPersistentPaymentMethod
-{
-}
-public unsafe partial struct CDPersistentPrepayBase
-{
-}
-public unsafe partial struct CDPersistentPrice
-{
-}
-public unsafe partial struct CDPersistentPriceListNamed
-{
-}
-public unsafe partial struct CDPersistentProjectBudget
-{
-}
-public unsafe partial struct CDPersistentProjectCostCode
-{
-}
-public unsafe partial struct CDPersistentProjectCostType
-{
-}
-public unsafe partial struct CDPersistentProjectOnlyTransaction
-{
-}
-public unsafe partial struct CDPersistentProjectRecord
-{
-}
-public unsafe partial struct CDPersistentProjectRelationship
-{
-}
-public unsafe partial struct CDPersistentProjectResource
-{
-}
-public unsafe partial struct CDPersistentProjectResourceType
-{
-}
-public unsafe partial struct CDPersistentProjectRevenueCode
-{
-}
-public unsafe partial struct CDPersistentProjectStatus
-{
-}
-public unsafe partial struct CDPersistentProjectTransaction
-{
-}
-public unsafe partial struct CDPersistentProtxPayment
-{
-}
-public unsafe partial struct CDPersistentQueue
-{
-}
-public unsafe partial struct CDPersistentREMITTANCELINEBase
-{
-}
-public unsafe partial struct CDPersistentRecurringEntry
-{
-}
-public unsafe partial struct CDPersistentReport
-{
-}
-public unsafe partial struct CDPersistentSagePayEMailMap
-{
-}
-public unsafe partial struct CDPersistentSalesListArchiveBase
-{
-}
-public unsafe partial struct CDPersistentSalpurBase
-{
-}
-public unsafe partial struct CDPersistentSettlementFailures
-{
-}
-public unsafe partial struct CDPersistentSetup
-{
-}
-public unsafe partial struct CDPersistentSipsPayment
-{
-}
-public unsafe partial struct CDPersistentSipsTraderInfo
-{
-}
-public unsafe partial struct CDPersistentSofaCategory
-{
-}
-public unsafe partial struct CDPersistentStkcat
-{
-}
-public unsafe partial struct CDPersistentStock
-{
-}
-public unsafe partial struct CDPersistentStockAllocation
-{
-}
-public unsafe partial struct CDPersistentStocktran
-{
-}
-public unsafe partial struct CDPersistentTableMetadata
-{
-}
-public unsafe partial struct CDPersistentTax
-{
-}
-public unsafe partial struct CDPersistentToDo
-{
-}
-public unsafe partial struct CDPersistentTotalTransactionCount
-{
-}
-public unsafe partial struct CDPersistentTranhead
-{
-}
-public unsafe partial struct CDPersistentTransactionAttachment
-{
-}
-public unsafe partial struct CDPersistentTransplit
-{
-}
-public unsafe partial struct CDPersistentTranusage
-{
-}
-public unsafe partial struct CDPersistentUserToolbarState
-{
-}
-public unsafe partial struct CDPersistentVATLedgerRecord
-{
-}
-public unsafe partial struct CDPersistentVATReturnArchive
-{
-}
-public unsafe partial struct CDPersistentVATReturnReceipt
-{
-}
-public unsafe partial struct CDPersistentVATVerifySettings
-{
-}
-public unsafe partial struct CDPersistentVerbResult
-{
-}
-public unsafe partial struct CDPrimaryKey
-{
-}
-public unsafe partial struct CDPrimaryKeyField
-{
-}
-public unsafe partial struct CDTransactionIDFilter
-{
-}
-public unsafe partial struct CDTransactionIDRangeFilter
-{
-}
-public unsafe partial struct CDValidationError
-{
-}
-public unsafe partial struct CDValidationErrors
-{
-    public enum eErrorType {  }
-}
-public unsafe partial struct CDocResult
+public unsafe struct CDDataResources { }
+public unsafe struct CDEventLogger { }
+public unsafe struct CDField { }
+public unsafe struct CDFieldMetaDataNative { }
+public unsafe struct CDFieldMetaSequenceNative { }
+public unsafe struct CDFieldNative { }
+public unsafe struct CDFieldSequence { }
+public unsafe struct CDFieldValue { }
+public unsafe struct CDFunctionFilter { }
+public unsafe struct CDIndexedPersistentObject { }
+public unsafe struct CDNonIndexedPersistentObject { }
+public unsafe struct CDNullEventLogger { }
+public unsafe struct CDObject { }
+public unsafe struct CDPersistentACCSTATUS { }
+public unsafe struct CDPersistentAccLinkChangeBase { }
+public unsafe struct CDPersistentAccLinkJournal { }
+public unsafe struct CDPersistentAccLinkUpdate { }
+public unsafe struct CDPersistentAccess { }
+public unsafe struct CDPersistentAnalyticsStatistics { }
+public unsafe struct CDPersistentAsset { }
+public unsafe struct CDPersistentAssetCategory { }
+public unsafe struct CDPersistentBANKWWW { }
+public unsafe struct CDPersistentBank { }
+public unsafe struct CDPersistentBankExchangeRate { }
+public unsafe struct CDPersistentBankFeedLine { }
+public unsafe struct CDPersistentBankFeedPosting { }
+public unsafe struct CDPersistentBankRecDifference { }
+public unsafe struct CDPersistentBankReconciliation { }
+public unsafe struct CDPersistentBankStatement { }
+public unsafe struct CDPersistentBankStatementLine { }
+public unsafe struct CDPersistentBill { }
+public unsafe struct CDPersistentCFLOWTRANDETAILS { }
+public unsafe struct CDPersistentCISReturn { }
+public unsafe struct CDPersistentCISReturnedTransaction { }
+public unsafe struct CDPersistentCISSettings { }
+public unsafe struct CDPersistentCISSubcontractor { }
+public unsafe struct CDPersistentCISSubcontractorLegacy { }
+public unsafe struct CDPersistentCISSubcontractorReturn { }
+public unsafe struct CDPersistentCISSubcontractorTaxHistory { }
+public unsafe struct CDPersistentCOURIERWWW { }
+public unsafe struct CDPersistentCREDITRATE { }
+public unsafe struct CDPersistentCREDITWWW { }
+public unsafe struct CDPersistentCalendarEvent { }
+public unsafe struct CDPersistentCalendarEventLabel { }
+public unsafe struct CDPersistentCalendarEventLocation { }
+public unsafe struct CDPersistentCalendarRecurrencePattern { }
+public unsafe struct CDPersistentChart { }
+public unsafe struct CDPersistentChartPrimaryCategory { }
+public unsafe struct CDPersistentChartSecondaryCategory { }
+public unsafe struct CDPersistentClearAuditTrailEvent { }
+public unsafe struct CDPersistentClearedTransRange { }
+public unsafe struct CDPersistentColumnSetting { }
+public unsafe struct CDPersistentCommunicationAddress { }
+public unsafe struct CDPersistentContactHist { }
+public unsafe struct CDPersistentContactHistory { }
+public unsafe struct CDPersistentContactHistoryContactMajorType { }
+public unsafe struct CDPersistentContactHistoryContactOutcome { }
+public unsafe struct CDPersistentContactHistoryContactType { }
+public unsafe struct CDPersistentControl { }
+public unsafe struct CDPersistentCountry { }
+public unsafe struct CDPersistentCurrency { }
+public unsafe struct CDPersistentCustomAlert { }
+public unsafe struct CDPersistentDISPUTEREASON { }
+public unsafe struct CDPersistentDeletedRecords { }
+public unsafe struct CDPersistentDeliveryAddressBase { }
+public unsafe struct CDPersistentDep { }
+public unsafe struct CDPersistentDepreciation { }
+public unsafe struct CDPersistentDirectDebitPaymentRequest { }
+public unsafe struct CDPersistentDocLinkContactHistory { }
+public unsafe struct CDPersistentDocLinkInvOrder { }
+public unsafe struct CDPersistentDocumentLink { }
+public unsafe struct CDPersistentECSalesNarrative { }
+public unsafe struct CDPersistentESubmissionSettings { }
+public unsafe struct CDPersistentFinancialBudget { }
+public unsafe struct CDPersistentFund { }
+public unsafe struct CDPersistentFundType { }
+public unsafe struct CDPersistentGoodsDespatched { }
+public unsafe struct CDPersistentGoodsReceived { }
+public unsafe struct CDPersistentINVRECURBase { }
+public unsafe struct CDPersistentIntraStatRecord { }
+public unsafe struct CDPersistentInvitemBase { }
+public unsafe struct CDPersistentInvoiceBase { }
+public unsafe struct CDPersistentInvoicePaymentsFailure { }
+public unsafe struct CDPersistentInvoicePaymentsOutlookMetaData { }
+public unsafe struct CDPersistentInvoicePaymentsProvider { }
+public unsafe struct CDPersistentInvoicePaymentsProviderForeignSetting { }
+public unsafe struct CDPersistentLaunchPadTaskState { }
+public unsafe struct CDPersistentLetterType { }
+public unsafe struct CDPersistentMISCWWW { }
+public unsafe struct CDPersistentNom { }
+public unsafe struct CDPersistentObject { }
+public unsafe struct CDPersistentOpeningBalanceReversal { }
+public unsafe struct CDPersistentPaymentMethod { }
+public unsafe struct CDPersistentPrepayBase { }
+public unsafe struct CDPersistentPrice { }
+public unsafe struct CDPersistentPriceListNamed { }
+public unsafe struct CDPersistentProjectBudget { }
+public unsafe struct CDPersistentProjectCostCode { }
+public unsafe struct CDPersistentProjectCostType { }
+public unsafe struct CDPersistentProjectOnlyTransaction { }
+public unsafe struct CDPersistentProjectRecord { }
+public unsafe struct CDPersistentProjectRelationship { }
+public unsafe struct CDPersistentProjectResource { }
+public unsafe struct CDPersistentProjectResourceType { }
+public unsafe struct CDPersistentProjectRevenueCode { }
+public unsafe struct CDPersistentProjectStatus { }
+public unsafe struct CDPersistentProjectTransaction { }
+public unsafe struct CDPersistentProtxPayment { }
+public unsafe struct CDPersistentQueue { }
+public unsafe struct CDPersistentREMITTANCELINEBase { }
+public unsafe struct CDPersistentRecurringEntry { }
+public unsafe struct CDPersistentReport { }
+public unsafe struct CDPersistentSagePayEMailMap { }
+public unsafe struct CDPersistentSalesListArchiveBase { }
+public unsafe struct CDPersistentSalpurBase { }
+public unsafe struct CDPersistentSettlementFailures { }
+public unsafe struct CDPersistentSetup { }
+public unsafe struct CDPersistentSipsPayment { }
+public unsafe struct CDPersistentSipsTraderInfo { }
+public unsafe struct CDPersistentSofaCategory { }
+public unsafe struct CDPersistentStkcat { }
+public unsafe struct CDPersistentStock { }
+public unsafe struct CDPersistentStockAllocation { }
+public unsafe struct CDPersistentStocktran { }
+public unsafe struct CDPersistentTableMetadata { }
+public unsafe struct CDPersistentTax { }
+public unsafe struct CDPersistentToDo { }
+public unsafe struct CDPersistentTotalTransactionCount { }
+public unsafe struct CDPersistentTranhead { }
+public unsafe struct CDPersistentTransactionAttachment { }
+public unsafe struct CDPersistentTransplit { }
+public unsafe struct CDPersistentTranusage { }
+public unsafe struct CDPersistentUserToolbarState { }
+public unsafe struct CDPersistentVATLedgerRecord { }
+public unsafe struct CDPersistentVATReturnArchive { }
+public unsafe struct CDPersistentVATReturnReceipt { }
+public unsafe struct CDPersistentVATVerifySettings { }
+public unsafe struct CDPersistentVerbResult { }
+public unsafe struct CDPrimaryKey { }
+public unsafe struct CDPrimaryKeyField { }
+public unsafe struct CDTransactionIDFilter { }
+public unsafe struct CDTransactionIDRangeFilter { }
+public unsafe struct CDValidationError { }
+public unsafe struct CDValidationErrors
+{
+    public enum eErrorType { }
+}
+public unsafe struct CDocResult
 {
     internal byte bCustomerAgedBalanceDisagreesWithControlChanged;
     internal byte bFixableErrors;
@@ -1634,34 +592,16 @@ public unsafe partial struct CDocResult
     internal int iWarnings;
     internal void Reset() { }
 }
-public unsafe partial struct CIChangesMonitor
-{
-}
-public unsafe partial struct CIEventLogger
-{
-}
-public unsafe partial struct CISReturn
-{
-}
-public unsafe partial struct CISReturnCollectionNative
-{
-}
-public unsafe partial struct CISReturnEnumeratorNative
-{
-}
-public unsafe partial struct CISReturnedTransaction
-{
-}
-public unsafe partial struct CISSettings
-{
-}
-public unsafe partial struct CISSubcontractor
-{
-}
-public unsafe partial struct CISSubcontractorLegacy
-{
-}
-public unsafe partial struct CISSubcontractorReturn
+public unsafe struct CIChangesMonitor { }
+public unsafe struct CIEventLogger { }
+public unsafe struct CISReturn { }
+public unsafe struct CISReturnCollectionNative { }
+public unsafe struct CISReturnEnumeratorNative { }
+public unsafe struct CISReturnedTransaction { }
+public unsafe struct CISSettings { }
+public unsafe struct CISSubcontractor { }
+public unsafe struct CISSubcontractorLegacy { }
+public unsafe struct CISSubcontractorReturn
 {
     internal int _recordFooter;
     internal int bUnmatchedRateIndicator;
@@ -1680,107 +620,48 @@ public unsafe partial struct CISSubcontractorReturn
     internal fixed sbyte szUniqueTaxReference[11];
     internal fixed sbyte szVerificationRefefenceNumber[14];
 }
-public unsafe partial struct CISSubcontractorTaxHistory
+public unsafe struct CISSubcontractorTaxHistory
 {
     internal int _recordFooter;
     internal sbyte cTaxTreatment;
     internal ushort dStartDate;
     internal fixed sbyte szSupplierRefn[9];
 }
-public unsafe partial struct CITaskMonitor
-{
-}
-public unsafe partial struct CIUpdateMonitor
-{
-}
-public unsafe partial struct CIValidationError
-{
-}
-public unsafe partial struct CLockRedraw
-{
-}
-public unsafe partial struct CNUllPaidInvoiceRecorder
-{
-}
-public unsafe partial struct CNullChangesMonitor
-{
-}
-public unsafe partial struct CNullTaskMonitor
-{
-}
-public unsafe partial struct CNullUpdateMonitor
-{
-}
-public unsafe partial struct COMPANYFILLMAP
-{
-}
-public unsafe partial struct CVatBreakdown
-{
-}
-public unsafe partial struct CVatBreakdownList
-{
-}
-public enum CacheHint {  }
-public unsafe partial struct CalendarEvent
-{
-}
-public unsafe partial struct CalendarEventLabel
-{
-}
-public unsafe partial struct CalendarEventLocation
-{
-}
-public unsafe partial struct CalendarRecurrencePattern
-{
-}
-public unsafe partial struct ChartPrimaryCategory
+public unsafe struct CITaskMonitor { }
+public unsafe struct CIUpdateMonitor { }
+public unsafe struct CIValidationError { }
+public unsafe struct CLockRedraw { }
+public unsafe struct CNUllPaidInvoiceRecorder { }
+public unsafe struct CNullChangesMonitor { }
+public unsafe struct CNullTaskMonitor { }
+public unsafe struct CNullUpdateMonitor { }
+public unsafe struct COMPANYFILLMAP { }
+public unsafe struct CVatBreakdown { }
+public unsafe struct CVatBreakdownList { }
+public enum CacheHint { }
+public unsafe struct CalendarEvent { }
+public unsafe struct CalendarEventLabel { }
+public unsafe struct CalendarEventLocation { }
+public unsafe struct CalendarRecurrencePattern { }
+public unsafe struct ChartPrimaryCategory
 {
     internal global::RecordFooter _recordFooter;
     internal short iRefn;
     internal fixed sbyte szTitle[61];
 }
-public unsafe partial struct ChartPrimaryCategoryCollectionNative
-{
-}
-public unsafe partial struct ChartSecondaryCategoryCollectionNative
-{
-}
-public unsafe partial struct ChartSecondaryCategoryEnumeratorNative
-{
-}
-namespace CloudClientLib {
-    public unsafe partial struct SolviVanDetails
-    {
-    }
-}
-public unsafe partial struct CommittedCostEnumeratorNative
-{
-}
-public unsafe partial struct CommunicationAddress
-{
-}
-public unsafe partial struct CommunicationAddressCollectionNative
-{
-}
-public unsafe partial struct CommunicationAddressEnumeratorNative
-{
-}
-public unsafe partial struct CompanyDelAddCollectionNative
-{
-}
-public unsafe partial struct CompanyDelAddEnumeratorNative
-{
-}
-public unsafe partial struct CompanyInfo
-{
-}
-public unsafe partial struct ConnectedCloudSettings
-{
-}
-public unsafe partial struct ContactHistoryContactMajorType
-{
-}
-public unsafe partial struct ContactHistoryContactOutcome
+public unsafe struct ChartPrimaryCategoryCollectionNative { }
+public unsafe struct ChartSecondaryCategoryCollectionNative { }
+public unsafe struct ChartSecondaryCategoryEnumeratorNative { }
+public unsafe struct CommittedCostEnumeratorNative { }
+public unsafe struct CommunicationAddress { }
+public unsafe struct CommunicationAddressCollectionNative { }
+public unsafe struct CommunicationAddressEnumeratorNative { }
+public unsafe struct CompanyDelAddCollectionNative { }
+public unsafe struct CompanyDelAddEnumeratorNative { }
+public unsafe struct CompanyInfo { }
+public unsafe struct ConnectedCloudSettings { }
+public unsafe struct ContactHistoryContactMajorType { }
+public unsafe struct ContactHistoryContactOutcome
 {
     internal global::RecordFooter _recordFooter;
     internal int bUsedForCustomers;
@@ -1789,7 +670,7 @@ public unsafe partial struct ContactHistoryContactOutcome
     internal uint iUniqueID;
     internal fixed sbyte szDescription[31];
 }
-public unsafe partial struct ContactHistoryContactType
+public unsafe struct ContactHistoryContactType
 {
     internal global::RecordFooter _recordFooter;
     internal sbyte cMajorType;
@@ -1797,31 +678,15 @@ public unsafe partial struct ContactHistoryContactType
     internal uint iUniqueID;
     internal fixed sbyte szDescription[31];
 }
-public unsafe partial struct CountryHandle
-{
-}
-public unsafe partial struct CourierWwwHandle
-{
-}
-public unsafe partial struct CreditRateHandle
-{
-}
-public unsafe partial struct CreditWwwEnumeratorNative
-{
-}
-public unsafe partial struct CreditWwwHandle
-{
-}
-public unsafe partial struct CurrencyCollectionNative
-{
-}
-public unsafe partial struct CurrencyEnumeratorNative
-{
-}
-public unsafe partial struct CurrencyHandle
-{
-}
-public unsafe partial struct CustomAlert
+public unsafe struct CountryHandle { }
+public unsafe struct CourierWwwHandle { }
+public unsafe struct CreditRateHandle { }
+public unsafe struct CreditWwwEnumeratorNative { }
+public unsafe struct CreditWwwHandle { }
+public unsafe struct CurrencyCollectionNative { }
+public unsafe struct CurrencyEnumeratorNative { }
+public unsafe struct CurrencyHandle { }
+public unsafe struct CustomAlert
 {
     internal global::RecordFooter _recordFooter;
     internal short bDisplayAsPopup;
@@ -1834,70 +699,30 @@ public unsafe partial struct CustomAlert
     internal fixed sbyte szReference[31];
     internal fixed byte szReserved[512];
 }
-public unsafe partial struct CustomAlertCollectionNative
-{
-}
-public unsafe partial struct CustomAlertEnumeratorNative
-{
-}
-public unsafe partial struct CustomerCollectionNative
-{
-}
-public unsafe partial struct CustomerDelAddCollectionNative
-{
-}
-public unsafe partial struct CustomerDelAddEnumeratorNative
-{
-}
-public unsafe partial struct CustomerDelAddHandle
-{
-}
-public unsafe partial struct CustomerEnumeratorNative
-{
-}
-public unsafe partial struct CustomerHandle
-{
-}
-public unsafe partial struct DContextCommandHandler
-{
-}
-public unsafe partial struct DDataContext
-{
-}
-public unsafe partial struct DDataFrameworkException
-{
-}
-public unsafe partial struct DEFAULTPANEMAP
-{
-}
-public unsafe partial struct DEFINEDVIEW
-{
-}
-public unsafe partial struct DISPUTEREASON
-{
-}
-public unsafe partial struct DIndexFilterOptimiser
+public unsafe struct CustomAlertCollectionNative { }
+public unsafe struct CustomAlertEnumeratorNative { }
+public unsafe struct CustomerCollectionNative { }
+public unsafe struct CustomerDelAddCollectionNative { }
+public unsafe struct CustomerDelAddEnumeratorNative { }
+public unsafe struct CustomerDelAddHandle { }
+public unsafe struct CustomerEnumeratorNative { }
+public unsafe struct CustomerHandle { }
+public unsafe struct DContextCommandHandler { }
+public unsafe struct DDataContext { }
+public unsafe struct DDataFrameworkException { }
+public unsafe struct DEFAULTPANEMAP { }
+public unsafe struct DEFINEDVIEW { }
+public unsafe struct DISPUTEREASON { }
+public unsafe struct DIndexFilterOptimiser
 {
     internal bool m_bOptimiseOnMultiFieldIndexes;
     internal int m_iIndex;
     internal int m_iIndexHint;
-    internal void* m_pIndex;
-    internal void* m_pMetaData;
+    internal global::MetaData.CDIndex* m_pIndex;
+    internal global::MetaData.CDPersistentObjectMetaData* m_pMetaData;
 }
-public unsafe partial struct DOCLISTFILLMAP
-{
-}
-namespace DalbeZa {
-    public unsafe partial struct NativePageSet
-    {
-    }
-}
-namespace DatabaseLib {
-    public unsafe partial struct CloudConnectionInfo
-    {
-    }
-}
-public unsafe partial struct DeletedRecords
+public unsafe struct DOCLISTFILLMAP { }
+public unsafe struct DeletedRecords
 {
     internal fixed byte ForeignRef[255];
     internal global::RecordFooter _recordFooter;
@@ -1905,206 +730,68 @@ public unsafe partial struct DeletedRecords
     internal double dbDeletionDateTime;
     internal int iTableId;
 }
-public unsafe partial struct DeletedRecordsHandle
-{
-}
-public unsafe partial struct DepHandle
-{
-}
-public unsafe partial struct DepIndex
-{
-}
-public unsafe partial struct DepreciationHandle
-{
-}
-public unsafe partial struct DirectDebitPaymentRequest
-{
-}
-public unsafe partial struct DirectWriteOptions
-{
-}
-public unsafe partial struct DisputeReasonHandle
-{
-}
-public unsafe partial struct DocLinkContactHistoryHandle
-{
-}
-public unsafe partial struct DocLinkInvOrderHandle
-{
-}
-public unsafe partial struct DocumentLinkHandle
-{
-}
-namespace DynamoClientLib {
-    public unsafe partial struct Client
-    {
-    }
-}
-namespace DynamoClientLib {
-    public unsafe partial struct Dataset
-    {
-        public unsafe partial struct Child
-        {
-        }
-    }
-}
-namespace DynamoClientLib {
-    public unsafe partial struct EnabledApp
-    {
-    }
-}
-public unsafe partial struct ECSalesListFill
-{
-}
-public unsafe partial struct ECSalesNarrative
-{
-}
-public enum EFieldType {  }
-public unsafe partial struct EPaymentFill
-{
-}
-public unsafe partial struct ESubmissionAgentDetails
-{
-}
-public unsafe partial struct ESubmissionContactDetails
-{
-}
-public unsafe partial struct ESubmissionSettings
-{
-}
-public unsafe partial struct ESubmissionSettingsHandle
-{
-}
-public unsafe partial struct EcSalesListArchiveHandle
-{
-}
-public unsafe partial struct EcSalesNarrativeHandle
-{
-}
-public unsafe partial struct EmailExpression
-{
-}
-public unsafe partial struct EmailSettingsArtefact
-{
-}
-public unsafe partial struct EmployerReference
-{
-}
-public unsafe partial struct FeatureStateUtils
-{
-}
-public unsafe partial struct FinancialBudgetHandle
-{
-}
-public unsafe partial struct FinancialBudgetmap
-{
-}
-public unsafe partial struct FlatNavCommandHiddenState
-{
-}
-public unsafe partial struct Fund
-{
-}
-public unsafe partial struct FundCollectionNative
-{
-}
-public unsafe partial struct FundHandle
-{
-}
-public unsafe partial struct FundIteratorNative
-{
-}
-public unsafe partial struct FundType
-{
-}
-public unsafe partial struct FundTypeCollectionNative
-{
-}
-public unsafe partial struct FundTypeHandle
-{
-}
-public unsafe partial struct FundTypeIteratorNative
-{
-}
-public unsafe partial struct GASDSCharitySettings
-{
-}
-public unsafe partial struct GoodsDespatchedHandle
-{
-}
-public unsafe partial struct GoodsReceivedHandle
-{
-}
-public unsafe partial struct GraphSettings
-{
-}
-public unsafe partial struct GroupDefaultValue
-{
-}
-public unsafe partial struct HMENU__
-{
-}
-public unsafe partial struct HWND__
-{
-}
-public unsafe partial struct HardLimitClient
-{
-}
-public unsafe partial struct IAllocation
-{
-}
-public unsafe partial struct ICommittedCost
-{
-}
-public unsafe partial struct IFactory
-{
-}
-public unsafe partial struct IHardLimitClientUI
-{
-}
-public unsafe partial struct IPaidInvoiceRecorder
-{
-}
-public unsafe partial struct ISelectCompany
-{
-}
-public unsafe partial struct ITaskMonitorWrapper
-{
-}
-public unsafe partial struct IntBuffer
-{
-}
-public unsafe partial struct IntHandleNative
-{
-}
-public unsafe partial struct IntStream
-{
-}
-public unsafe partial struct IntraStatRecordHandle
-{
-}
-public unsafe partial struct InvRecurHandle
-{
-}
-public unsafe partial struct InvRecurItemHandle
-{
-}
-public unsafe partial struct InvoiceHandle
-{
-}
-public unsafe partial struct InvoiceItemEnumerableNative
-{
-}
-public unsafe partial struct InvoiceItemEnumeratorNative
-{
-}
-public unsafe partial struct InvoiceItemHandle
-{
-}
-public unsafe partial struct InvoiceItemSequenceNative
-{
-}
-public unsafe partial struct InvoicePaymentsFailure
+public unsafe struct DeletedRecordsHandle { }
+public unsafe struct DepHandle { }
+public unsafe struct DepIndex { }
+public unsafe struct DepreciationHandle { }
+public unsafe struct DirectDebitPaymentRequest { }
+public unsafe struct DirectWriteOptions { }
+public unsafe struct DisputeReasonHandle { }
+public unsafe struct DocLinkContactHistoryHandle { }
+public unsafe struct DocLinkInvOrderHandle { }
+public unsafe struct DocumentLinkHandle { }
+public unsafe struct ECSalesListFill { }
+public unsafe struct ECSalesNarrative { }
+public enum EFieldType { }
+public unsafe struct EPaymentFill { }
+public unsafe struct ESubmissionAgentDetails { }
+public unsafe struct ESubmissionContactDetails { }
+public unsafe struct ESubmissionSettings { }
+public unsafe struct ESubmissionSettingsHandle { }
+public unsafe struct EcSalesListArchiveHandle { }
+public unsafe struct EcSalesNarrativeHandle { }
+public unsafe struct EmailExpression { }
+public unsafe struct EmailSettingsArtefact { }
+public unsafe struct EmployerReference { }
+public unsafe struct FeatureStateUtils { }
+public unsafe struct FinancialBudgetHandle { }
+public unsafe struct FinancialBudgetmap { }
+public unsafe struct FlatNavCommandHiddenState { }
+public unsafe struct Fund { }
+public unsafe struct FundCollectionNative { }
+public unsafe struct FundHandle { }
+public unsafe struct FundIteratorNative { }
+public unsafe struct FundType { }
+public unsafe struct FundTypeCollectionNative { }
+public unsafe struct FundTypeHandle { }
+public unsafe struct FundTypeIteratorNative { }
+public unsafe struct GASDSCharitySettings { }
+public unsafe struct GoodsDespatchedHandle { }
+public unsafe struct GoodsReceivedHandle { }
+public unsafe struct GraphSettings { }
+public unsafe struct GroupDefaultValue { }
+public unsafe struct HMENU__ { }
+public unsafe struct HWND__ { }
+public unsafe struct HardLimitClient { }
+public unsafe struct IAllocation { }
+public unsafe struct ICommittedCost { }
+public unsafe struct IFactory { }
+public unsafe struct IHardLimitClientUI { }
+public unsafe struct IPaidInvoiceRecorder { }
+public unsafe struct ISelectCompany { }
+public unsafe struct ITaskMonitorWrapper { }
+public unsafe struct IntBuffer { }
+public unsafe struct IntHandleNative { }
+public unsafe struct IntStream { }
+public unsafe struct IntraStatRecordHandle { }
+public unsafe struct InvRecurHandle { }
+public unsafe struct InvRecurItemHandle { }
+public unsafe struct InvoiceHandle { }
+public unsafe struct InvoiceItemEnumerableNative { }
+public unsafe struct InvoiceItemEnumeratorNative { }
+public unsafe struct InvoiceItemHandle { }
+public unsafe struct InvoiceItemSequenceNative { }
+public unsafe struct InvoicePaymentsFailure
 {
     internal global::RecordFooter _recordFooter;
     internal short cFailureState;
@@ -2119,19 +806,15 @@ public unsafe partial struct InvoicePaymentsFailure
     internal fixed sbyte szInformation[150];
     internal fixed sbyte szTaxCode[4];
 }
-public unsafe partial struct InvoicePaymentsFailureHandle
-{
-}
-public unsafe partial struct InvoicePaymentsOutlookMetaData
+public unsafe struct InvoicePaymentsFailureHandle { }
+public unsafe struct InvoicePaymentsOutlookMetaData
 {
     internal global::RecordFooter _recordFooter;
     internal uint iInvoiceNumber;
     internal fixed sbyte szOutlookMetaData[3585];
 }
-public unsafe partial struct InvoicePaymentsOutlookMetaDataHandle
-{
-}
-public unsafe partial struct InvoicePaymentsProvider
+public unsafe struct InvoicePaymentsOutlookMetaDataHandle { }
+public unsafe struct InvoicePaymentsProvider
 {
     internal global::RecordFooter _recordFooter;
     internal int bConnected;
@@ -2141,7 +824,7 @@ public unsafe partial struct InvoicePaymentsProvider
     internal fixed sbyte szName[61];
     internal fixed sbyte szProviderID[38];
 }
-public unsafe partial struct InvoicePaymentsProviderForeignSetting
+public unsafe struct InvoicePaymentsProviderForeignSetting
 {
     internal global::RecordFooter _recordFooter;
     internal sbyte cCurrency;
@@ -2149,10 +832,8 @@ public unsafe partial struct InvoicePaymentsProviderForeignSetting
     internal fixed sbyte szBank[9];
     internal fixed sbyte szProviderID[38];
 }
-public unsafe partial struct InvoicePaymentsProviderHandle
-{
-}
-public unsafe partial struct InvoicePaymentsSetup
+public unsafe struct InvoicePaymentsProviderHandle { }
+public unsafe struct InvoicePaymentsSetup
 {
     internal int bSyncEnabled;
     internal int bSyncStateEnabled;
@@ -2160,7 +841,7 @@ public unsafe partial struct InvoicePaymentsSetup
     internal sbyte fInvoicePaymentsState;
     internal fixed sbyte szLastProcessedTransactionUpdatedDateTime[25];
 }
-public unsafe partial struct LEDGERBARGROUP
+public unsafe struct LEDGERBARGROUP
 {
     internal int collapseIndex;
     internal sbyte* collapsedName;
@@ -2175,7 +856,7 @@ public unsafe partial struct LEDGERBARGROUP
     internal int parent;
     internal int sortIndex;
 }
-public unsafe partial struct LEDGERBARMAP
+public unsafe struct LEDGERBARMAP
 {
     internal int groupId;
     internal sbyte* keyTip;
@@ -2189,7 +870,7 @@ public unsafe partial struct LEDGERBARMAP
     internal int uiBitmapSmallInactive;
     internal int uiID;
 }
-public unsafe partial struct LEDGERTOOLBAR
+public unsafe struct LEDGERTOOLBAR
 {
     internal int buttonCount;
     internal int groupCount;
@@ -2199,691 +880,201 @@ public unsafe partial struct LEDGERTOOLBAR
     internal sbyte* szLedgerName;
     internal int uiDialogID;
 }
-public unsafe partial struct LaunchPadTaskState
-{
-}
-public unsafe partial struct LaunchPadTaskStateHandle
-{
-}
-public unsafe partial struct LetterType
-{
-}
-public unsafe partial struct LetterTypeHandle
-{
-}
-public unsafe partial struct LinkedAccessRights
-{
-}
-namespace MetaData {
-    public unsafe partial struct CDEnumeration
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDEnumerationStruct
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDEnumerationValue
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDEnumerationValueStruct
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDFieldExpression
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDFieldMetaData
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDFieldStruct
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDFlatFile
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDFlatFileStruct
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDIndex
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDIndexField
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDIndexFieldStruct
-    {
-        internal global::MetaData.CDFieldStruct* pField;
-        internal uint uiNumber;
-        internal uint uiOffset;
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDIndexStruct
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDMetaData
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDMetaDataStruct
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDPersistentObjectMetaData
-    {
-    }
-}
-namespace MetaData {
-    public unsafe partial struct CDTableStruct
-    {
-        internal bool bIsImportable;
-        internal uint nBlankRecordsAtStart;
-        internal uint nFieldsCount;
-        internal uint nIndexesCount;
-        internal uint nNumber;
-        internal global::MetaData.CDFieldStruct* pAutoNumberField;
-        internal global::MetaData.CDFlatFileStruct* pDataFlatFile;
-        internal global::MetaData.CDFieldStruct* pFields;
-        internal global::MetaData.CDIndexStruct* pIndexes;
-        internal global::MetaData.CDMetaDataStruct* pMetaData;
-        internal global::MetaData.CDFlatFileStruct* pStringFlatFile;
-    }
-}
-public unsafe partial struct MiscWwwHandle
-{
-}
-namespace ModuleAccess {
-    public enum Desired {  }
-}
-public unsafe partial struct NamedCollectionNative
-{
-}
-public unsafe partial struct NamedEnumeratorNative
-{
-}
-public unsafe partial struct NarrativeCollectionNative
-{
-}
-public unsafe partial struct NarrativeEnumeratorNative
-{
-}
-public unsafe partial struct NativeAccessEnumerator
-{
-}
-public unsafe partial struct NativeAccrualCollection
-{
-}
-public unsafe partial struct NativeAccrualEnumerator
-{
-}
-public unsafe partial struct NativeAccrualStatusCollection
-{
-}
-public unsafe partial struct NativeAccrualStatusEnumerator
-{
-}
-public unsafe partial struct NativeAssetCategoryCollection
-{
-}
-public unsafe partial struct NativeAssetCategoryEnumerator
-{
-}
-public unsafe partial struct NativeAssetCollection
-{
-}
-public unsafe partial struct NativeAssetEnumerator
-{
-}
-public unsafe partial struct NativeBankCollection
-{
-}
-public unsafe partial struct NativeBankEnumerator
-{
-}
-public unsafe partial struct NativeBankExchangeRateCollection
-{
-}
-public unsafe partial struct NativeBankExchangeRateEnumerator
-{
-}
-public unsafe partial struct NativeBankFeedLineCollection
-{
-}
-public unsafe partial struct NativeBankFeedLineEnumerator
-{
-}
-public unsafe partial struct NativeBankStatementCollection
-{
-}
-public unsafe partial struct NativeBankStatementEnumerator
-{
-}
-public unsafe partial struct NativeBankStatementLineCollection
-{
-}
-public unsafe partial struct NativeBankStatementLineEnumerable
-{
-}
-public unsafe partial struct NativeBankStatementLineEnumerator
-{
-}
-public unsafe partial struct NativeBankStatementLineSequence
-{
-}
-public unsafe partial struct NativeBankWwwCollection
-{
-}
-public unsafe partial struct NativeBankWwwEnumerator
-{
-}
-public unsafe partial struct NativeBillCollection
-{
-}
-public unsafe partial struct NativeBillEnumerator
-{
-}
-public unsafe partial struct NativeCBCFLOWTRANDETAILSCollection
-{
-}
-public unsafe partial struct NativeCBCFLOWTRANDETAILSEnumerator
-{
-}
-public unsafe partial struct NativeCBChartCollection
-{
-}
-public unsafe partial struct NativeCBChartEnumerator
-{
-}
-public unsafe partial struct NativeCBChartPrimaryCategoryEnumerable
-{
-}
-public unsafe partial struct NativeCBChartPrimaryCategoryEnumerator
-{
-}
-public unsafe partial struct NativeCBChartPrimaryCategorySequenceArg
-{
-}
-public unsafe partial struct NativeCBChartSecondaryCategoryEnumerable
-{
-}
-public unsafe partial struct NativeCBChartSecondaryCategorySequenceArg
-{
-}
-public unsafe partial struct NativeCISReturnedTransactionCollectionBase
-{
-}
-public unsafe partial struct NativeCISReturnedTransactionEnumerator
-{
-}
-public unsafe partial struct NativeCISSettingsCollectionBase
-{
-}
-public unsafe partial struct NativeCISSettingsEnumerator
-{
-}
-public unsafe partial struct NativeCISSubcontractorCollectionBase
-{
-}
-public unsafe partial struct NativeCalendarEventCollection
-{
-}
-public unsafe partial struct NativeCalendarEventEnumerator
-{
-}
-public unsafe partial struct NativeCalendarEventLabelCollection
-{
-}
-public unsafe partial struct NativeCalendarEventLabelEnumerator
-{
-}
-public unsafe partial struct NativeCalendarEventLocationCollection
-{
-}
-public unsafe partial struct NativeCalendarEventLocationEnumerator
-{
-}
-public unsafe partial struct NativeClearAuditTrailEventCollection
-{
-}
-public unsafe partial struct NativeClearAuditTrailEventEnumerator
-{
-}
-public unsafe partial struct NativeClearedTransRangeCollection
-{
-}
-public unsafe partial struct NativeClearedTransRangeEnumerator
-{
-}
-public unsafe partial struct NativeCollectionBase
-{
-}
-public unsafe partial struct NativeColumnSettingCollection
-{
-}
-public unsafe partial struct NativeColumnSettingEnumerator
-{
-}
-public unsafe partial struct NativeContactHistCollection
-{
-}
-public unsafe partial struct NativeContactHistEnumerator
-{
-}
-public unsafe partial struct NativeContactHistoryCollection
-{
-}
-public unsafe partial struct NativeContactHistoryEnumerator
-{
-}
-public unsafe partial struct NativeContactMajorTypeCollection
-{
-}
-public unsafe partial struct NativeContactMajorTypeEnumerator
-{
-}
-public unsafe partial struct NativeControlCollection
-{
-}
-public unsafe partial struct NativeControlEnumerator
-{
-}
-public unsafe partial struct NativeCountryCollection
-{
-}
-public unsafe partial struct NativeCountryEnumerator
-{
-}
-public unsafe partial struct NativeCourierWwwCollection
-{
-}
-public unsafe partial struct NativeCourierWwwEnumerator
-{
-}
-public unsafe partial struct NativeCreditRateCollection
-{
-}
-public unsafe partial struct NativeCreditRateEnumerator
-{
-}
-public unsafe partial struct NativeCreditWwwCollection
-{
-}
-public unsafe partial struct NativeDeletedRecordsCollection
-{
-}
-public unsafe partial struct NativeDeletedRecordsEnumerator
-{
-}
-public unsafe partial struct NativeDepCollection
-{
-}
-public unsafe partial struct NativeDepEnumerator
-{
-}
-public unsafe partial struct NativeDepreciationCollection
-{
-}
-public unsafe partial struct NativeDepreciationEnumerator
-{
-}
-public unsafe partial struct NativeDirectDebitCollection
-{
-}
-public unsafe partial struct NativeDirectDebitEnumerator
-{
-}
-public unsafe partial struct NativeDisputeReasonCollection
-{
-}
-public unsafe partial struct NativeDisputeReasonEnumerator
-{
-}
-public unsafe partial struct NativeDocLinkContactHistoryCollection
-{
-}
-public unsafe partial struct NativeDocLinkContactHistoryEnumerator
-{
-}
-public unsafe partial struct NativeDocLinkInvOrderCollection
-{
-}
-public unsafe partial struct NativeDocLinkInvOrderEnumerator
-{
-}
-public unsafe partial struct NativeDocumentLinkCollection
-{
-}
-public unsafe partial struct NativeDocumentLinkEnumerator
-{
-}
-public unsafe partial struct NativeEnumerable
-{
-}
-public unsafe partial struct NativeEnumerableHandle
-{
-}
-public unsafe partial struct NativeEnumerationEnumerable
-{
-}
-public unsafe partial struct NativeEnumerationEnumerator
-{
-}
-public unsafe partial struct NativeEnumerationSequence
-{
-}
-public unsafe partial struct NativeEnumerator
-{
-}
-public unsafe partial struct NativeEnumeratorHandle
-{
-}
-public unsafe partial struct NativeFeedHandle
-{
-}
-public unsafe partial struct NativeFlatFileEnumerable
-{
-}
-public unsafe partial struct NativeFlatFileEnumerator
-{
-}
-public unsafe partial struct NativeFlatFileSequence
-{
-}
-public unsafe partial struct NativeGoodsDespatchedCollection
-{
-}
-public unsafe partial struct NativeGoodsDespatchedEnumerator
-{
-}
-public unsafe partial struct NativeGoodsReceivedCollection
-{
-}
-public unsafe partial struct NativeGoodsReceivedEnumerator
-{
-}
-public unsafe partial struct NativeIndexEnumerable
-{
-}
-public unsafe partial struct NativeIndexEnumerator
-{
-}
-public unsafe partial struct NativeIndexFieldCollectionHandle
-{
-}
-public unsafe partial struct NativeIndexFieldEnumeratorHandle
-{
-}
-public unsafe partial struct NativeIndexFieldSequenceHandle
-{
-}
-public unsafe partial struct NativeIndexRef
-{
-}
-public unsafe partial struct NativeIntraStatRecordCollection
-{
-}
-public unsafe partial struct NativeIntraStatRecordEnumerator
-{
-}
-public unsafe partial struct NativeInvitemBaseEnumerator
-{
-}
-public unsafe partial struct NativeInvoiceCollection
-{
-}
-public unsafe partial struct NativeInvoiceEnumerator
-{
-}
-public unsafe partial struct NativeInvoiceItemCollection
-{
-}
-public unsafe partial struct NativeInvoicePaymentsFailureCollection
-{
-}
-public unsafe partial struct NativeInvoicePaymentsFailureEnumerator
-{
-}
-public unsafe partial struct NativeInvoicePaymentsOutlookMetaDataCollection
-{
-}
-public unsafe partial struct NativeInvoicePaymentsOutlookMetaDataEnumerator
-{
-}
-public unsafe partial struct NativeLaunchPadTaskStateCollection
-{
-}
-public unsafe partial struct NativeLaunchPadTaskStateEnumerator
-{
-}
-public unsafe partial struct NativeLegacySubcontractorCollection
-{
-}
-public unsafe partial struct NativeLegacySubcontractorEnumerator
-{
-}
-public unsafe partial struct NativeLetterTypeCollection
-{
-}
-public unsafe partial struct NativeLetterTypeEnumerator
-{
-}
-public unsafe partial struct NativeLinkHandle
-{
-}
-public unsafe partial struct NativeMISCWWWCollection
-{
-}
-public unsafe partial struct NativeMISCWWWEnumerator
-{
-}
-public unsafe partial struct NativeMetaDataRef
-{
-}
-public unsafe partial struct NativeNomCollection
-{
-}
-public unsafe partial struct NativeOpeningBalanceReversalCollection
-{
-}
-public unsafe partial struct NativeOpeningBalanceReversalEnumerator
-{
-}
-public unsafe partial struct NativePaymentMethodEnumerator
-{
-}
-public unsafe partial struct NativePaymentMethodIterator
-{
-}
-public unsafe partial struct NativePersistentObjectEnumerable
-{
-}
-public unsafe partial struct NativePersistentObjectEnumerable2
-{
-}
-public unsafe partial struct NativePersistentObjectEnumerator
-{
-}
-public unsafe partial struct NativePersistentObjectEnumerator2
-{
-}
-public unsafe partial struct NativePersistentObjectSequence
-{
-}
-public unsafe partial struct NativePersistentObjectSequence2
-{
-}
-public unsafe partial struct NativePrepaymentEnumerator
-{
-}
-public unsafe partial struct NativePrepaymentIterator
-{
-}
-public unsafe partial struct NativeProjectOnlyTransactionCollection
-{
-}
-public unsafe partial struct NativeProjectOnlyTransactionIterator
-{
-}
-public unsafe partial struct NativeProjectRecordCollection
-{
-}
-public unsafe partial struct NativeProjectRecordIterator
-{
-}
-public unsafe partial struct NativeProjectRelationshipCollection
-{
-}
-public unsafe partial struct NativeProjectRelationshipIterator
-{
-}
-public unsafe partial struct NativeProjectResourceCollection
-{
-}
-public unsafe partial struct NativeProjectResourceTypeCollection
-{
-}
-public unsafe partial struct NativePurchaseOrderRecurCollection
-{
-}
-public unsafe partial struct NativePurchaseOrderRecurEnumerator
-{
-}
-public unsafe partial struct NativePurchaseOrderRecurItemCollection
-{
-}
-public unsafe partial struct NativeQueueCollection
-{
-}
-public unsafe partial struct NativeQueueEnumerator
-{
-}
-public unsafe partial struct NativeRecurrencePatternCollection
-{
-}
-public unsafe partial struct NativeRecurrencePatternEnumerator
-{
-}
-public unsafe partial struct NativeRecurringEntryCollection
-{
-}
-public unsafe partial struct NativeRecurringEntryEnumerator
-{
-}
-public unsafe partial struct NativeRemittanceCollection
-{
-}
-public unsafe partial struct NativeRemittanceEnumerator
-{
-}
-public unsafe partial struct NativeSettlementFailuresCollection
-{
-}
-public unsafe partial struct NativeSettlementFailuresEnumerator
-{
-}
-public unsafe partial struct NativeSetupCollection
-{
-}
-public unsafe partial struct NativeSetupEnumerator
-{
-}
-public unsafe partial struct NativeSipsPaymentCollection
-{
-}
-public unsafe partial struct NativeSipsPaymentEnumerable
-{
-}
-public unsafe partial struct NativeSipsPaymentEnumerator
-{
-}
-public unsafe partial struct NativeSipsPaymentSequence
-{
-}
-public unsafe partial struct NativeSipsSupplierInfoEnumerable
-{
-}
-public unsafe partial struct NativeSipsSupplierInfoSequence
-{
-}
-public unsafe partial struct NativeStockCollectionHandle
-{
-}
-public unsafe partial struct NativeStockIterator
-{
-}
-public unsafe partial struct NativeStocktranCollectionHandle
-{
-}
-public unsafe partial struct NativeString
-{
-}
-public unsafe partial struct NativeSubcontractorEnumerator
-{
-}
-public unsafe partial struct NativeSubcontractorReturnEnumerator
-{
-}
-public unsafe partial struct NativeSupplierCollectionHandle
-{
-}
-public unsafe partial struct NativeSupplierDelAddCollectionHandle
-{
-}
-public unsafe partial struct NativeSupplierIterator
-{
-}
-public unsafe partial struct NativeTableMetadataCollectionHandle
-{
-}
-public unsafe partial struct NativeTableMetadataIterator
-{
-}
-public unsafe partial struct NativeTaxCollectionHandle
-{
-}
-public unsafe partial struct NativeTaxHistoryCollection
-{
-}
-public unsafe partial struct NativeTaxHistoryEnumerable
-{
-}
-public unsafe partial struct NativeTaxHistoryEnumerator
-{
-}
-public unsafe partial struct NativeTaxHistorySequence
-{
-}
-public unsafe partial struct NativeToDoCollectionHandle
-{
-}
-public unsafe partial struct NativeToDoIterator
-{
-}
-public unsafe partial struct NativeTotalTransactionCountCollection
+public unsafe struct LaunchPadTaskState { }
+public unsafe struct LaunchPadTaskStateHandle { }
+public unsafe struct LetterType { }
+public unsafe struct LetterTypeHandle { }
+public unsafe struct LinkedAccessRights { }
+public unsafe struct MiscWwwHandle { }
+public unsafe struct NamedCollectionNative { }
+public unsafe struct NamedEnumeratorNative { }
+public unsafe struct NarrativeCollectionNative { }
+public unsafe struct NarrativeEnumeratorNative { }
+public unsafe struct NativeAccessEnumerator { }
+public unsafe struct NativeAccrualCollection { }
+public unsafe struct NativeAccrualEnumerator { }
+public unsafe struct NativeAccrualStatusCollection { }
+public unsafe struct NativeAccrualStatusEnumerator { }
+public unsafe struct NativeAssetCategoryCollection { }
+public unsafe struct NativeAssetCategoryEnumerator { }
+public unsafe struct NativeAssetCollection { }
+public unsafe struct NativeAssetEnumerator { }
+public unsafe struct NativeBankCollection { }
+public unsafe struct NativeBankEnumerator { }
+public unsafe struct NativeBankExchangeRateCollection { }
+public unsafe struct NativeBankExchangeRateEnumerator { }
+public unsafe struct NativeBankFeedLineCollection { }
+public unsafe struct NativeBankFeedLineEnumerator { }
+public unsafe struct NativeBankStatementCollection { }
+public unsafe struct NativeBankStatementEnumerator { }
+public unsafe struct NativeBankStatementLineCollection { }
+public unsafe struct NativeBankStatementLineEnumerable { }
+public unsafe struct NativeBankStatementLineEnumerator { }
+public unsafe struct NativeBankStatementLineSequence { }
+public unsafe struct NativeBankWwwCollection { }
+public unsafe struct NativeBankWwwEnumerator { }
+public unsafe struct NativeBillCollection { }
+public unsafe struct NativeBillEnumerator { }
+public unsafe struct NativeCBCFLOWTRANDETAILSCollection { }
+public unsafe struct NativeCBCFLOWTRANDETAILSEnumerator { }
+public unsafe struct NativeCBChartCollection { }
+public unsafe struct NativeCBChartEnumerator { }
+public unsafe struct NativeCBChartPrimaryCategoryEnumerable { }
+public unsafe struct NativeCBChartPrimaryCategoryEnumerator { }
+public unsafe struct NativeCBChartPrimaryCategorySequenceArg { }
+public unsafe struct NativeCBChartSecondaryCategoryEnumerable { }
+public unsafe struct NativeCBChartSecondaryCategorySequenceArg { }
+public unsafe struct NativeCISReturnedTransactionCollectionBase { }
+public unsafe struct NativeCISReturnedTransactionEnumerator { }
+public unsafe struct NativeCISSettingsCollectionBase { }
+public unsafe struct NativeCISSettingsEnumerator { }
+public unsafe struct NativeCISSubcontractorCollectionBase { }
+public unsafe struct NativeCalendarEventCollection { }
+public unsafe struct NativeCalendarEventEnumerator { }
+public unsafe struct NativeCalendarEventLabelCollection { }
+public unsafe struct NativeCalendarEventLabelEnumerator { }
+public unsafe struct NativeCalendarEventLocationCollection { }
+public unsafe struct NativeCalendarEventLocationEnumerator { }
+public unsafe struct NativeClearAuditTrailEventCollection { }
+public unsafe struct NativeClearAuditTrailEventEnumerator { }
+public unsafe struct NativeClearedTransRangeCollection { }
+public unsafe struct NativeClearedTransRangeEnumerator { }
+public unsafe struct NativeCollectionBase { }
+public unsafe struct NativeColumnSettingCollection { }
+public unsafe struct NativeColumnSettingEnumerator { }
+public unsafe struct NativeContactHistCollection { }
+public unsafe struct NativeContactHistEnumerator { }
+public unsafe struct NativeContactHistoryCollection { }
+public unsafe struct NativeContactHistoryEnumerator { }
+public unsafe struct NativeContactMajorTypeCollection { }
+public unsafe struct NativeContactMajorTypeEnumerator { }
+public unsafe struct NativeControlCollection { }
+public unsafe struct NativeControlEnumerator { }
+public unsafe struct NativeCountryCollection { }
+public unsafe struct NativeCountryEnumerator { }
+public unsafe struct NativeCourierWwwCollection { }
+public unsafe struct NativeCourierWwwEnumerator { }
+public unsafe struct NativeCreditRateCollection { }
+public unsafe struct NativeCreditRateEnumerator { }
+public unsafe struct NativeCreditWwwCollection { }
+public unsafe struct NativeDeletedRecordsCollection { }
+public unsafe struct NativeDeletedRecordsEnumerator { }
+public unsafe struct NativeDepCollection { }
+public unsafe struct NativeDepEnumerator { }
+public unsafe struct NativeDepreciationCollection { }
+public unsafe struct NativeDepreciationEnumerator { }
+public unsafe struct NativeDirectDebitCollection { }
+public unsafe struct NativeDirectDebitEnumerator { }
+public unsafe struct NativeDisputeReasonCollection { }
+public unsafe struct NativeDisputeReasonEnumerator { }
+public unsafe struct NativeDocLinkContactHistoryCollection { }
+public unsafe struct NativeDocLinkContactHistoryEnumerator { }
+public unsafe struct NativeDocLinkInvOrderCollection { }
+public unsafe struct NativeDocLinkInvOrderEnumerator { }
+public unsafe struct NativeDocumentLinkCollection { }
+public unsafe struct NativeDocumentLinkEnumerator { }
+public unsafe struct NativeEnumerable { }
+public unsafe struct NativeEnumerableHandle { }
+public unsafe struct NativeEnumerationEnumerable { }
+public unsafe struct NativeEnumerationEnumerator { }
+public unsafe struct NativeEnumerationSequence { }
+public unsafe struct NativeEnumerator { }
+public unsafe struct NativeEnumeratorHandle { }
+public unsafe struct NativeFeedHandle { }
+public unsafe struct NativeFlatFileEnumerable { }
+public unsafe struct NativeFlatFileEnumerator { }
+public unsafe struct NativeFlatFileSequence { }
+public unsafe struct NativeGoodsDespatchedCollection { }
+public unsafe struct NativeGoodsDespatchedEnumerator { }
+public unsafe struct NativeGoodsReceivedCollection { }
+public unsafe struct NativeGoodsReceivedEnumerator { }
+public unsafe struct NativeIndexEnumerable { }
+public unsafe struct NativeIndexEnumerator { }
+public unsafe struct NativeIndexFieldCollectionHandle { }
+public unsafe struct NativeIndexFieldEnumeratorHandle { }
+public unsafe struct NativeIndexFieldSequenceHandle { }
+public unsafe struct NativeIndexRef { }
+public unsafe struct NativeIntraStatRecordCollection { }
+public unsafe struct NativeIntraStatRecordEnumerator { }
+public unsafe struct NativeInvitemBaseEnumerator { }
+public unsafe struct NativeInvoiceCollection { }
+public unsafe struct NativeInvoiceEnumerator { }
+public unsafe struct NativeInvoiceItemCollection { }
+public unsafe struct NativeInvoicePaymentsFailureCollection { }
+public unsafe struct NativeInvoicePaymentsFailureEnumerator { }
+public unsafe struct NativeInvoicePaymentsOutlookMetaDataCollection { }
+public unsafe struct NativeInvoicePaymentsOutlookMetaDataEnumerator { }
+public unsafe struct NativeLaunchPadTaskStateCollection { }
+public unsafe struct NativeLaunchPadTaskStateEnumerator { }
+public unsafe struct NativeLegacySubcontractorCollection { }
+public unsafe struct NativeLegacySubcontractorEnumerator { }
+public unsafe struct NativeLetterTypeCollection { }
+public unsafe struct NativeLetterTypeEnumerator { }
+public unsafe struct NativeLinkHandle { }
+public unsafe struct NativeMISCWWWCollection { }
+public unsafe struct NativeMISCWWWEnumerator { }
+public unsafe struct NativeMetaDataRef { }
+public unsafe struct NativeNomCollection { }
+public unsafe struct NativeOpeningBalanceReversalCollection { }
+public unsafe struct NativeOpeningBalanceReversalEnumerator { }
+public unsafe struct NativePaymentMethodEnumerator { }
+public unsafe struct NativePaymentMethodIterator { }
+public unsafe struct NativePersistentObjectEnumerable { }
+public unsafe struct NativePersistentObjectEnumerable2 { }
+public unsafe struct NativePersistentObjectEnumerator { }
+public unsafe struct NativePersistentObjectEnumerator2 { }
+public unsafe struct NativePersistentObjectSequence { }
+public unsafe struct NativePersistentObjectSequence2 { }
+public unsafe struct NativePrepaymentEnumerator { }
+public unsafe struct NativePrepaymentIterator { }
+public unsafe struct NativeProjectOnlyTransactionCollection { }
+public unsafe struct NativeProjectOnlyTransactionIterator { }
+public unsafe struct NativeProjectRecordCollection { }
+public unsafe struct NativeProjectRecordIterator { }
+public unsafe struct NativeProjectRelationshipCollection { }
+public unsafe struct NativeProjectRelationshipIterator { }
+public unsafe struct NativeProjectResourceCollection { }
+public unsafe struct NativeProjectResourceTypeCollection { }
+public unsafe struct NativePurchaseOrderRecurCollection { }
+public unsafe struct NativePurchaseOrderRecurEnumerator { }
+public unsafe struct NativePurchaseOrderRecurItemCollection { }
+public unsafe struct NativeQueueCollection { }
+public unsafe struct NativeQueueEnumerator { }
+public unsafe struct NativeRecurrencePatternCollection { }
+public unsafe struct NativeRecurrencePatternEnumerator { }
+public unsafe struct NativeRecurringEntryCollection { }
+public unsafe struct NativeRecurringEntryEnumerator { }
+public unsafe struct NativeRemittanceCollection { }
+public unsafe struct NativeRemittanceEnumerator { }
+public unsafe struct NativeSettlementFailuresCollection { }
+public unsafe struct NativeSettlementFailuresEnumerator { }
+public unsafe struct NativeSetupCollection { }
+public unsafe struct NativeSetupEnumerator { }
+public unsafe struct NativeSipsPaymentCollection { }
+public unsafe struct NativeSipsPaymentEnumerable { }
+public unsafe struct NativeSipsPaymentEnumerator { }
+public unsafe struct NativeSipsPaymentSequence { }
+public unsafe struct NativeSipsSupplierInfoEnumerable { }
+public unsafe struct NativeSipsSupplierInfoSequence { }
+public unsafe struct NativeStockCollectionHandle { }
+public unsafe struct NativeStockIterator { }
+public unsafe struct NativeStocktranCollectionHandle { }
+public unsafe struct NativeString { }
+public unsafe struct NativeSubcontractorEnumerator { }
+public unsafe struct NativeSubcontractorReturnEnumerator { }
+public unsafe struct NativeSupplierCollectionHandle { }
+public unsafe struct NativeSupplierDelAddCollectionHandle { }
+public unsafe struct NativeSupplierIterator { }
+public unsafe struct NativeTableMetadataCollectionHandle { }
+public unsafe struct NativeTableMetadataIterator { }
+public unsafe struct NativeTaxCollectionHandle { }
+public unsafe struct NativeTaxHistoryCollection { }
+public unsafe struct NativeTaxHistoryEnumerable { }
+public unsafe struct NativeTaxHistoryEnumerator { }
+public unsafe struct NativeTaxHistorySequence { }
+public unsafe struct NativeToDoCollectionHandle { }
+public unsafe struct NativeToDoIterator { }
+public unsafe struct NativeTotalTransactionCountCollection
 {
     internal bool Delete() { return default; }
     internal uint GetPageSize() { return default; }
@@ -2893,10 +1084,8 @@ public unsafe partial struct NativeTotalTransactionCountCollection
     internal void SetPageStart(uint a0) { }
     internal void UpdateProgressOnMoveNext(bool a0) { }
 }
-public unsafe partial struct NativeTotalTransactionCountIterator
-{
-}
-public unsafe partial struct NativeTranHeadHistoricalCollection
+public unsafe struct NativeTotalTransactionCountIterator { }
+public unsafe struct NativeTranHeadHistoricalCollection
 {
     internal bool Delete() { return default; }
     internal uint GetPageSize() { return default; }
@@ -2906,30 +1095,20 @@ public unsafe partial struct NativeTranHeadHistoricalCollection
     internal void SetPageStart(uint a0) { }
     internal void UpdateProgressOnMoveNext(bool a0) { }
 }
-public unsafe partial struct NativeTranHeadHistoricalIterator
-{
-}
-public unsafe partial struct NativeTranSplitHistorical
+public unsafe struct NativeTranHeadHistoricalIterator { }
+public unsafe struct NativeTranSplitHistorical
 {
     internal void Assign(global::CBTranSplitHistorical* a0) { }
 }
-public unsafe partial struct NativeTranSplitHistoricalCollection
-{
-}
-public unsafe partial struct NativeTranSplitHistoricalEnumerator
-{
-}
-public unsafe partial struct NativeTranUsageHistorical
+public unsafe struct NativeTranSplitHistoricalCollection { }
+public unsafe struct NativeTranSplitHistoricalEnumerator { }
+public unsafe struct NativeTranUsageHistorical
 {
     internal void Assign(global::CBTranUsageHistorical* a0) { }
 }
-public unsafe partial struct NativeTranUsageHistoricalCollection
-{
-}
-public unsafe partial struct NativeTranUsageHistoricalEnumerator
-{
-}
-public unsafe partial struct NativeTranheadCollection
+public unsafe struct NativeTranUsageHistoricalCollection { }
+public unsafe struct NativeTranUsageHistoricalEnumerator { }
+public unsafe struct NativeTranheadCollection
 {
     internal bool Delete() { return default; }
     internal uint GetPageSize() { return default; }
@@ -2939,375 +1118,127 @@ public unsafe partial struct NativeTranheadCollection
     internal void SetPageStart(uint a0) { }
     internal void UpdateProgressOnMoveNext(bool a0) { }
 }
-public unsafe partial struct NativeTranheadEnumerator
-{
-}
-public unsafe partial struct NativeTranheadSequence
-{
-}
-public unsafe partial struct NativeTransactionAttachmentCollection
-{
-}
-public unsafe partial struct NativeTransactionAttachmentEnumerator
-{
-}
-public unsafe partial struct NativeTransactionCollection
-{
-}
-public unsafe partial struct NativeTransplitCollection
-{
-}
-public unsafe partial struct NativeTransplitEnumerator
-{
-}
-public unsafe partial struct NativeTransplitSequence
-{
-}
-public unsafe partial struct NativeTranusageCollection
-{
-}
-public unsafe partial struct NativeTranusageEnumerator
-{
-}
-public unsafe partial struct NativeUserToolbarStateCollection
-{
-}
-public unsafe partial struct NativeVATLedgerRecordCollection
-{
-}
-public unsafe partial struct NativeVATReturnArchiveCollection
-{
-}
-public unsafe partial struct NativeVATReturnReceiptCollection
-{
-}
-public unsafe partial struct NativeVATVerifySettingsCollection
-{
-}
-public unsafe partial struct NativeValueData
-{
-}
-public unsafe partial struct NativeVerbResultCollection
-{
-}
-public unsafe partial struct NewModuleAccessRights
-{
-}
-public unsafe partial struct NomEnumerableNative
-{
-}
-public unsafe partial struct NomEnumeratorNative
-{
-}
-public unsafe partial struct NomHandle
-{
-}
-public unsafe partial struct NomSequenceNative
-{
-}
-public unsafe partial struct NominalCategoryRecordCacheItem
-{
-}
-public unsafe partial struct OpeningBalanceReversal
-{
-}
-public unsafe partial struct OpeningBalanceReversalHandle
-{
-}
-public unsafe partial struct OpeningBalanceState
-{
-}
-namespace OptionAccess {
-    public enum Desired {  }
-}
-public unsafe partial struct PaidInvoiceAreaSetter
-{
-}
-public unsafe partial struct PaymentMethod
-{
-}
-public unsafe partial struct PaymentMethodHandle
-{
-}
-public unsafe partial struct PrepaymentHandle
-{
-}
-public unsafe partial struct PriceCollectionNative
-{
-}
-public unsafe partial struct PriceEnumeratorNative
-{
-}
-public unsafe partial struct PriceHandle
-{
-}
-public unsafe partial struct PriceListNamedHandle
-{
-}
-public unsafe partial struct ProjectCostCodeHandle
-{
-}
-public unsafe partial struct ProjectCostTypeHandle
-{
-}
-public unsafe partial struct ProjectOnlyTransactionHandle
-{
-}
-public unsafe partial struct ProjectRecordHandle
-{
-}
-public unsafe partial struct ProjectRelationship
-{
-}
-public unsafe partial struct ProjectRelationshipHandle
-{
-}
-public unsafe partial struct ProjectResourceHandle
-{
-}
-public unsafe partial struct ProjectResourceNative
-{
-}
-public unsafe partial struct ProjectResourceTypeHandle
-{
-}
-public unsafe partial struct ProjectRevenueCodeCollectionNative
-{
-}
-public unsafe partial struct ProjectRevenueCodeHandle
-{
-}
-public unsafe partial struct ProjectRevenueCodeNative
-{
-}
-public unsafe partial struct ProjectStatusCollectionNative
-{
-}
-public unsafe partial struct ProjectStatusHandle
-{
-}
-public unsafe partial struct ProjectStatusNative
-{
-}
-public unsafe partial struct ProjectTransactionHandle
-{
-}
-public unsafe partial struct ProtxPayment
-{
-}
-public unsafe partial struct ProtxPaymentCollectionNative
-{
-}
-public unsafe partial struct ProtxPaymentEnumeratorNative
-{
-}
-public unsafe partial struct ProtxPaymentHandle
-{
-}
-public unsafe partial struct PurchaseOrderCollectionNative
-{
-}
-public unsafe partial struct PurchaseOrderEnumeratorNative
-{
-}
-public unsafe partial struct PurchaseOrderHandle
-{
-}
-public unsafe partial struct PurchaseOrderItemCollectionNative
-{
-}
-public unsafe partial struct PurchaseOrderItemEnumerableNative
-{
-}
-public unsafe partial struct PurchaseOrderItemEnumeratorNative
-{
-}
-public unsafe partial struct PurchaseOrderItemHandle
-{
-}
-public unsafe partial struct PurchaseOrderItemSequenceNative
-{
-}
-public unsafe partial struct PurchaseOrderRecurHandle
-{
-}
-public unsafe partial struct PurchaseOrderRecurItemEnumeratorNative
-{
-}
-public unsafe partial struct PurchaseOrderRecurItemHandle
-{
-}
-public unsafe partial struct RAIITaskMonitor
-{
-}
-public unsafe partial struct RTDSummary
-{
-}
-public unsafe partial struct RecordFooter
-{
-}
-public unsafe partial struct RecurringEntryHandle
-{
-}
-public unsafe partial struct RemittanceHandle
-{
-}
-public unsafe partial struct ReportHandle
-{
-}
-public unsafe partial struct ReverseChargeSalesListArchiveHandle
-{
-}
-public unsafe partial struct Rounder
-{
-    public enum Direction {  }
-    public enum Method {  }
-}
-public unsafe partial struct RtdArchiveHandle
-{
-}
-public unsafe partial struct SGBROKERMAP
-{
-}
-namespace Sage.DALRONO.Line50 {
-    public unsafe partial struct CSGString
-    {
-    }
-}
-namespace Sage.DALRONO.NetworkSetup {
-    public unsafe partial struct CBNetworkSetup
-    {
-    }
-}
-namespace Sage.DALRONO.NetworkSetup {
-    public unsafe partial struct CStrToWide
-    {
-    }
-}
-public unsafe partial struct SagePayEMailMap
-{
-}
-public unsafe partial struct SagePayEMailMapHandle
-{
-}
-public unsafe partial struct SalesListArchiveBase
-{
-}
-public unsafe partial struct SalesOrderHandle
-{
-}
-public unsafe partial struct SalesOrderItemHandle
-{
-}
-public unsafe partial struct SalesOrderRecurHandle
-{
-}
-public unsafe partial struct SalesOrderRecurItemHandle
-{
-}
-public unsafe partial struct SettingsCollectionNative
-{
-}
-public unsafe partial struct SettingsEnumeratorNative
-{
-}
-public unsafe partial struct SettlementFailuresHandle
-{
-}
-public unsafe partial struct SetupHandle
-{
-}
-public unsafe partial struct SipsPayment
-{
-}
-public unsafe partial struct SipsPaymentHandle
-{
-}
-public unsafe partial struct SipsSettings
-{
-}
-public unsafe partial struct SipsSupplierInfoHandle
-{
-}
-public unsafe partial struct SipsTraderInfo
-{
-}
-public unsafe partial struct SofaCategory
-{
-}
-public unsafe partial struct SofaCategoryCollectionNative
-{
-}
-public unsafe partial struct SofaCategoryHandle
-{
-}
-public unsafe partial struct SofaCategoryNative
-{
-}
-public unsafe partial struct StkcatCollectionNative
-{
-}
-public unsafe partial struct StkcatHandle
-{
-}
-public unsafe partial struct StkcatNative
-{
-}
-public unsafe partial struct StockAllocationCollectionNative
-{
-}
-public unsafe partial struct StockAllocationHandle
-{
-}
-public unsafe partial struct StockAllocationNative
-{
-}
-public unsafe partial struct StockHandle
-{
-}
-public unsafe partial struct StockTakeImportStruct
-{
-}
-public unsafe partial struct StocktranCollectionNative
-{
-}
-public unsafe partial struct StocktranHandle
-{
-}
-public unsafe partial struct StocktranNative
-{
-}
-public unsafe partial struct SubcontractorReturnCollectionNative
-{
-}
-public unsafe partial struct SupplierDelAddHandle
-{
-}
-public unsafe partial struct SupplierHandle
-{
-}
-public unsafe partial struct SupplierInfoCollectionNative
-{
-}
-public unsafe partial struct SupplierInfoNative
-{
-}
-public unsafe partial struct TableMetadataHandle
-{
-}
-public unsafe partial struct TableMetadatamap
-{
-}
-public unsafe partial struct TaxHandle
-{
-}
-public unsafe partial struct ToDoHandle
-{
-}
-public unsafe partial struct ToolbarButtonHiddenState
-{
-}
-public unsafe partial struct TotalTransactionCount
+public unsafe struct NativeTranheadEnumerator { }
+public unsafe struct NativeTranheadSequence { }
+public unsafe struct NativeTransactionAttachmentCollection { }
+public unsafe struct NativeTransactionAttachmentEnumerator { }
+public unsafe struct NativeTransactionCollection { }
+public unsafe struct NativeTransplitCollection { }
+public unsafe struct NativeTransplitEnumerator { }
+public unsafe struct NativeTransplitSequence { }
+public unsafe struct NativeTranusageCollection { }
+public unsafe struct NativeTranusageEnumerator { }
+public unsafe struct NativeUserToolbarStateCollection { }
+public unsafe struct NativeVATLedgerRecordCollection { }
+public unsafe struct NativeVATReturnArchiveCollection { }
+public unsafe struct NativeVATReturnReceiptCollection { }
+public unsafe struct NativeVATVerifySettingsCollection { }
+public unsafe struct NativeValueData { }
+public unsafe struct NativeVerbResultCollection { }
+public unsafe struct NewModuleAccessRights { }
+public unsafe struct NomEnumerableNative { }
+public unsafe struct NomEnumeratorNative { }
+public unsafe struct NomHandle { }
+public unsafe struct NomSequenceNative { }
+public unsafe struct NominalCategoryRecordCacheItem { }
+public unsafe struct OpeningBalanceReversal { }
+public unsafe struct OpeningBalanceReversalHandle { }
+public unsafe struct OpeningBalanceState { }
+public unsafe struct PaidInvoiceAreaSetter { }
+public unsafe struct PaymentMethod { }
+public unsafe struct PaymentMethodHandle { }
+public unsafe struct PrepaymentHandle { }
+public unsafe struct PriceCollectionNative { }
+public unsafe struct PriceEnumeratorNative { }
+public unsafe struct PriceHandle { }
+public unsafe struct PriceListNamedHandle { }
+public unsafe struct ProjectCostCodeHandle { }
+public unsafe struct ProjectCostTypeHandle { }
+public unsafe struct ProjectOnlyTransactionHandle { }
+public unsafe struct ProjectRecordHandle { }
+public unsafe struct ProjectRelationship { }
+public unsafe struct ProjectRelationshipHandle { }
+public unsafe struct ProjectResourceHandle { }
+public unsafe struct ProjectResourceNative { }
+public unsafe struct ProjectResourceTypeHandle { }
+public unsafe struct ProjectRevenueCodeCollectionNative { }
+public unsafe struct ProjectRevenueCodeHandle { }
+public unsafe struct ProjectRevenueCodeNative { }
+public unsafe struct ProjectStatusCollectionNative { }
+public unsafe struct ProjectStatusHandle { }
+public unsafe struct ProjectStatusNative { }
+public unsafe struct ProjectTransactionHandle { }
+public unsafe struct ProtxPayment { }
+public unsafe struct ProtxPaymentCollectionNative { }
+public unsafe struct ProtxPaymentEnumeratorNative { }
+public unsafe struct ProtxPaymentHandle { }
+public unsafe struct PurchaseOrderCollectionNative { }
+public unsafe struct PurchaseOrderEnumeratorNative { }
+public unsafe struct PurchaseOrderHandle { }
+public unsafe struct PurchaseOrderItemCollectionNative { }
+public unsafe struct PurchaseOrderItemEnumerableNative { }
+public unsafe struct PurchaseOrderItemEnumeratorNative { }
+public unsafe struct PurchaseOrderItemHandle { }
+public unsafe struct PurchaseOrderItemSequenceNative { }
+public unsafe struct PurchaseOrderRecurHandle { }
+public unsafe struct PurchaseOrderRecurItemEnumeratorNative { }
+public unsafe struct PurchaseOrderRecurItemHandle { }
+public unsafe struct RAIITaskMonitor { }
+public unsafe struct RTDSummary { }
+public unsafe struct RecordFooter { }
+public unsafe struct RecurringEntryHandle { }
+public unsafe struct RemittanceHandle { }
+public unsafe struct ReportHandle { }
+public unsafe struct ReverseChargeSalesListArchiveHandle { }
+public unsafe struct Rounder
+{
+    public enum Direction { }
+    public enum Method { }
+}
+public unsafe struct RtdArchiveHandle { }
+public unsafe struct SGBROKERMAP { }
+public unsafe struct SagePayEMailMap { }
+public unsafe struct SagePayEMailMapHandle { }
+public unsafe struct SalesListArchiveBase { }
+public unsafe struct SalesOrderHandle { }
+public unsafe struct SalesOrderItemHandle { }
+public unsafe struct SalesOrderRecurHandle { }
+public unsafe struct SalesOrderRecurItemHandle { }
+public unsafe struct SettingsCollectionNative { }
+public unsafe struct SettingsEnumeratorNative { }
+public unsafe struct SettlementFailuresHandle { }
+public unsafe struct SetupHandle { }
+public unsafe struct SipsPayment { }
+public unsafe struct SipsPaymentHandle { }
+public unsafe struct SipsSettings { }
+public unsafe struct SipsSupplierInfoHandle { }
+public unsafe struct SipsTraderInfo { }
+public unsafe struct SofaCategory { }
+public unsafe struct SofaCategoryCollectionNative { }
+public unsafe struct SofaCategoryHandle { }
+public unsafe struct SofaCategoryNative { }
+public unsafe struct StkcatCollectionNative { }
+public unsafe struct StkcatHandle { }
+public unsafe struct StkcatNative { }
+public unsafe struct StockAllocationCollectionNative { }
+public unsafe struct StockAllocationHandle { }
+public unsafe struct StockAllocationNative { }
+public unsafe struct StockHandle { }
+public unsafe struct StockTakeImportStruct { }
+public unsafe struct StocktranCollectionNative { }
+public unsafe struct StocktranHandle { }
+public unsafe struct StocktranNative { }
+public unsafe struct SubcontractorReturnCollectionNative { }
+public unsafe struct SupplierDelAddHandle { }
+public unsafe struct SupplierHandle { }
+public unsafe struct SupplierInfoCollectionNative { }
+public unsafe struct SupplierInfoNative { }
+public unsafe struct TableMetadataHandle { }
+public unsafe struct TableMetadatamap { }
+public unsafe struct TaxHandle { }
+public unsafe struct ToDoHandle { }
+public unsafe struct ToolbarButtonHiddenState { }
+public unsafe struct TotalTransactionCount
 {
     internal void AddSpacePadding() { }
     internal uint GetTotalTransactionCountsElement(int a0) { return default; }
@@ -3316,43 +1247,19 @@ public unsafe partial struct TotalTransactionCount
     internal void RemoveSpacePadding() { }
     internal void SetTotalTransactionCountsElement(uint a0, int a1) { }
 }
-public unsafe partial struct TotalTransactionCountHandle
-{
-}
-public unsafe partial struct TranHeadHistoricalHandle
-{
-}
-public unsafe partial struct TranSplitHistoricalHandle
-{
-}
-public unsafe partial struct TranUsageHistoricalHandle
-{
-}
-public unsafe partial struct TransactionAttachment
-{
-}
-public unsafe partial struct TransactionAttachmentHandle
-{
-}
-public unsafe partial struct TransplitHandle
-{
-}
-public unsafe partial struct TranusageHandle
-{
-}
-public unsafe partial struct TrnFiles
-{
-}
-public unsafe partial struct UserToolbarState
-{
-}
-public unsafe partial struct UserToolbarStateHandle
-{
-}
-public unsafe partial struct VATAdjustment
-{
-}
-public unsafe partial struct VATDetails
+public unsafe struct TotalTransactionCountHandle { }
+public unsafe struct TranHeadHistoricalHandle { }
+public unsafe struct TranSplitHistoricalHandle { }
+public unsafe struct TranUsageHistoricalHandle { }
+public unsafe struct TransactionAttachment { }
+public unsafe struct TransactionAttachmentHandle { }
+public unsafe struct TransplitHandle { }
+public unsafe struct TranusageHandle { }
+public unsafe struct TrnFiles { }
+public unsafe struct UserToolbarState { }
+public unsafe struct UserToolbarStateHandle { }
+public unsafe struct VATAdjustment { }
+public unsafe struct VATDetails
 {
     internal sbyte cVatFlag;
     internal ushort dDate;
@@ -3368,7 +1275,7 @@ public unsafe partial struct VATDetails
     internal uint wTaxCode;
     internal uint wVATBox;
 }
-public unsafe partial struct VATLedgerRecord
+public unsafe struct VATLedgerRecord
 {
     internal global::RecordFooter _recordFooter;
     internal sbyte cPaymentType;
@@ -3391,7 +1298,7 @@ public unsafe partial struct VATLedgerRecord
     internal fixed byte szReserved[512];
     internal fixed sbyte szVatReturnArchiveLocation[1024];
 }
-public unsafe partial struct VATReturn
+public unsafe struct VATReturn
 {
     internal double dfAmount;
     internal uint dwCountAll;
@@ -3400,61 +1307,25 @@ public unsafe partial struct VATReturn
     internal uint dwCountUnrecon;
     internal ushort wVATBox;
 }
-public unsafe partial struct VATReturnArchive
-{
-}
-public unsafe partial struct VATReturnReceipt
-{
-}
-public unsafe partial struct VATSummary
-{
-}
-public unsafe partial struct VATVerifySettings
-{
-}
-public unsafe partial struct VatLedgerRecordHandle
-{
-}
-public unsafe partial struct VatReturnArchiveHandle
-{
-}
-public unsafe partial struct VatRevChargeDetail
-{
-}
-public unsafe partial struct VatRevChargeHeader
-{
-}
-public unsafe partial struct VatRevChargeReturn
-{
-}
-public unsafe partial struct VerbResult
-{
-}
-public unsafe partial struct VersionNumberParts
-{
-}
-public unsafe partial struct WindowEnableStateRestorer
-{
-}
-public unsafe partial struct WindowHandle
-{
-}
-public unsafe partial struct WindowModalityRestorer
-{
-}
-public unsafe partial struct accLinkChange
-{
-}
-public unsafe partial struct accLinkJournal
-{
-}
-public unsafe partial struct accLinkUpdate
-{
-}
-public unsafe partial struct accessmap
-{
-}
-public unsafe partial struct accessoptionsmap
+public unsafe struct VATReturnArchive { }
+public unsafe struct VATReturnReceipt { }
+public unsafe struct VATSummary { }
+public unsafe struct VATVerifySettings { }
+public unsafe struct VatLedgerRecordHandle { }
+public unsafe struct VatReturnArchiveHandle { }
+public unsafe struct VatRevChargeDetail { }
+public unsafe struct VatRevChargeHeader { }
+public unsafe struct VatRevChargeReturn { }
+public unsafe struct VerbResult { }
+public unsafe struct VersionNumberParts { }
+public unsafe struct WindowEnableStateRestorer { }
+public unsafe struct WindowHandle { }
+public unsafe struct WindowModalityRestorer { }
+public unsafe struct accLinkChange { }
+public unsafe struct accLinkJournal { }
+public unsafe struct accLinkUpdate { }
+public unsafe struct accessmap { }
+public unsafe struct accessoptionsmap
 {
     internal int bBankIncludeInactive;
     internal int bCISLedgerIncludeInactiveAccounts;
@@ -3565,188 +1436,72 @@ public unsafe partial struct accessoptionsmap
     internal global::GraphSettings supplierDetailedAgedBalancesGraphSettings;
     internal global::GraphSettings supplierGraphSettings;
 }
-public unsafe partial struct accidxmap
-{
-}
-public unsafe partial struct addresssetup
-{
-}
-public unsafe partial struct aih
-{
-}
-public unsafe partial struct apo
-{
-}
-public unsafe partial struct aps
-{
-}
-public unsafe partial struct apy
-{
-}
-public unsafe partial struct aqc
-{
-}
-public unsafe partial struct aqi
-{
-}
-public unsafe partial struct aqj
-{
-}
-public unsafe partial struct aqk
-{
-}
-public unsafe partial struct assetcatmap
-{
-}
-public unsafe partial struct assetindexmap
-{
-}
-public unsafe partial struct assetmap
-{
-}
-public unsafe partial struct bankStatement
-{
-}
-public unsafe partial struct bankStatementLine
-{
-}
-public unsafe partial struct bankStatementLineIdx1
-{
-}
-public unsafe partial struct bankdetmap
-{
-}
-public unsafe partial struct bankmap
-{
-}
-public unsafe partial struct bankpostmap
-{
-}
-public unsafe partial struct batchfillmapsiscpipc
-{
-}
-public unsafe partial struct bbu
-{
-}
-public unsafe partial struct bby
-{
-}
-public unsafe partial struct bcj
-{
-}
-public unsafe partial struct bcm
-{
-}
-public unsafe partial struct bct
-{
-}
-public unsafe partial struct bdb
-{
-}
-public unsafe partial struct bdf
-{
-}
-public unsafe partial struct bdj
-{
-}
-public unsafe partial struct bon
-{
-}
-public unsafe partial struct bor
-{
-}
-public unsafe partial struct bov
-{
-}
-public unsafe partial struct boz
-{
-}
-public unsafe partial struct bpf
-{
-}
-public unsafe partial struct bpj
-{
-}
-public unsafe partial struct bqu
-{
-}
-public unsafe partial struct bra
-{
-}
-public unsafe partial struct bre
-{
-}
-public unsafe partial struct brg
-{
-}
-public unsafe partial struct brt
-{
-}
-public unsafe partial struct bru
-{
-}
-public unsafe partial struct brv
-{
-}
-public unsafe partial struct brw
-{
-}
-public unsafe partial struct brx
-{
-}
-public unsafe partial struct bry
-{
-}
-public unsafe partial struct brz
-{
-}
-public unsafe partial struct bsa
-{
-}
-public unsafe partial struct bsb
-{
-}
-public unsafe partial struct budget
-{
-}
-public unsafe partial struct bzu
-{
-}
-public unsafe partial struct bzv
-{
-}
-public unsafe partial struct cashflowdefaults
-{
-}
-public unsafe partial struct catmap
+public unsafe struct accidxmap { }
+public unsafe struct addresssetup { }
+public unsafe struct aih { }
+public unsafe struct apo { }
+public unsafe struct aps { }
+public unsafe struct apy { }
+public unsafe struct aqc { }
+public unsafe struct aqi { }
+public unsafe struct aqj { }
+public unsafe struct aqk { }
+public unsafe struct assetcatmap { }
+public unsafe struct assetindexmap { }
+public unsafe struct assetmap { }
+public unsafe struct bankStatement { }
+public unsafe struct bankStatementLine { }
+public unsafe struct bankStatementLineIdx1 { }
+public unsafe struct bankdetmap { }
+public unsafe struct bankmap { }
+public unsafe struct bankpostmap { }
+public unsafe struct batchfillmapsiscpipc { }
+public unsafe struct bbu { }
+public unsafe struct bby { }
+public unsafe struct bcj { }
+public unsafe struct bcm { }
+public unsafe struct bct { }
+public unsafe struct bdb { }
+public unsafe struct bdf { }
+public unsafe struct bdj { }
+public unsafe struct bon { }
+public unsafe struct bor { }
+public unsafe struct bov { }
+public unsafe struct boz { }
+public unsafe struct bpf { }
+public unsafe struct bpj { }
+public unsafe struct bqu { }
+public unsafe struct bra { }
+public unsafe struct bre { }
+public unsafe struct brg { }
+public unsafe struct brt { }
+public unsafe struct bru { }
+public unsafe struct brv { }
+public unsafe struct brw { }
+public unsafe struct brx { }
+public unsafe struct bry { }
+public unsafe struct brz { }
+public unsafe struct bsa { }
+public unsafe struct bsb { }
+public unsafe struct budget { }
+public unsafe struct bzu { }
+public unsafe struct bzv { }
+public unsafe struct cashflowdefaults { }
+public unsafe struct catmap
 {
     internal global::RecordFooter _recordFooter;
     internal fixed sbyte szHigh[9];
     internal fixed sbyte szLow[9];
     internal fixed sbyte szName[61];
 }
-public unsafe partial struct cft
-{
-}
-public unsafe partial struct cfw
-{
-}
-public unsafe partial struct cfz
-{
-}
-public unsafe partial struct cgc
-{
-}
-public unsafe partial struct cgf
-{
-}
-public unsafe partial struct cgi
-{
-}
-public unsafe partial struct chartmap
-{
-}
-public unsafe partial struct checkDataSummary
+public unsafe struct cft { }
+public unsafe struct cfw { }
+public unsafe struct cfz { }
+public unsafe struct cgc { }
+public unsafe struct cgf { }
+public unsafe struct cgi { }
+public unsafe struct chartmap { }
+public unsafe struct checkDataSummary
 {
     internal sbyte cFixBackup;
     internal uint commentCount;
@@ -3758,8 +1513,8 @@ public unsafe partial struct checkDataSummary
     internal uint nUsages;
     internal uint warningCount;
 }
-public enum classAccessMode {  }
-public unsafe partial struct clearAuditTrailEvent
+public enum classAccessMode { }
+public unsafe struct clearAuditTrailEvent
 {
     internal int _recordFooter;
     internal sbyte cLocationType;
@@ -3768,44 +1523,28 @@ public unsafe partial struct clearAuditTrailEvent
     internal fixed sbyte szLocation[260];
     internal fixed sbyte szUser[33];
 }
-public unsafe partial struct clearedTransRange
+public unsafe struct clearedTransRange
 {
     internal int _recordFooter;
     internal int iClearAuditTrailEventID;
     internal int iEndTranID;
     internal int iStartTranID;
 }
-public unsafe partial struct columnSetting
-{
-}
-public unsafe partial struct companysetup
-{
-}
-public unsafe partial struct contactHistory
-{
-}
-public unsafe partial struct contactHistoryIndex
+public unsafe struct columnSetting { }
+public unsafe struct companysetup { }
+public unsafe struct contactHistory { }
+public unsafe struct contactHistoryIndex
 {
     internal sbyte cSalPur;
     internal uint nRecNo;
     internal fixed sbyte szRefn[9];
 }
-public unsafe partial struct contactaccountindexmap
-{
-}
-public unsafe partial struct contactdateindexmap
-{
-}
-public unsafe partial struct contacthistmap
-{
-}
-public unsafe partial struct contmap
-{
-}
-public unsafe partial struct criteria
-{
-}
-public unsafe partial struct currencymap
+public unsafe struct contactaccountindexmap { }
+public unsafe struct contactdateindexmap { }
+public unsafe struct contacthistmap { }
+public unsafe struct contmap { }
+public unsafe struct criteria { }
+public unsafe struct currencymap
 {
     internal global::RecordFooter _recordFooter;
     internal short bEMUMember;
@@ -3818,601 +1557,131 @@ public unsafe partial struct currencymap
     internal fixed sbyte szName[31];
     internal fixed sbyte szSymbol[4];
 }
-public unsafe partial struct datafilemap
-{
-}
-public unsafe partial struct datemap
+public unsafe struct datafilemap { }
+public unsafe struct datemap
 {
     internal short iDay;
     internal short iMonth;
     internal short iYear;
 }
-public unsafe partial struct deliveryaddress
-{
-}
-public unsafe partial struct depmap
-{
-}
-public unsafe partial struct deprecmap
-{
-}
-public unsafe partial struct detailsmap
-{
-}
-public unsafe partial struct directdebitmandatesettings
-{
-}
-public unsafe partial struct directdebitssetup
-{
-}
-public unsafe partial struct doclinkcontacthistorymap
-{
-}
-public unsafe partial struct doclinkinvordermap
-{
-}
-public unsafe partial struct documentlinkmap
-{
-}
-namespace eAddressType {
-    public enum eAddressType {  }
-}
-namespace eAttachmentFormat {
-    public enum eAttachmentFormat {  }
-}
-namespace eBusinessType {
-    public enum eBusinessType {  }
-}
-namespace eCISCompanyType {
-    public enum eCISCompanyType {  }
-}
-namespace eCISPaymentFrequency {
-    public enum eCISPaymentFrequency {  }
-}
-namespace eCISPre2007CardType {
-    public enum eCISPre2007CardType {  }
-}
-namespace eCISPre2007Type {
-    public enum eCISPre2007Type {  }
-}
-namespace eCISReturnDeclaration {
-    public enum eCISReturnDeclaration {  }
-}
-public enum eCISTaxGroup {  }
-namespace eCISTaxTreatment {
-    public enum eCISTaxTreatment {  }
-}
-namespace eCISVerificationAction {
-    public enum eCISVerificationAction {  }
-}
-namespace eCISVerificationStatus {
-    public enum eCISVerificationStatus {  }
-}
-namespace eCalendarAccountType {
-    public enum eCalendarAccountType {  }
-}
-namespace eCalendarEventBusyStatus {
-    public enum eCalendarEventBusyStatus {  }
-}
-namespace eCalendarEventImportance {
-    public enum eCalendarEventImportance {  }
-}
-namespace eCalendarEventOccurrenceType {
-    public enum eCalendarEventOccurrenceType {  }
-}
-namespace eCalendarRecurrenceDayOccurrence {
-    public enum eCalendarRecurrenceDayOccurrence {  }
-}
-namespace eCalendarRecurrenceEndType {
-    public enum eCalendarRecurrenceEndType {  }
-}
-namespace eCalendarRecurrencePeriod {
-    public enum eCalendarRecurrencePeriod {  }
-}
-namespace eChartPrimaryCategories {
-    public enum eChartPrimaryCategories {  }
-}
-namespace eContactHistoryContactOutcome {
-    public enum eContactHistoryContactOutcome {  }
-}
-namespace eContactHistoryContactType {
-    public enum eContactHistoryContactType {  }
-}
-namespace eContactHistoryMajorContactType {
-    public enum eContactHistoryMajorContactType {  }
-}
-namespace eDepreciationType {
-    public enum eDepreciationType {  }
-}
-namespace eDirectWriteLevel {
-    public enum eDirectWriteLevel {  }
-}
-namespace eESubmissionFamily {
-    public enum eESubmissionFamily {  }
-}
-namespace eESubmissionSenderType {
-    public enum eESubmissionSenderType {  }
-}
-namespace eEmailClient {
-    public enum eEmailClient {  }
-}
-namespace eEmailSendingOptions {
-    public enum eEmailSendingOptions {  }
-}
-namespace eEuroSupplyType {
-    public enum eEuroSupplyType {  }
-}
-namespace eLetterType {
-    public enum eLetterType {  }
-}
-namespace eNominalAccount {
-    public enum eNominalAccount {  }
-}
-namespace eProductArtefactCreationType {
-    public enum eProductArtefactCreationType {  }
-}
-namespace eProductTransactionArtefactType {
-    public enum eProductTransactionArtefactType {  }
-}
-public enum eProgTypes {  }
-namespace eProtxPaymentType {
-    public enum eProtxPaymentType {  }
-}
-namespace eProtxTransactionType {
-    public enum eProtxTransactionType {  }
-}
-namespace eRecurringEntryType {
-    public enum eRecurringEntryType {  }
-}
-namespace eRecurringFrequencyType {
-    public enum eRecurringFrequencyType {  }
-}
-namespace eReportDesignerExpressionType {
-    public enum eReportDesignerExpressionType {  }
-}
-namespace eStockTransaction {
-    public enum eStockTransaction {  }
-}
-namespace eTraderType {
-    public enum eTraderType {  }
-}
-namespace eTransaction {
-    public enum eTransaction {  }
-}
-namespace eVATRate {
-    public enum eVATRate {  }
-}
-namespace eVATReturnReceiptTypes {
-    public enum eVATReturnReceiptTypes {  }
-}
-namespace eVATScheme {
-    public enum eVATScheme {  }
-}
-namespace eVatPaymentType {
-    public enum eVatPaymentType {  }
-}
-namespace eVatReturnStatus {
-    public enum eVatReturnStatus {  }
-}
-namespace eVatReturnType {
-    public enum eVatReturnType {  }
-}
-namespace eVatTransferedStatus {
-    public enum eVatTransferedStatus {  }
-}
-public unsafe partial struct financialSettings
-{
-}
-public unsafe partial struct formatmap
-{
-}
-public unsafe partial struct globalmap
-{
-}
-public unsafe partial struct goodsDespatched
-{
-}
-public unsafe partial struct goodsDespatchedIndex
-{
-}
-public unsafe partial struct importvarmap
-{
-}
-public unsafe partial struct intraStatRecord
-{
-}
-public unsafe partial struct invcriteria
-{
-}
-public unsafe partial struct invindexmap
-{
-}
-public unsafe partial struct invitemmap
-{
-}
-public unsafe partial struct invoicedefaults
-{
-}
-public unsafe partial struct invoicedetmap
-{
-}
-public unsafe partial struct invoicemap
-{
-}
-public unsafe partial struct invoicepostmap
-{
-}
-public unsafe partial struct last_year
-{
-}
-public unsafe partial struct locationmap
-{
-}
-public unsafe partial struct memidxmap
-{
-}
-public unsafe partial struct nlcriteria
-{
-}
-public unsafe partial struct nomdetmap
-{
-}
-public unsafe partial struct nominalsetup
-{
-}
-public unsafe partial struct nommap
-{
-}
-public unsafe partial struct nompostmap
-{
-}
-public unsafe partial struct nomreportmap
-{
-}
-namespace nsAccessLevel {
-    public enum AccessLevel {  }
-}
-namespace nsAccessRightModule {
-    public enum AccessRightModule {  }
-}
-namespace nsVATReturnSubmissionMethod {
-    public enum VATReturnSubmissionMethod {  }
-}
-namespace nseAuthServiceCredentialsOrigin {
-    public enum eAuthServiceCredentialsOrigin {  }
-}
-namespace nseBankFeedProvider {
-    public enum eBankFeedProvider {  }
-}
-namespace nseBankFeedsState {
-    public enum eBankFeedsState {  }
-}
-namespace nseBankFeedsTransactionType {
-    public enum eBankFeedsTransactionType {  }
-}
-namespace nseCustomAlertType {
-    public enum eCustomAlertType {  }
-}
-namespace nseDirectDebitResourceOrigin {
-    public enum eDirectDebitResourceOrigin {  }
-}
-namespace nseErrorMessageTypes {
-    public enum eErrorMessageTypes {  }
-}
-namespace nseFailureType {
-    public enum eFailureType {  }
-}
-namespace nseGraphType {
-    public enum eGraphType {  }
-}
-namespace nseInvoicePaymentFailureState {
-    public enum eInvoicePaymentFailureState {  }
-}
-namespace nseMandatePaymentStatus {
-    public enum eMandatePaymentStatus {  }
-}
-namespace nseMandateStatus {
-    public enum eMandateStatus {  }
-}
-namespace nsePIMandateProvider {
-    public enum ePIMandateProvider {  }
-}
-namespace nsePaymentDueFromOptions {
-    public enum ePaymentDueFromOptions {  }
-}
-namespace nsePostedStatus {
-    public enum ePostedStatus {  }
-}
-namespace nseProductsGraphValuesTypes {
-    public enum eProductsGraphValuesTypes {  }
-}
-namespace nseReverseChargeType {
-    public enum eReverseChargeType {  }
-}
-namespace nseSipsPaymentStatus {
-    public enum eSipsPaymentStatus {  }
-}
-namespace nseSipsTraderStatus {
-    public enum eSipsTraderStatus {  }
-}
-namespace nseTokenServiceBasedFeatureState {
-    public enum eTokenServiceBasedFeatureState {  }
-}
-namespace nseTransactionMatchState {
-    public enum eTransactionMatchState {  }
-}
-namespace nseUpdateLedgersWithRefFrom {
-    public enum eUpdateLedgersWithRefFrom {  }
-}
-namespace nseUserType {
-    public enum eUserType {  }
-}
-namespace nseVerbResultType {
-    public enum eVerbResultType {  }
-}
-namespace nseWarningActionType {
-    public enum eWarningActionType {  }
-}
-public unsafe partial struct op
-{
-}
-public unsafe partial struct overdrivesetup
-{
-}
-public unsafe partial struct ox
-{
-}
-public unsafe partial struct pb
-{
-}
-public unsafe partial struct period
-{
-}
-public unsafe partial struct plcriteria
-{
-}
-public unsafe partial struct pn
-{
-}
-public unsafe partial struct popcriteria
-{
-}
-public unsafe partial struct ppsrmap
-{
-}
-public unsafe partial struct pr
-{
-}
-public unsafe partial struct prepaymap
-{
-}
-public unsafe partial struct productGraphSettings
-{
-}
-public unsafe partial struct projectBudget
-{
-}
-public unsafe partial struct projectCostCode
-{
-}
-public unsafe partial struct projectCostCodeIndex
-{
-}
-public unsafe partial struct projectCostType
-{
-}
-public unsafe partial struct projectOnlyTransaction
-{
-}
-public unsafe partial struct projectRecord
-{
-}
-public unsafe partial struct projectRecordIndex
-{
-}
-public unsafe partial struct projectResource
-{
-}
-public unsafe partial struct projectResourceIndex
-{
-}
-public unsafe partial struct projectResourceType
-{
-}
-public unsafe partial struct projectRevenueCode
-{
-}
-public unsafe partial struct projectRevenueCodeIndex
-{
-}
-public unsafe partial struct projectStatus
-{
-}
-public unsafe partial struct projectStatusIndex
-{
-}
-public unsafe partial struct projectTransaction
-{
-}
-public unsafe partial struct projectcostsfillmap
-{
-}
-public unsafe partial struct projectcriteria
-{
-}
-public unsafe partial struct projectreport
-{
-}
-public unsafe partial struct purchasesetup
-{
-}
-public unsafe partial struct purreportmap
-{
-}
-public unsafe partial struct queuemap
-{
-}
-public unsafe partial struct recurrmap
-{
-}
-public unsafe partial struct reportsmap
-{
-}
-public unsafe partial struct reportssetup
-{
-}
-public unsafe partial struct salessetup
-{
-}
-public unsafe partial struct salpurdetmap
-{
-}
-public unsafe partial struct salpurmap
-{
-}
-public unsafe partial struct salpurpostmap
-{
-}
-public unsafe partial struct salreportmap
-{
-}
-public unsafe partial struct settlementfailuresmap
-{
-}
-public unsafe partial struct setupmap
-{
-}
-public unsafe partial struct si
-{
-}
-public unsafe partial struct skcriteria
-{
-}
-public unsafe partial struct slcriteria
-{
-}
-public unsafe partial struct sm
-{
-}
-public unsafe partial struct sopcriteria
-{
-}
-public unsafe partial struct spnunionmap
-{
-}
-public unsafe partial struct startupwizard
-{
-}
-namespace std {
-    public unsafe partial struct NativeString
-    {
-    }
-}
-namespace std {
-    public unsafe partial struct NativeUIntVector
-    {
-    }
-}
-public unsafe partial struct stkcatmap
-{
-}
-public unsafe partial struct stkindmap
-{
-}
-public unsafe partial struct stkreportmap
-{
-}
-public unsafe partial struct stockAllocation
-{
-}
-public unsafe partial struct stockdetails
-{
-}
-public unsafe partial struct stockdetmap
-{
-}
-public unsafe partial struct stocklabels
-{
-}
-public unsafe partial struct stockmap
-{
-}
-public unsafe partial struct stockpostmap
-{
-}
-public unsafe partial struct stocksetup
-{
-}
-public unsafe partial struct stocktranmap
-{
-}
-public unsafe partial struct stocktransfillmap
-{
-}
-public unsafe partial struct tabMEISProfitLossData
-{
-}
-public unsafe partial struct tagACCSTATUS
-{
-}
-public unsafe partial struct tagAGEDBALANCEPERIOD
-{
-}
-public unsafe partial struct tagAGEDMAP
-{
-}
-public unsafe partial struct tagBANKWWWMAP
-{
-}
-public unsafe partial struct tagBILLMAP
-{
-}
-public unsafe partial struct tagBatchBPBRFillMap
-{
-}
-public unsafe partial struct tagCALCINVMAP
-{
-}
-public unsafe partial struct tagCALCVATMAP
-{
-}
-public unsafe partial struct tagCEACCSTATUSMAP
-{
-}
-public unsafe partial struct tagCEASSETCATMAP
-{
-}
-public unsafe partial struct tagCECONFIGFILLMAP
-{
-}
-public unsafe partial struct tagCECOSTCODESMAP
-{
-}
-public unsafe partial struct tagCECOSTTYPESCOMBOMAP
-{
-}
-public unsafe partial struct tagCECOSTTYPESMAP
-{
-}
-public unsafe partial struct tagCECREDITRATEFILLMAP
-{
-}
-public unsafe partial struct tagCEDEPMAP
-{
-}
-public unsafe partial struct tagCEDISPMAP
-{
-}
-public unsafe partial struct tagCEPROJECTSTATUSMAP
-{
-}
-public unsafe partial struct tagCESTKCATFILLMAP
-{
-}
-public unsafe partial struct tagCETAXCODE
-{
-}
-public unsafe partial struct tagCFLOWTRANDETAILS
+public unsafe struct deliveryaddress { }
+public unsafe struct depmap { }
+public unsafe struct deprecmap { }
+public unsafe struct detailsmap { }
+public unsafe struct directdebitmandatesettings { }
+public unsafe struct directdebitssetup { }
+public unsafe struct doclinkcontacthistorymap { }
+public unsafe struct doclinkinvordermap { }
+public unsafe struct documentlinkmap { }
+public enum eCISTaxGroup { }
+public enum eProgTypes { }
+public unsafe struct financialSettings { }
+public unsafe struct formatmap { }
+public unsafe struct globalmap { }
+public unsafe struct goodsDespatched { }
+public unsafe struct goodsDespatchedIndex { }
+public unsafe struct importvarmap { }
+public unsafe struct intraStatRecord { }
+public unsafe struct invcriteria { }
+public unsafe struct invindexmap { }
+public unsafe struct invitemmap { }
+public unsafe struct invoicedefaults { }
+public unsafe struct invoicedetmap { }
+public unsafe struct invoicemap { }
+public unsafe struct invoicepostmap { }
+public unsafe struct last_year { }
+public unsafe struct locationmap { }
+public unsafe struct memidxmap { }
+public unsafe struct nlcriteria { }
+public unsafe struct nomdetmap { }
+public unsafe struct nominalsetup { }
+public unsafe struct nommap { }
+public unsafe struct nompostmap { }
+public unsafe struct nomreportmap { }
+public unsafe struct op { }
+public unsafe struct overdrivesetup { }
+public unsafe struct ox { }
+public unsafe struct pb { }
+public unsafe struct period { }
+public unsafe struct plcriteria { }
+public unsafe struct pn { }
+public unsafe struct popcriteria { }
+public unsafe struct ppsrmap { }
+public unsafe struct pr { }
+public unsafe struct prepaymap { }
+public unsafe struct productGraphSettings { }
+public unsafe struct projectBudget { }
+public unsafe struct projectCostCode { }
+public unsafe struct projectCostCodeIndex { }
+public unsafe struct projectCostType { }
+public unsafe struct projectOnlyTransaction { }
+public unsafe struct projectRecord { }
+public unsafe struct projectRecordIndex { }
+public unsafe struct projectResource { }
+public unsafe struct projectResourceIndex { }
+public unsafe struct projectResourceType { }
+public unsafe struct projectRevenueCode { }
+public unsafe struct projectRevenueCodeIndex { }
+public unsafe struct projectStatus { }
+public unsafe struct projectStatusIndex { }
+public unsafe struct projectTransaction { }
+public unsafe struct projectcostsfillmap { }
+public unsafe struct projectcriteria { }
+public unsafe struct projectreport { }
+public unsafe struct purchasesetup { }
+public unsafe struct purreportmap { }
+public unsafe struct queuemap { }
+public unsafe struct recurrmap { }
+public unsafe struct reportsmap { }
+public unsafe struct reportssetup { }
+public unsafe struct salessetup { }
+public unsafe struct salpurdetmap { }
+public unsafe struct salpurmap { }
+public unsafe struct salpurpostmap { }
+public unsafe struct salreportmap { }
+public unsafe struct settlementfailuresmap { }
+public unsafe struct setupmap { }
+public unsafe struct si { }
+public unsafe struct skcriteria { }
+public unsafe struct slcriteria { }
+public unsafe struct sm { }
+public unsafe struct sopcriteria { }
+public unsafe struct spnunionmap { }
+public unsafe struct startupwizard { }
+public unsafe struct stkcatmap { }
+public unsafe struct stkindmap { }
+public unsafe struct stkreportmap { }
+public unsafe struct stockAllocation { }
+public unsafe struct stockdetails { }
+public unsafe struct stockdetmap { }
+public unsafe struct stocklabels { }
+public unsafe struct stockmap { }
+public unsafe struct stockpostmap { }
+public unsafe struct stocksetup { }
+public unsafe struct stocktranmap { }
+public unsafe struct stocktransfillmap { }
+public unsafe struct tabMEISProfitLossData { }
+public unsafe struct tagACCSTATUS { }
+public unsafe struct tagAGEDBALANCEPERIOD { }
+public unsafe struct tagAGEDMAP { }
+public unsafe struct tagBANKWWWMAP { }
+public unsafe struct tagBILLMAP { }
+public unsafe struct tagBatchBPBRFillMap { }
+public unsafe struct tagCALCINVMAP { }
+public unsafe struct tagCALCVATMAP { }
+public unsafe struct tagCEACCSTATUSMAP { }
+public unsafe struct tagCEASSETCATMAP { }
+public unsafe struct tagCECONFIGFILLMAP { }
+public unsafe struct tagCECOSTCODESMAP { }
+public unsafe struct tagCECOSTTYPESCOMBOMAP { }
+public unsafe struct tagCECOSTTYPESMAP { }
+public unsafe struct tagCECREDITRATEFILLMAP { }
+public unsafe struct tagCEDEPMAP { }
+public unsafe struct tagCEDISPMAP { }
+public unsafe struct tagCEPROJECTSTATUSMAP { }
+public unsafe struct tagCESTKCATFILLMAP { }
+public unsafe struct tagCETAXCODE { }
+public unsafe struct tagCFLOWTRANDETAILS
 {
     internal global::RecordFooter _recordFooter;
     internal short bInFilter;
@@ -4432,25 +1701,13 @@ public unsafe partial struct tagCFLOWTRANDETAILS
     internal fixed sbyte szTranNo[12];
     internal fixed sbyte szType[3];
 }
-public unsafe partial struct tagCOLDETAIL
-{
-}
-public unsafe partial struct tagCOLRAW
-{
-}
-public unsafe partial struct tagCOURIERWWWMAP
-{
-}
-public unsafe partial struct tagCREDITRATEMAP
-{
-}
-public unsafe partial struct tagCREDITWWWMAP
-{
-}
-public unsafe partial struct tagCRITHEADER
-{
-}
-public unsafe partial struct tagCRITRECORD
+public unsafe struct tagCOLDETAIL { }
+public unsafe struct tagCOLRAW { }
+public unsafe struct tagCOURIERWWWMAP { }
+public unsafe struct tagCREDITRATEMAP { }
+public unsafe struct tagCREDITWWWMAP { }
+public unsafe struct tagCRITHEADER { }
+public unsafe struct tagCRITRECORD
 {
     internal double dfFrom;
     internal double dfTo;
@@ -4461,7 +1718,7 @@ public unsafe partial struct tagCRITRECORD
     internal fixed sbyte szFrom[61];
     internal fixed sbyte szTo[61];
 }
-public unsafe partial struct tagCountryCodesMap
+public unsafe struct tagCountryCodesMap
 {
     internal short bEUMember;
     internal int iPosition;
@@ -4469,12 +1726,12 @@ public unsafe partial struct tagCountryCodesMap
     internal fixed sbyte szFormat[101];
     internal fixed sbyte szName[31];
 }
-public unsafe partial struct tagCountryIndexMap
+public unsafe struct tagCountryIndexMap
 {
     internal uint nRecNo;
     internal fixed sbyte szCode[3];
 }
-public unsafe partial struct tagCountryMap
+public unsafe struct tagCountryMap
 {
     internal global::RecordFooter _recordFooter;
     internal short bEUMember;
@@ -4483,159 +1740,526 @@ public unsafe partial struct tagCountryMap
     internal fixed sbyte szName[31];
     internal fixed sbyte szVatFormat[101];
 }
-public unsafe partial struct tagDeliveryAddressIndexMap
+public unsafe struct tagDeliveryAddressIndexMap { }
+public unsafe struct tagDeliveryAddressMap { }
+public unsafe struct tagFILE { }
+public unsafe struct tagGLOBALBACKUP { }
+public unsafe struct tagGOODSNOTESINDEXMAP { }
+public unsafe struct tagGOODSNOTESMAP { }
+public unsafe struct tagGRAPHTYPE { }
+public unsafe struct tagGRNVIEWMAP { }
+public unsafe struct tagHEADER { }
+public unsafe struct tagINVRATEMAP { }
+public unsafe struct tagINVRECURMAP { }
+public unsafe struct tagInitFileData { }
+public unsafe struct tagLOCKMAP { }
+public unsafe struct tagMISCWWWMAP { }
+public unsafe struct tagNOMSKELITEMMAP { }
+public unsafe struct tagOrderDefaults { }
+public unsafe struct tagPRICEINDEXMAP { }
+public unsafe struct tagPRICELISTSINDEXMAP { }
+public unsafe struct tagPRICELISTSMAP { }
+public unsafe struct tagPRICEMAP { }
+public unsafe struct tagREMITTANCELINE { }
+public unsafe struct tagREMITTANCELINE51 { }
+public unsafe struct tagRounder { }
+public unsafe struct tagSGUSERFILEMAP { }
+public unsafe struct tagSKELHEADMAP { }
+public unsafe struct tagSTKGRAPHTYPE { }
+public unsafe struct tagSTKUNIONMAP { }
+public unsafe struct tagSTOCKADJINFILLMAP { }
+public unsafe struct tagSTOCKADJOUTFILLMAP { }
+public unsafe struct tagSTOCKRETURNFILLMAP { }
+public unsafe struct tagSTOCKSELECTINDEXMAP { }
+public unsafe struct tagSTOCKSELECTMAP { }
+public unsafe struct tagSTOCKSTACKMAP { }
+public unsafe struct tagSTOCKTAKEFILLMAP { }
+public unsafe struct tagSTOCKTRANFILLMAP { }
+public unsafe struct tagStgColumn { }
+public unsafe struct tagStgTable { }
+public unsafe struct tagTODOMAP { }
+public unsafe struct tagTransTypeListMap { }
+public unsafe struct tagUSERFILEMAP { }
+public unsafe struct tagUSERMAP { }
+public unsafe struct tax { }
+public unsafe struct textdetails { }
+public unsafe struct todoindexmap { }
+public unsafe struct tranheadmap { }
+public unsafe struct transplitmap { }
+public unsafe struct tranusagemap { }
+public unsafe struct uh { }
+public unsafe struct uk { }
+public unsafe struct uniqueIDIndex { }
+public unsafe struct updatestruct { }
+public unsafe struct vatdefaults { }
+
+namespace CloudClientLib
 {
+    public unsafe struct SolviVanDetails { }
 }
-public unsafe partial struct tagDeliveryAddressMap
+
+namespace DalbeZa
 {
+    public unsafe struct NativePageSet { }
 }
-public unsafe partial struct tagFILE
+
+namespace DatabaseLib
 {
+    public unsafe struct CloudConnectionInfo { }
 }
-public unsafe partial struct tagGLOBALBACKUP
+
+namespace DynamoClientLib
 {
+    public unsafe struct Client { }
+    public unsafe struct Dataset
+    {
+        public unsafe struct Child { }
+    }
+    public unsafe struct EnabledApp { }
 }
-public unsafe partial struct tagGOODSNOTESINDEXMAP
+
+namespace MetaData
 {
+    public unsafe struct CDEnumeration { }
+    public unsafe struct CDEnumerationStruct { }
+    public unsafe struct CDEnumerationValue { }
+    public unsafe struct CDEnumerationValueStruct { }
+    public unsafe struct CDFieldExpression { }
+    public unsafe struct CDFieldMetaData { }
+    public unsafe struct CDFieldStruct { }
+    public unsafe struct CDFlatFile { }
+    public unsafe struct CDFlatFileStruct { }
+    public unsafe struct CDIndex { }
+    public unsafe struct CDIndexField { }
+    public unsafe struct CDIndexFieldStruct
+    {
+        internal global::MetaData.CDFieldStruct* pField;
+        internal uint uiNumber;
+        internal uint uiOffset;
+    }
+    public unsafe struct CDIndexStruct { }
+    public unsafe struct CDMetaData { }
+    public unsafe struct CDMetaDataStruct { }
+    public unsafe struct CDPersistentObjectMetaData { }
+    public unsafe struct CDTableStruct
+    {
+        internal bool bIsImportable;
+        internal uint nBlankRecordsAtStart;
+        internal uint nFieldsCount;
+        internal uint nIndexesCount;
+        internal uint nNumber;
+        internal global::MetaData.CDFieldStruct* pAutoNumberField;
+        internal global::MetaData.CDFlatFileStruct* pDataFlatFile;
+        internal global::MetaData.CDFieldStruct* pFields;
+        internal global::MetaData.CDIndexStruct* pIndexes;
+        internal global::MetaData.CDMetaDataStruct* pMetaData;
+        internal global::MetaData.CDFlatFileStruct* pStringFlatFile;
+    }
 }
-public unsafe partial struct tagGOODSNOTESMAP
+
+namespace ModuleAccess
 {
+    public enum Desired { }
 }
-public unsafe partial struct tagGRAPHTYPE
+
+namespace OptionAccess
 {
+    public enum Desired { }
 }
-public unsafe partial struct tagGRNVIEWMAP
+
+namespace Sage.DALRONO.Line50
 {
+    public unsafe struct CSGString { }
 }
-public unsafe partial struct tagHEADER
+
+namespace Sage.DALRONO.NetworkSetup
 {
+    public unsafe struct CBNetworkSetup { }
+    public unsafe struct CStrToWide { }
 }
-public unsafe partial struct tagINVRATEMAP
+
+namespace eAddressType
 {
+    public enum eAddressType { }
 }
-public unsafe partial struct tagINVRECURMAP
+
+namespace eAttachmentFormat
 {
+    public enum eAttachmentFormat { }
 }
-public unsafe partial struct tagInitFileData
+
+namespace eBusinessType
 {
+    public enum eBusinessType { }
 }
-public unsafe partial struct tagLOCKMAP
+
+namespace eCISCompanyType
 {
+    public enum eCISCompanyType { }
 }
-public unsafe partial struct tagMISCWWWMAP
+
+namespace eCISPaymentFrequency
 {
+    public enum eCISPaymentFrequency { }
 }
-public unsafe partial struct tagNOMSKELITEMMAP
+
+namespace eCISPre2007CardType
 {
+    public enum eCISPre2007CardType { }
 }
-public unsafe partial struct tagOrderDefaults
+
+namespace eCISPre2007Type
 {
+    public enum eCISPre2007Type { }
 }
-public unsafe partial struct tagPRICEINDEXMAP
+
+namespace eCISReturnDeclaration
 {
+    public enum eCISReturnDeclaration { }
 }
-public unsafe partial struct tagPRICELISTSINDEXMAP
+
+namespace eCISTaxTreatment
 {
+    public enum eCISTaxTreatment { }
 }
-public unsafe partial struct tagPRICELISTSMAP
+
+namespace eCISVerificationAction
 {
+    public enum eCISVerificationAction { }
 }
-public unsafe partial struct tagPRICEMAP
+
+namespace eCISVerificationStatus
 {
+    public enum eCISVerificationStatus { }
 }
-public unsafe partial struct tagREMITTANCELINE
+
+namespace eCalendarAccountType
 {
+    public enum eCalendarAccountType { }
 }
-public unsafe partial struct tagREMITTANCELINE51
+
+namespace eCalendarEventBusyStatus
 {
+    public enum eCalendarEventBusyStatus { }
 }
-public unsafe partial struct tagRounder
+
+namespace eCalendarEventImportance
 {
+    public enum eCalendarEventImportance { }
 }
-public unsafe partial struct tagSGUSERFILEMAP
+
+namespace eCalendarEventOccurrenceType
 {
+    public enum eCalendarEventOccurrenceType { }
 }
-public unsafe partial struct tagSKELHEADMAP
+
+namespace eCalendarRecurrenceDayOccurrence
 {
+    public enum eCalendarRecurrenceDayOccurrence { }
 }
-public unsafe partial struct tagSTKGRAPHTYPE
+
+namespace eCalendarRecurrenceEndType
 {
+    public enum eCalendarRecurrenceEndType { }
 }
-public unsafe partial struct tagSTKUNIONMAP
+
+namespace eCalendarRecurrencePeriod
 {
+    public enum eCalendarRecurrencePeriod { }
 }
-public unsafe partial struct tagSTOCKADJINFILLMAP
+
+namespace eChartPrimaryCategories
 {
+    public enum eChartPrimaryCategories { }
 }
-public unsafe partial struct tagSTOCKADJOUTFILLMAP
+
+namespace eContactHistoryContactOutcome
 {
+    public enum eContactHistoryContactOutcome { }
 }
-public unsafe partial struct tagSTOCKRETURNFILLMAP
+
+namespace eContactHistoryContactType
 {
+    public enum eContactHistoryContactType { }
 }
-public unsafe partial struct tagSTOCKSELECTINDEXMAP
+
+namespace eContactHistoryMajorContactType
 {
+    public enum eContactHistoryMajorContactType { }
 }
-public unsafe partial struct tagSTOCKSELECTMAP
+
+namespace eDepreciationType
 {
+    public enum eDepreciationType { }
 }
-public unsafe partial struct tagSTOCKSTACKMAP
+
+namespace eDirectWriteLevel
 {
+    public enum eDirectWriteLevel { }
 }
-public unsafe partial struct tagSTOCKTAKEFILLMAP
+
+namespace eESubmissionFamily
 {
+    public enum eESubmissionFamily { }
 }
-public unsafe partial struct tagSTOCKTRANFILLMAP
+
+namespace eESubmissionSenderType
 {
+    public enum eESubmissionSenderType { }
 }
-public unsafe partial struct tagStgColumn
+
+namespace eEmailClient
 {
+    public enum eEmailClient { }
 }
-public unsafe partial struct tagStgTable
+
+namespace eEmailSendingOptions
 {
+    public enum eEmailSendingOptions { }
 }
-public unsafe partial struct tagTODOMAP
+
+namespace eEuroSupplyType
 {
+    public enum eEuroSupplyType { }
 }
-public unsafe partial struct tagTransTypeListMap
+
+namespace eLetterType
 {
+    public enum eLetterType { }
 }
-public unsafe partial struct tagUSERFILEMAP
+
+namespace eNominalAccount
 {
+    public enum eNominalAccount { }
 }
-public unsafe partial struct tagUSERMAP
+
+namespace eProductArtefactCreationType
 {
+    public enum eProductArtefactCreationType { }
 }
-public unsafe partial struct tax
+
+namespace eProductTransactionArtefactType
 {
+    public enum eProductTransactionArtefactType { }
 }
-public unsafe partial struct textdetails
+
+namespace eProtxPaymentType
 {
+    public enum eProtxPaymentType { }
 }
-public unsafe partial struct todoindexmap
+
+namespace eProtxTransactionType
 {
+    public enum eProtxTransactionType { }
 }
-public unsafe partial struct tranheadmap
+
+namespace eRecurringEntryType
 {
+    public enum eRecurringEntryType { }
 }
-public unsafe partial struct transplitmap
+
+namespace eRecurringFrequencyType
 {
+    public enum eRecurringFrequencyType { }
 }
-public unsafe partial struct tranusagemap
+
+namespace eReportDesignerExpressionType
 {
+    public enum eReportDesignerExpressionType { }
 }
-public unsafe partial struct uh
+
+namespace eStockTransaction
 {
+    public enum eStockTransaction { }
 }
-public unsafe partial struct uk
+
+namespace eTraderType
 {
+    public enum eTraderType { }
 }
-public unsafe partial struct uniqueIDIndex
+
+namespace eTransaction
 {
+    public enum eTransaction { }
 }
-public unsafe partial struct updatestruct
+
+namespace eVATRate
 {
+    public enum eVATRate { }
 }
-public unsafe partial struct vatdefaults
+
+namespace eVATReturnReceiptTypes
 {
+    public enum eVATReturnReceiptTypes { }
+}
+
+namespace eVATScheme
+{
+    public enum eVATScheme { }
+}
+
+namespace eVatPaymentType
+{
+    public enum eVatPaymentType { }
+}
+
+namespace eVatReturnStatus
+{
+    public enum eVatReturnStatus { }
+}
+
+namespace eVatReturnType
+{
+    public enum eVatReturnType { }
+}
+
+namespace eVatTransferedStatus
+{
+    public enum eVatTransferedStatus { }
+}
+
+namespace nsAccessLevel
+{
+    public enum AccessLevel { }
+}
+
+namespace nsAccessRightModule
+{
+    public enum AccessRightModule { }
+}
+
+namespace nsVATReturnSubmissionMethod
+{
+    public enum VATReturnSubmissionMethod { }
+}
+
+namespace nseAuthServiceCredentialsOrigin
+{
+    public enum eAuthServiceCredentialsOrigin { }
+}
+
+namespace nseBankFeedProvider
+{
+    public enum eBankFeedProvider { }
+}
+
+namespace nseBankFeedsState
+{
+    public enum eBankFeedsState { }
+}
+
+namespace nseBankFeedsTransactionType
+{
+    public enum eBankFeedsTransactionType { }
+}
+
+namespace nseCustomAlertType
+{
+    public enum eCustomAlertType { }
+}
+
+namespace nseDirectDebitResourceOrigin
+{
+    public enum eDirectDebitResourceOrigin { }
+}
+
+namespace nseErrorMessageTypes
+{
+    public enum eErrorMessageTypes { }
+}
+
+namespace nseFailureType
+{
+    public enum eFailureType { }
+}
+
+namespace nseGraphType
+{
+    public enum eGraphType { }
+}
+
+namespace nseInvoicePaymentFailureState
+{
+    public enum eInvoicePaymentFailureState { }
+}
+
+namespace nseMandatePaymentStatus
+{
+    public enum eMandatePaymentStatus { }
+}
+
+namespace nseMandateStatus
+{
+    public enum eMandateStatus { }
+}
+
+namespace nsePIMandateProvider
+{
+    public enum ePIMandateProvider { }
+}
+
+namespace nsePaymentDueFromOptions
+{
+    public enum ePaymentDueFromOptions { }
+}
+
+namespace nsePostedStatus
+{
+    public enum ePostedStatus { }
+}
+
+namespace nseProductsGraphValuesTypes
+{
+    public enum eProductsGraphValuesTypes { }
+}
+
+namespace nseReverseChargeType
+{
+    public enum eReverseChargeType { }
+}
+
+namespace nseSipsPaymentStatus
+{
+    public enum eSipsPaymentStatus { }
+}
+
+namespace nseSipsTraderStatus
+{
+    public enum eSipsTraderStatus { }
+}
+
+namespace nseTokenServiceBasedFeatureState
+{
+    public enum eTokenServiceBasedFeatureState { }
+}
+
+namespace nseTransactionMatchState
+{
+    public enum eTransactionMatchState { }
+}
+
+namespace nseUpdateLedgersWithRefFrom
+{
+    public enum eUpdateLedgersWithRefFrom { }
+}
+
+namespace nseUserType
+{
+    public enum eUserType { }
+}
+
+namespace nseVerbResultType
+{
+    public enum eVerbResultType { }
+}
+
+namespace nseWarningActionType
+{
+    public enum eWarningActionType { }
+}
+
+namespace std
+{
+    public unsafe struct NativeString { }
+    public unsafe struct NativeUIntVector { }
 }
