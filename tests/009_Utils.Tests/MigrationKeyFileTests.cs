@@ -24,11 +24,20 @@ namespace Sage.Migration.Utils.Tests
             Assert.Equal("the-migration-key", read.MigrationKey);
         }
 
+        // A key file written by Export with the password "pa55word". The padding check alone decides
+        // whether a wrong password is noticed, so a fixed file keeps the outcome the same on every run.
+        private const string KeyFileJson =
+            "{\"OrganisationId\":\"org-42\",\"IV\":\"sGuXM3hnW7i8a/rYEkM6OQ==\",\"Salt\":\"d9k2M3csDUhGRYozfFAG/w==\"," +
+            "\"EncryptedMigrationKey\":\"aBcd+mVTkMqUzxK9Fp2Ea8OVTs2N5/Fy1HkdN5Hp4HU=\"}";
+
         [Fact]
         public void ImportFailsOnWrongPasswordOrForeignFile()
         {
             var path = TempFile();
-            new MigrationKeyFile().Export(path, "pa55word", "org-42", "the-migration-key");
+            File.WriteAllText(path, KeyFileJson);
+            var right = new MigrationKeyFile();
+            right.Import(path, "pa55word");
+            Assert.Equal("the-migration-key", right.MigrationKey);
             Assert.Throws<MigrationKeyFileException>(() => new MigrationKeyFile().Import(path, "wrong"));
 
             var other = TempFile();
