@@ -53,7 +53,7 @@ namespace Sage.Reporting.Model
     {
         public static ReportCriteria Load(string path) => FromXml(XDocument.Load(path).Root);
 
-        public void Save(string path) => new XDocument(ToXml()).Save(path);
+        public void Save(System.IO.Stream stream) => new XDocument(ToXml()).Save(stream);
 
         internal static ReportCriteria FromXml(XElement criteria)
         {
