@@ -52,7 +52,7 @@ namespace ExcelHost
                     }
                     catch (Exception ex) when (!(ex is ArgumentException))
                     {
-                        Console.WriteLine($"  the add-in failed: {ex.GetType().Name}: {ex.Message}");
+                        Console.WriteLine($"  the command raised {ex.GetType().Name}: {ex.Message}");
                     }
                 }
             }
@@ -97,12 +97,10 @@ namespace ExcelHost
                     Console.WriteLine($"  active cell {excel.Sheet.ActiveCell.Address}");
                     break;
                 case "insert":
-                    Click(ribbon, "btnInsert");
-                    PrintSheet(excel.Sheet);
+                    if (Click(ribbon, "btnInsert")) PrintSheet(excel.Sheet);
                     break;
                 case "refresh":
-                    Click(ribbon, "btnRefresh");
-                    PrintSheet(excel.Sheet);
+                    if (Click(ribbon, "btnRefresh")) PrintSheet(excel.Sheet);
                     break;
                 case "logoff":
                     Click(ribbon, "btnLogOff");
@@ -146,10 +144,12 @@ namespace ExcelHost
             else Console.WriteLine($"  {box.Label.Trim()}: \"{box.Text}\"");
         }
 
-        private static void Click(RibbonBase ribbon, string name)
+        private static bool Click(RibbonBase ribbon, string name)
         {
             var button = ribbon.FindControl<RibbonButton>(name);
-            if (!button.PerformClick()) Console.WriteLine($"  {button.Label} is disabled");
+            if (button.PerformClick()) return true;
+            Console.WriteLine($"  {button.Label} is disabled");
+            return false;
         }
 
         private static void PrintRibbon(RibbonBase ribbon)

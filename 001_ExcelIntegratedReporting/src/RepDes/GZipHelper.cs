@@ -19,9 +19,11 @@ namespace ExcelIntegratedReporting.RepDes
             }
         }
 
-        /// <summary>Returns null when the bytes are not gzip data.</summary>
+        /// <summary>Returns null when the bytes hold no gzip data.</summary>
         public static byte[] DecompressByteArray(byte[] data)
         {
+            if (data.Length == 0) return null;
+
             try
             {
                 using (var gzip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
