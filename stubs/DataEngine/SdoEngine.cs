@@ -2,7 +2,7 @@
 // interfaces. A company's data folder (ACCDATA) holds SETUP.XML:
 //   <setup version="27.0"><field name="NAME">...</field>...<user name="..." password="..."/></setup>
 // A workspace logs in to a data folder when the user and password match one of its users, and then
-// serves the setup record. Members the add-in never calls throw NotSupportedException.
+// serves the setup record; a workspace pointed at a folder tells its data's version. Members the add-in never calls throw NotSupportedException.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -72,7 +72,12 @@ namespace DataEngine
         }
 
         public object Item(ref object Index) => Index is string name ? _items.First(w => w.Name == name) : _items[Convert.ToInt32(Index)];
-        public void Remove(ref object Index) => throw new NotSupportedException();
+        public void Remove(ref object Index)
+        {
+            var workspace = (SdoWorkspace)Item(ref Index);
+            workspace.Disconnect();
+            _items.Remove(workspace);
+        }
     }
 
     public class SdoWorkspace : ISDOWorkspace
@@ -90,11 +95,19 @@ namespace DataEngine
 
         public string Name { get; set; }
 
-        /// <summary>The data folder logged in to.</summary>
+        /// <summary>The data folder: the one logged in to, or one set to read its Version.</summary>
         public string Path { get; set; }
 
-        /// <summary>The version of the data logged in to.</summary>
-        public string Version { get => (string)_setup?.Root.Attribute("version"); set => throw new NotSupportedException(); }
+        /// <summary>The version of the data in Path, or null when Path holds no company data.</summary>
+        public string Version
+        {
+            get
+            {
+                string setupPath = Path == null ? null : System.IO.Path.Combine(Path, SetupFile);
+                return setupPath != null && File.Exists(setupPath) ? (string)XDocument.Load(setupPath).Root.Attribute("version") : null;
+            }
+            set => throw new NotSupportedException();
+        }
 
         public bool Connect(string Path, string Usr, string Psw, string Unique)
         {

@@ -12,6 +12,7 @@ namespace ExcelIntegratedReporting.RepDes
     {
         private const string EngineProgId = "SDOEngine." + Constants.MajorVersionString;
         private const string WorkspaceName = "ExcelIntegratedReporting";
+        private const string VersionWorkspaceName = "DataServiceVersion";
         private const string SetupDataObject = "SetupData";
         private const string CompanyNameField = "NAME";
 
@@ -79,12 +80,25 @@ namespace ExcelIntegratedReporting.RepDes
             }
         }
 
-        /// <summary>Major version of the data in dataDir, which must be the data logged in to.</summary>
+        /// <summary>
+        /// Major version of the data in dataDir, read through a workspace of its own that points
+        /// at the folder without logging in, so any log-in stays as it is.
+        /// </summary>
         public int GetDataServiceVersion(string dataDir)
         {
-            if (!IsConnectedTo(dataDir)) throw new DataSourceNotFoundException(dataDir);
-
-            return int.Parse(_workspace.Version.Split('.')[0]);
+            var workspace = (ISDOWorkspace)_engine.Workspaces.Add(VersionWorkspaceName);
+            try
+            {
+                workspace.Path = dataDir;
+                string version = workspace.Version;
+                if (string.IsNullOrEmpty(version)) throw new DataSourceNotFoundException(dataDir);
+                return int.Parse(version.Split('.')[0]);
+            }
+            finally
+            {
+                object name = VersionWorkspaceName;
+                _engine.Workspaces.Remove(ref name);
+            }
         }
 
         public bool IsConnectedTo(string dataDir)
