@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ExcelHost;
+using ExcelIntegratedReporting.Excel;
+using ExcelIntegratedReporting.RepDes;
+using Microsoft.Office.Tools;
+using Xunit;
+
+namespace ExcelIntegratedReporting.Tests
+{
+    /// <summary>
+    /// The add-in loaded by the runtime stand-in into the Excel stand-in's workbook, over a company
+    /// made in a temp folder.
+    /// </summary>
+    public class AddInJobTests : IDisposable
+    {
+        private readonly string _companyDir = Path.Combine(Path.GetTempPath(), "eir-test-company-" + Guid.NewGuid().ToString("N"));
+        private readonly ExcelApplication _excel = new ExcelApplication();
+        private readonly Ribbon _ribbon;
+
+        public AddInJobTests()
+        {
+            Directory.CreateDirectory(Path.Combine(_companyDir, "ACCDATA"));
+            Directory.CreateDirectory(Path.Combine(_companyDir, "REPORTS"));
+            File.WriteAllText(Path.Combine(_companyDir, "ACCDATA", "SETUP.XML"),
+                "<setup version=\"27.0\"><field name=\"NAME\">Test Co</field><user name=\"MANAGER\" password=\"pw\" /></setup>");
+            WriteCustomers("A001,Alder,12.5");
+            File.WriteAllText(Path.Combine(_companyDir, "REPORTS", "Balances.report"),
+                "<report title=\"Balances\" data=\"CUSTOMERS.csv\"><column field=\"REF\" left=\"0\" /><column field=\"BALANCE\" left=\"100\" format=\"0.00\" />" +
+                "<criteria><criterion field=\"BALANCE\" operator=\"GreaterThan\" value=\"0\" /></criteria></report>");
+            File.WriteAllText(Path.Combine(_companyDir, "REPORTS", "Balances.report.bak"), "<report />");
+            File.WriteAllText(Path.Combine(_companyDir, "REPORTS", "notes.txt"), "not a report");
+
+            ComPlatform.ComActivator.RegisterServer("SDOEngine.27", typeof(DataEngine.SdoEngine));
+            _ribbon = (Ribbon)AddInLoader.Load(typeof(ExcelIntegratedReportingAddIn), _excel).Single();
+        }
+
+        private void WriteCustomers(params string[] rows) =>
+            File.WriteAllLines(Path.Combine(_companyDir, "ACCDATA", "CUSTOMERS.csv"), new[] { "REF,NAME,BALANCE" }.Concat(rows));
+
+        private string CellAt(int row, int column) =>
+            _excel.Sheet.Cells.TryGetValue((row, column), out var cell) ? cell.Value : null;
+
+        [Fact]
+        public void TheReportListHoldsOnlyReportFilesByName()
+        {
+            typeof(Ribbon).GetMethod("AddReportsToDropDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(_ribbon, new object[] { Path.Combine(_companyDir, "REPORTS") });
+
+            Assert.Equal(new[] { "Balances" }, _ribbon.cmbReportSelect.Items.Select(i => i.Label));
+        }
+
+        [Fact]
+        public void InsertPlacesTheReportAtTheActiveCellAndRefreshRunsItAgain()
+        {
+            Assert.True(SdoController.Instance.LogIn(Path.Combine(_companyDir, "ACCDATA"), "MANAGER", "pw"));
+            var repDesInfo = new RepDesInfo { ActiveCompany = new CompanyInfo { CompanyName = "Test Co", CompanyDir = _companyDir } };
+            var controller = new RepDesController(repDesInfo, new RepDesPostProcessor(new CustomisationOptions()));
+            _excel.Sheet.ActiveCell = new CellRange(3, 2);
+
+            new ExcelController().InsertData(controller, "Balances", firstRun => true);
+
+            Assert.Equal("Balances", CellAt(3, 2));
+            Assert.Equal("A001", CellAt(5, 2));
+            Assert.Equal("12.50", CellAt(5, 3));
+            var table = _excel.Sheet.Tables.Single();
+            Assert.Matches(@"^URL;SAGE_DR:<.*>.+$", table.Connection);
+            Assert.False(table.EnableRefresh);
+
+            WriteCustomers("A001,Alder,7", "B002,Birch,0", "C003,Cedar,3");
+            new ExcelController().Refresh(controller, firstRun => true);
+
+            Assert.Equal(2, table.Refreshes);
+            Assert.Equal("7.00", CellAt(5, 3));
+            Assert.Equal("C003", CellAt(6, 2));
+            Assert.Null(CellAt(7, 2));
+        }
+
+        [Fact]
+        public void InsertWithoutALogInIsRefusedAsNoDataSource()
+        {
+            SdoController.Instance.Disconnect();
+            var repDesInfo = new RepDesInfo { ActiveCompany = new CompanyInfo { CompanyName = "Test Co", CompanyDir = _companyDir } };
+            var controller = new RepDesController(repDesInfo, new RepDesPostProcessor(new CustomisationOptions()));
+
+            Assert.Throws<DataSourceNotFoundException>(() => new ExcelController().InsertData(controller, "Balances", firstRun => true));
+        }
+
+        public void Dispose()
+        {
+            SdoController.Instance.Disconnect();
+            Directory.Delete(_companyDir, true);
+        }
+    }
+}
