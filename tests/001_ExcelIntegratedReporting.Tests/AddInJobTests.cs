@@ -79,6 +79,24 @@ namespace ExcelIntegratedReporting.Tests
         }
 
         [Fact]
+        public void LogInChecksTheUserAndLogOffDisconnects()
+        {
+            string dataDir = Path.Combine(_companyDir, "ACCDATA");
+            SdoController sdo = SdoController.Instance;
+
+            Assert.False(sdo.LogIn(dataDir, "MANAGER", "wrong"));
+            Assert.False(sdo.Connected);
+            Assert.Equal("The user name or password is not valid.", sdo.LastError);
+
+            Assert.True(sdo.LogIn(dataDir, "manager", "pw"));
+            Assert.Equal("Test Co", sdo.GetCompanyName());
+            Assert.Equal(27, sdo.GetDataServiceVersion(dataDir));
+
+            sdo.Disconnect();
+            Assert.False(sdo.Connected);
+        }
+
+        [Fact]
         public void InsertWithoutALogInIsRefusedAsNoDataSource()
         {
             SdoController.Instance.Disconnect();
