@@ -85,6 +85,8 @@ namespace ExcelHost
             }
 
             _submitted.Add(form);
+            // As with a message box: left to its finalizer, the closed form lays itself out at exit.
+            GC.SuppressFinalize(form);
             Press(form, controls.OfType<Button>().First(b => b.Name == "btnOK"));
         }
 
