@@ -1,6 +1,7 @@
 // Stand-in for the absent native engine behind 011 (the native half of its C++/CLI assembly).
 // Generated from 011's call sites: each function returns its type's default (null, 0, false) and does
-// nothing else, apart from new/@new, which return zeroed native memory of the size asked, and delete, which frees it.
+// nothing else, apart from new/@new (and operator_new, New), which return zeroed native memory of the size asked,
+// and delete, which frees it.
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
@@ -504,9 +505,9 @@ internal unsafe class NativeInt322Interop
 }
 internal unsafe class NativeMethods
 {
+    public static void AddSpacePadding(global::salpurdetmap* a0) { }
     public static void AddSpacePadding(global::skcriteria* a0) { }
     public static void AddSpacePadding(global::tagSKELHEADMAP* a0) { }
-    public static void AddSpacePadding(global::salpurdetmap* a0) { }
     public static bool BankFeedPostingCollectionDelete(global::BankFeedPostingCollectionNative* a0) { return default; }
     public static uint BankFeedPostingCollectionGetPageSize(global::BankFeedPostingCollectionNative* a0) { return default; }
     public static uint BankFeedPostingCollectionGetPageStart(global::BankFeedPostingCollectionNative* a0) { return default; }
@@ -871,13 +872,13 @@ internal unsafe class NativeMethods
     public static void Customer_ClearNonDuplicateFields(global::CBCustomer* a0) { }
     public static bool Customer_DeleteTradeContactAddressRecord(global::CBCustomer* a0) { return default; }
     public static bool Customer_IsValidForGiftAid(global::CBCustomer* a0, ushort a1) { return default; }
+    public static void Delete(global::ITaskMonitorWrapper* a0, uint a1) { }
     public static void Delete(global::MetaData.CDEnumerationStruct* a0, uint a1) { }
     public static void Delete(global::MetaData.CDEnumerationValueStruct* a0, uint a1) { }
     public static void Delete(global::StockTakeImportStruct* a0, uint a1) { }
     public static void Delete(global::WindowModalityRestorer* a0, uint a1) { }
-    public static void Delete(void* a0, uint a1) { }
-    public static void Delete(global::ITaskMonitorWrapper* a0, uint a1) { }
     public static void Delete(global::salpurdetmap* a0, uint a1) { }
+    public static void Delete(void* a0, uint a1) { }
     public static void DestroyRAIITaskMonitor(global::RAIITaskMonitor* a0) { }
     public static ushort GetAccOpened(global::salpurdetmap* a0) { return default; }
     public static short GetAccStatus(global::salpurdetmap* a0) { return default; }
@@ -909,8 +910,8 @@ internal unsafe class NativeMethods
     public static uint GetDefaultFundRef(global::salpurdetmap* a0) { return default; }
     public static int GetDelAddressElementCount(global::salpurdetmap* a0) { return default; }
     public static short GetDelTaxCode(global::salpurdetmap* a0) { return default; }
-    public static short GetDepartment(global::skcriteria* a0) { return default; }
     public static short GetDepartment(global::salpurdetmap* a0) { return default; }
+    public static short GetDepartment(global::skcriteria* a0) { return default; }
     public static sbyte GetDiscountType(global::salpurdetmap* a0) { return default; }
     public static double GetDiscountVal(global::salpurdetmap* a0) { return default; }
     public static short GetDueDays(global::salpurdetmap* a0) { return default; }
@@ -968,8 +969,8 @@ internal unsafe class NativeMethods
     public static double GetSettDiscount(global::salpurdetmap* a0) { return default; }
     public static uint GetSize(global::salpurdetmap* a0) { return default; }
     public static short GetSkeletonType(global::tagSKELHEADMAP* a0) { return default; }
-    public static short GetTaxCode(global::skcriteria* a0) { return default; }
     public static short GetTaxCode(global::salpurdetmap* a0) { return default; }
+    public static short GetTaxCode(global::skcriteria* a0) { return default; }
     public static short GetTermsAgreed(global::salpurdetmap* a0) { return default; }
     public static byte GetTraderReservedElement(global::salpurdetmap* a0, int a1) { return default; }
     public static int GetTraderReservedElementCount(global::salpurdetmap* a0) { return default; }
@@ -977,9 +978,9 @@ internal unsafe class NativeMethods
     public static double GetTurnoverYtd(global::salpurdetmap* a0) { return default; }
     public static uint GetValue(global::MetaData.CDEnumerationValue* a0) { return default; }
     public static short GetVersionNum(global::tagSKELHEADMAP* a0) { return default; }
+    public static void Initialise(global::salpurdetmap* a0) { }
     public static void Initialise(global::skcriteria* a0) { }
     public static void Initialise(global::tagSKELHEADMAP* a0) { }
-    public static void Initialise(global::salpurdetmap* a0) { }
     public static string MarshalString(sbyte** a0) { return default; }
     public static void NativeInt32Value4Assigned(global::NativeInt32Value4* a0) { }
     public static void NativeInt32Value4Destroy(global::NativeInt32Value4* a0) { }
@@ -988,7 +989,7 @@ internal unsafe class NativeMethods
     public static void NativeInt32Value_Destroy(global::NativeInt32Value* a0) { }
     public static void NativeInt32Value_PostCopy(global::NativeInt32Value* a0) { }
     public static string NativeString_ToString(global::std.NativeString* a0) { return default; }
-    public static int New(uint a0) { return default; }
+    public static void* New(uint a0) { return NativeHeap.New((long) a0); }
     public static bool PurchaseOrderRecurCollectionDelete(global::NativePurchaseOrderRecurCollection* a0) { return default; }
     public static uint PurchaseOrderRecurCollectionGetPageSize(global::NativePurchaseOrderRecurCollection* a0) { return default; }
     public static uint PurchaseOrderRecurCollectionGetPageStart(global::NativePurchaseOrderRecurCollection* a0) { return default; }
@@ -1026,9 +1027,9 @@ internal unsafe class NativeMethods
     public static void RemittanceCollectionSetPageSize(global::NativeRemittanceCollection* a0, uint a1) { }
     public static void RemittanceCollectionSetPageStart(global::NativeRemittanceCollection* a0, uint a1) { }
     public static void RemittanceCollectionUpdateProgressOnMoveNext(global::NativeRemittanceCollection* a0, bool a1) { }
+    public static void RemoveSpacePadding(global::salpurdetmap* a0) { }
     public static void RemoveSpacePadding(global::skcriteria* a0) { }
     public static void RemoveSpacePadding(global::tagSKELHEADMAP* a0) { }
-    public static void RemoveSpacePadding(global::salpurdetmap* a0) { }
     public static void RestoreModality(global::WindowModalityRestorer* a0) { }
     public static void SetAccOpened(global::salpurdetmap* a0, ushort a1) { }
     public static void SetAccStatus(global::salpurdetmap* a0, short a1) { }
@@ -1054,8 +1055,8 @@ internal unsafe class NativeMethods
     public static void SetDeclarationValidFrom(global::salpurdetmap* a0, ushort a1) { }
     public static void SetDefaultFundRef(global::salpurdetmap* a0, uint a1) { }
     public static void SetDelTaxCode(global::salpurdetmap* a0, short a1) { }
-    public static void SetDepartment(global::skcriteria* a0, short a1) { }
     public static void SetDepartment(global::salpurdetmap* a0, short a1) { }
+    public static void SetDepartment(global::skcriteria* a0, short a1) { }
     public static void SetDiscountType(global::salpurdetmap* a0, sbyte a1) { }
     public static void SetDiscountVal(global::salpurdetmap* a0, double a1) { }
     public static void SetDueDays(global::salpurdetmap* a0, short a1) { }
@@ -1102,8 +1103,8 @@ internal unsafe class NativeMethods
     public static void SetSettDiscount(global::salpurdetmap* a0, double a1) { }
     public static void SetSize(global::salpurdetmap* a0, uint a1) { }
     public static void SetSkeletonType(global::tagSKELHEADMAP* a0, short a1) { }
-    public static void SetTaxCode(global::skcriteria* a0, short a1) { }
     public static void SetTaxCode(global::salpurdetmap* a0, short a1) { }
+    public static void SetTaxCode(global::skcriteria* a0, short a1) { }
     public static void SetTermsAgreed(global::salpurdetmap* a0, short a1) { }
     public static void SetTraderReservedElement(global::salpurdetmap* a0, byte a1, int a2) { }
     public static void SetTurnoverMth(global::salpurdetmap* a0, double a1) { }
@@ -1585,17 +1586,17 @@ internal unsafe class QuaviTiaAccounts50BusinessObjects
 }
 internal unsafe class __Internal
 {
-    public static void AddSpacePadding(global::System.IntPtr a0) { }
-    public static void AddSpacePadding(global::contactdateindexmap* a0) { }
-    public static void AddSpacePadding(global::contacthistmap* a0) { }
-    public static void AddSpacePadding(global::contactHistory* a0) { }
     public static void AddSpacePadding(global::ContactHistoryContactMajorType* a0) { }
     public static void AddSpacePadding(global::RTDSummary* a0) { }
     public static void AddSpacePadding(global::SagePayEMailMap* a0) { }
-    public static void AddSpacePadding(global::tagRounder* a0) { }
     public static void AddSpacePadding(global::SalesListArchiveBase* a0) { }
+    public static void AddSpacePadding(global::System.IntPtr a0) { }
+    public static void AddSpacePadding(global::contactHistory* a0) { }
+    public static void AddSpacePadding(global::contactdateindexmap* a0) { }
+    public static void AddSpacePadding(global::contacthistmap* a0) { }
     public static void AddSpacePadding(global::reportsmap* a0) { }
     public static void AddSpacePadding(global::reportssetup* a0) { }
+    public static void AddSpacePadding(global::tagRounder* a0) { }
     public static bool AdjustFutureRevaluations(global::CBTranhead* a0) { return default; }
     public static int AllocatedInvoice(global::CBTranhead* a0) { return default; }
     public static void ByPassErrorChecking(global::CBTranhead* a0, bool a1) { }
@@ -1607,8 +1608,8 @@ internal unsafe class __Internal
     public static int CheckAllocationLinks(global::CBTranhead* a0) { return default; }
     public static int CheckCISSplits(global::CBTranhead* a0) { return default; }
     public static void Close(global::TrnFiles* a0) { }
-    public static void Delete(global::System.IntPtr a0, uint a1) { }
     public static bool Delete(global::DalbeZa.NativePageSet* a0) { return default; }
+    public static void Delete(global::System.IntPtr a0, uint a1) { }
     public static bool DeleteJournal(global::CBTranhead* a0, bool a1) { return default; }
     public static bool DeleteRevaulation(global::CBTranhead* a0) { return default; }
     public static int GetAddressElementCount(global::contactHistory* a0) { return default; }
@@ -1632,14 +1633,14 @@ internal unsafe class __Internal
     public static ushort GetDirectDebitChargeDate(global::CBTranhead* a0) { return default; }
     public static double GetDiscount(global::RTDSummary* a0) { return default; }
     public static sbyte GetDisplay(global::reportssetup* a0) { return default; }
-    public static int GetDuration(global::contacthistmap* a0) { return default; }
     public static int GetDuration(global::contactHistory* a0) { return default; }
+    public static int GetDuration(global::contacthistmap* a0) { return default; }
     public static sbyte GetEMail(global::reportssetup* a0) { return default; }
-    public static int GetEnd(global::contacthistmap* a0) { return default; }
     public static int GetEnd(global::contactHistory* a0) { return default; }
+    public static int GetEnd(global::contacthistmap* a0) { return default; }
     public static sbyte GetFile(global::reportssetup* a0) { return default; }
-    public static ushort GetFollowUpDate(global::contacthistmap* a0) { return default; }
     public static ushort GetFollowUpDate(global::contactHistory* a0) { return default; }
+    public static ushort GetFollowUpDate(global::contacthistmap* a0) { return default; }
     public static uint GetFollowUpEventID(global::contactHistory* a0) { return default; }
     public static double GetFollowUpTime(global::contactHistory* a0) { return default; }
     public static double GetForeignReturnableAmount(global::CBTranhead* a0) { return default; }
@@ -1656,8 +1657,8 @@ internal unsafe class __Internal
     public static double GetNet(global::System.IntPtr a0) { return default; }
     public static uint GetNextGrouped(global::CBTranhead* a0) { return default; }
     public static int GetNotesElementCount(global::contactHistory* a0) { return default; }
-    public static uint GetOffset(global::contacthistmap* a0) { return default; }
     public static uint GetOffset(global::contactHistory* a0) { return default; }
+    public static uint GetOffset(global::contacthistmap* a0) { return default; }
     public static double GetOldNet(global::System.IntPtr a0) { return default; }
     public static double GetOldPaymentAmount(global::System.IntPtr a0) { return default; }
     public static double GetOldTax(global::System.IntPtr a0) { return default; }
@@ -1687,19 +1688,19 @@ internal unsafe class __Internal
     public static double GetRevaluation(global::RTDSummary* a0) { return default; }
     public static sbyte GetSalPur(global::contactHistory* a0) { return default; }
     public static double GetSales(global::System.IntPtr a0) { return default; }
-    public static int GetStart(global::contacthistmap* a0) { return default; }
     public static int GetStart(global::contactHistory* a0) { return default; }
+    public static int GetStart(global::contacthistmap* a0) { return default; }
     public static short GetStyle(global::contactHistory* a0) { return default; }
     public static double GetTax(global::System.IntPtr a0) { return default; }
-    public static short GetTaxCode(global::System.IntPtr a0) { return default; }
     public static ushort GetTaxCode(global::RTDSummary* a0) { return default; }
+    public static short GetTaxCode(global::System.IntPtr a0) { return default; }
     public static uint GetTransactionID(global::CBTranhead* a0) { return default; }
+    public static global::DalbeZa.eContactHistoryMajorContactType.eContactHistoryMajorContactType GetType(global::ContactHistoryContactMajorType* a0) { return default; }
     public static sbyte GetType(global::contactdateindexmap* a0) { return default; }
     public static sbyte GetType(global::contacthistmap* a0) { return default; }
-    public static global::DalbeZa.eContactHistoryMajorContactType.eContactHistoryMajorContactType GetType(global::ContactHistoryContactMajorType* a0) { return default; }
-    public static uint GetUniqueID(global::contactHistory* a0) { return default; }
     public static uint GetUniqueID(global::ContactHistoryContactMajorType* a0) { return default; }
     public static uint GetUniqueID(global::SalesListArchiveBase* a0) { return default; }
+    public static uint GetUniqueID(global::contactHistory* a0) { return default; }
     public static uint GetUniqueReportID(global::reportsmap* a0) { return default; }
     public static double Getm_Adjustment(global::tagRounder* a0) { return default; }
     public static sbyte Getm_Direction(global::tagRounder* a0) { return default; }
@@ -1709,17 +1710,17 @@ internal unsafe class __Internal
     public static bool HasBank(global::CBTranhead* a0) { return default; }
     public static bool HasCustomerOrSupplier(global::CBTranhead* a0) { return default; }
     public static int IfVATReconciled(global::CBTranhead* a0) { return default; }
-    public static void Initialise(global::System.IntPtr a0) { }
-    public static void Initialise(global::contactdateindexmap* a0) { }
-    public static void Initialise(global::contacthistmap* a0) { }
-    public static void Initialise(global::contactHistory* a0) { }
     public static void Initialise(global::ContactHistoryContactMajorType* a0) { }
     public static void Initialise(global::RTDSummary* a0) { }
     public static void Initialise(global::SagePayEMailMap* a0) { }
-    public static void Initialise(global::tagRounder* a0) { }
     public static void Initialise(global::SalesListArchiveBase* a0) { }
+    public static void Initialise(global::System.IntPtr a0) { }
+    public static void Initialise(global::contactHistory* a0) { }
+    public static void Initialise(global::contactdateindexmap* a0) { }
+    public static void Initialise(global::contacthistmap* a0) { }
     public static void Initialise(global::reportsmap* a0) { }
     public static void Initialise(global::reportssetup* a0) { }
+    public static void Initialise(global::tagRounder* a0) { }
     public static bool IsBankReconcilableTransaction(global::CBTranhead* a0) { return default; }
     public static bool IsBaseCurrency(global::CBTranhead* a0) { return default; }
     public static bool IsCISLinkedTransaction(global::CBTranhead* a0) { return default; }
@@ -1742,17 +1743,17 @@ internal unsafe class __Internal
     public static void Recalculate(global::CBTranhead* a0) { }
     public static void RecalculateBaseNetTaxFromForeignGross(global::CBTranhead* a0) { }
     public static void RecalculatePaidFromForeignGross(global::CBTranhead* a0) { }
-    public static void RemoveSpacePadding(global::System.IntPtr a0) { }
-    public static void RemoveSpacePadding(global::contactdateindexmap* a0) { }
-    public static void RemoveSpacePadding(global::contacthistmap* a0) { }
-    public static void RemoveSpacePadding(global::contactHistory* a0) { }
     public static void RemoveSpacePadding(global::ContactHistoryContactMajorType* a0) { }
     public static void RemoveSpacePadding(global::RTDSummary* a0) { }
     public static void RemoveSpacePadding(global::SagePayEMailMap* a0) { }
-    public static void RemoveSpacePadding(global::tagRounder* a0) { }
     public static void RemoveSpacePadding(global::SalesListArchiveBase* a0) { }
+    public static void RemoveSpacePadding(global::System.IntPtr a0) { }
+    public static void RemoveSpacePadding(global::contactHistory* a0) { }
+    public static void RemoveSpacePadding(global::contactdateindexmap* a0) { }
+    public static void RemoveSpacePadding(global::contacthistmap* a0) { }
     public static void RemoveSpacePadding(global::reportsmap* a0) { }
     public static void RemoveSpacePadding(global::reportssetup* a0) { }
+    public static void RemoveSpacePadding(global::tagRounder* a0) { }
     public static bool SaveChildSplits(global::CBTranhead* a0) { return default; }
     public static void SetAdjustment(global::RTDSummary* a0, double a1) { }
     public static void SetAllSplitsBuckets(global::CBTranhead* a0, global::tranheadmap* a1, int a2) { }
@@ -1774,14 +1775,14 @@ internal unsafe class __Internal
     public static void SetDatePaid(global::System.IntPtr a0, ushort a1) { }
     public static void SetDiscount(global::RTDSummary* a0, double a1) { }
     public static void SetDisplay(global::reportssetup* a0, sbyte a1) { }
-    public static void SetDuration(global::contacthistmap* a0, int a1) { }
     public static void SetDuration(global::contactHistory* a0, int a1) { }
+    public static void SetDuration(global::contacthistmap* a0, int a1) { }
     public static void SetEMail(global::reportssetup* a0, sbyte a1) { }
-    public static void SetEnd(global::contacthistmap* a0, int a1) { }
     public static void SetEnd(global::contactHistory* a0, int a1) { }
+    public static void SetEnd(global::contacthistmap* a0, int a1) { }
     public static void SetFile(global::reportssetup* a0, sbyte a1) { }
-    public static void SetFollowUpDate(global::contacthistmap* a0, ushort a1) { }
     public static void SetFollowUpDate(global::contactHistory* a0, ushort a1) { }
+    public static void SetFollowUpDate(global::contacthistmap* a0, ushort a1) { }
     public static void SetFollowUpEventID(global::contactHistory* a0, uint a1) { }
     public static void SetFollowUpTime(global::contactHistory* a0, double a1) { }
     public static void SetHasExternalLink(global::contactHistory* a0, short a1) { }
@@ -1795,8 +1796,8 @@ internal unsafe class __Internal
     public static void SetLocation(global::contactHistory* a0, short a1) { }
     public static void SetMajorContactType(global::contactHistory* a0, uint a1) { }
     public static void SetNet(global::System.IntPtr a0, double a1) { }
-    public static void SetOffset(global::contacthistmap* a0, uint a1) { }
     public static void SetOffset(global::contactHistory* a0, uint a1) { }
+    public static void SetOffset(global::contacthistmap* a0, uint a1) { }
     public static void SetOldNet(global::System.IntPtr a0, double a1) { }
     public static void SetOldPaymentAmount(global::System.IntPtr a0, double a1) { }
     public static void SetOldTax(global::System.IntPtr a0, double a1) { }
@@ -1823,18 +1824,18 @@ internal unsafe class __Internal
     public static void SetRevaluation(global::RTDSummary* a0, double a1) { }
     public static void SetSalPur(global::contactHistory* a0, sbyte a1) { }
     public static void SetSales(global::System.IntPtr a0, double a1) { }
-    public static void SetStart(global::contacthistmap* a0, int a1) { }
     public static void SetStart(global::contactHistory* a0, int a1) { }
+    public static void SetStart(global::contacthistmap* a0, int a1) { }
     public static void SetStyle(global::contactHistory* a0, short a1) { }
     public static void SetTax(global::System.IntPtr a0, double a1) { }
-    public static void SetTaxCode(global::System.IntPtr a0, short a1) { }
     public static void SetTaxCode(global::RTDSummary* a0, ushort a1) { }
+    public static void SetTaxCode(global::System.IntPtr a0, short a1) { }
+    public static void SetType(global::ContactHistoryContactMajorType* a0, global::eContactHistoryMajorContactType.eContactHistoryMajorContactType a1) { }
     public static void SetType(global::contactdateindexmap* a0, sbyte a1) { }
     public static void SetType(global::contacthistmap* a0, sbyte a1) { }
-    public static void SetType(global::ContactHistoryContactMajorType* a0, global::eContactHistoryMajorContactType.eContactHistoryMajorContactType a1) { }
-    public static void SetUniqueID(global::contactHistory* a0, uint a1) { }
     public static void SetUniqueID(global::ContactHistoryContactMajorType* a0, uint a1) { }
     public static void SetUniqueID(global::SalesListArchiveBase* a0, uint a1) { }
+    public static void SetUniqueID(global::contactHistory* a0, uint a1) { }
     public static void SetUniqueReportID(global::reportsmap* a0, uint a1) { }
     public static bool SetValue(global::CDField* a0, global::CDFieldValue* a1) { return default; }
     public static void Setm_Adjustment(global::tagRounder* a0, double a1) { }
@@ -1855,20 +1856,20 @@ internal unsafe class __Internal
 internal unsafe class cli
 {
     public static void operator_delete(global::datafilemap* a0, uint a1) { }
-    public static int operator_new(uint a0) { return default; }
+    public static void* operator_new(uint a0) { return NativeHeap.New((long) a0); }
 }
 internal unsafe class dll
 {
-    public static bool Check(global::CBAccessManager* a0, global::nsAccessRightModule.AccessRightModule a1, int a2, global::OptionAccess.Desired a3) { return default; }
     public static bool Check(global::CBAccessManager* a0, global::nsAccessRightModule.AccessRightModule a1, global::ModuleAccess.Desired a2) { return default; }
+    public static bool Check(global::CBAccessManager* a0, global::nsAccessRightModule.AccessRightModule a1, int a2, global::OptionAccess.Desired a3) { return default; }
     public static void CopyFields(global::CDPersistentObject* a0, global::CDPersistentObject* a1) { }
     public static uint GetDataRecNo(global::CDPersistentObject* a0) { return default; }
     public static uint GetFileAccessMode(global::classAccessMode a0, bool a1) { return default; }
     public static uint GetFileShareMode(global::classAccessMode a0, bool a1) { return default; }
     public static bool IsNew(global::CDPersistentObject* a0) { return default; }
     public static bool IsValid(global::CDPersistentObject* a0) { return default; }
-    public static bool IsValidForSave(global::CDPersistentObject* a0, global::CDValidationErrors* a1) { return default; }
     public static bool IsValidForSave(global::CDPersistentObject* a0) { return default; }
+    public static bool IsValidForSave(global::CDPersistentObject* a0, global::CDValidationErrors* a1) { return default; }
     public static int POLockRec(global::CDPersistentObject* a0) { return default; }
     public static int POLockRec(global::CDPersistentObject* a0, uint a1) { return default; }
     public static uint POReadRec(global::CDPersistentObject* a0, uint a1) { return default; }
@@ -2003,7 +2004,7 @@ namespace DalbeZa
         public static bool DalbeZa_CValidationError__IsEmpty(global::CValidationError* a0) { return default; }
         public static void DalbeZa_delete(void* a0, int a1) { }
         public static void DalbeZa_operator_delete(void* a0, uint a1) { }
-        public static int DalbeZa_operator_new(uint a0) { return default; }
+        public static void* DalbeZa_operator_new(uint a0) { return NativeHeap.New((long) a0); }
         public static void std___less_double__double___arrow_(void* a0) { }
         public static void std___less_double__double___ctor(void* a0) { }
         public static void std_tu___arrow_(void* a0, void* a1) { }

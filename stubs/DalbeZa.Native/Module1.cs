@@ -1,6 +1,7 @@
 // Stand-in for the absent native engine behind 011 (the native half of its C++/CLI assembly).
 // Generated from 011's call sites: each function returns its type's default (null, 0, false) and does
-// nothing else, apart from new/@new, which return zeroed native memory of the size asked, and delete, which frees it.
+// nothing else, apart from new/@new (and operator_new, New), which return zeroed native memory of the size asked,
+// and delete, which frees it.
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
@@ -12,23 +13,23 @@ internal unsafe partial class Module1
     public static int AccessRights(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int AccountantsLink(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int AccountsManagementConsole(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
-    public static void AddSpacePadding(global::SofaCategory* a0) { }
-    public static void AddSpacePadding(global::accessmap* a0) { }
-    public static void AddSpacePadding(global::stockmap* a0) { }
-    public static void AddSpacePadding(global::stockdetails* a0) { }
-    public static void AddSpacePadding(global::stocklabels* a0) { }
-    public static void AddSpacePadding(global::stockpostmap* a0) { }
-    public static void AddSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
-    public static void AddSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
-    public static void AddSpacePadding(global::overdrivesetup* a0) { }
     public static void AddSpacePadding(global::PaymentMethod* a0) { }
+    public static void AddSpacePadding(global::SofaCategory* a0) { }
+    public static void AddSpacePadding(global::VersionNumberParts* a0) { }
+    public static void AddSpacePadding(global::accessmap* a0) { }
+    public static void AddSpacePadding(global::overdrivesetup* a0) { }
     public static void AddSpacePadding(global::period* a0) { }
     public static void AddSpacePadding(global::plcriteria* a0) { }
     public static void AddSpacePadding(global::popcriteria* a0) { }
-    public static void AddSpacePadding(global::VersionNumberParts* a0) { }
-    public static void AddSpacePadding(global::tagOrderDefaults* a0) { }
     public static void AddSpacePadding(global::salessetup* a0) { }
     public static void AddSpacePadding(global::slcriteria* a0) { }
+    public static void AddSpacePadding(global::stockdetails* a0) { }
+    public static void AddSpacePadding(global::stocklabels* a0) { }
+    public static void AddSpacePadding(global::stockmap* a0) { }
+    public static void AddSpacePadding(global::stockpostmap* a0) { }
+    public static void AddSpacePadding(global::tagOrderDefaults* a0) { }
+    public static void AddSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
+    public static void AddSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
     public static void AddYearsToDateTime(global::datemap* a0, uint a1) { }
     public static void AuthServiceSetup_AddSpacePadding(global::AuthServiceSetup* a0) { }
     public static global::DalbeZa.nseAuthServiceCredentialsOrigin.eAuthServiceCredentialsOrigin AuthServiceSetup_GetCredentialsOrigin(global::AuthServiceSetup* a0) { return default; }
@@ -587,10 +588,10 @@ internal unsafe partial class Module1
     public static ushort DateNumberFromComponents(global::datemap* a0) { return default; }
     public static void DateNumberToComponents(ushort a0, global::datemap* a1) { }
     public static ushort DateNumberToMonth(ushort a0) { return default; }
+    public static bool Delete(global::NativeCollectionBase* a0) { return default; }
+    public static bool Delete(global::NativeContactHistCollection* a0) { return default; }
     public static bool Delete(global::NativeContactHistoryCollection* a0) { return default; }
     public static bool Delete(global::NativeContactMajorTypeCollection* a0) { return default; }
-    public static bool Delete(global::NativeContactHistCollection* a0) { return default; }
-    public static bool Delete(global::NativeCollectionBase* a0) { return default; }
     public static int DeleteCompany(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int DemoData(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static void DestroyLockRedraw(global::CLockRedraw* a0) { }
@@ -669,489 +670,489 @@ internal unsafe partial class Module1
     public static int EditCouriers(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int EnableCISModule(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static void EnableShowConnectedCloudSettingCommand(global::CBConnectedCloud* a0, bool a1) { }
+    public static global::CBSalesOrderItemCollectionEnumerator* EnumerableGetEnumerator(global::CBSalesOrderItemCollectionEnumerable* a0) { return default; }
+    public static global::NativeEnumeratorHandle* EnumerableGetEnumerator(global::CDFieldMetaDataNative* a0) { return default; }
+    public static global::InvoiceItemEnumeratorNative* EnumerableGetEnumerator(global::InvoiceItemEnumerableNative* a0) { return default; }
     public static global::NativeBankStatementLineEnumerator* EnumerableGetEnumerator(global::NativeBankStatementLineEnumerable* a0) { return default; }
     public static global::NativeCBChartPrimaryCategoryEnumerator* EnumerableGetEnumerator(global::NativeCBChartPrimaryCategoryEnumerable* a0) { return default; }
     public static global::ChartSecondaryCategoryEnumeratorNative* EnumerableGetEnumerator(global::NativeCBChartSecondaryCategoryEnumerable* a0) { return default; }
-    public static global::NativeEnumeratorHandle* EnumerableGetEnumerator(global::CDFieldMetaDataNative* a0) { return default; }
-    public static global::NativeIndexFieldEnumeratorHandle* EnumerableGetEnumerator(global::NativeIndexFieldCollectionHandle* a0) { return default; }
-    public static global::NativeContactHistoryEnumerator* EnumerableGetEnumerator(global::brt* a0) { return default; }
-    public static global::CustomerDelAddEnumeratorNative* EnumerableGetEnumerator(global::brv* a0) { return default; }
-    public static global::bsb* EnumerableGetEnumerator(global::brx* a0) { return default; }
+    public static global::NativeEnumerator* EnumerableGetEnumerator(global::NativeEnumerable* a0) { return default; }
     public static global::NativeEnumerationEnumerator* EnumerableGetEnumerator(global::NativeEnumerationEnumerable* a0) { return default; }
     public static global::NativeFlatFileEnumerator* EnumerableGetEnumerator(global::NativeFlatFileEnumerable* a0) { return default; }
     public static global::NativeIndexEnumerator* EnumerableGetEnumerator(global::NativeIndexEnumerable* a0) { return default; }
-    public static global::InvoiceItemEnumeratorNative* EnumerableGetEnumerator(global::InvoiceItemEnumerableNative* a0) { return default; }
-    public static global::NomEnumeratorNative* EnumerableGetEnumerator(global::NomEnumerableNative* a0) { return default; }
+    public static global::NativeIndexFieldEnumeratorHandle* EnumerableGetEnumerator(global::NativeIndexFieldCollectionHandle* a0) { return default; }
     public static global::NativePersistentObjectEnumerator2* EnumerableGetEnumerator(global::NativePersistentObjectEnumerable* a0) { return default; }
     public static global::NativePersistentObjectEnumerator* EnumerableGetEnumerator(global::NativePersistentObjectEnumerable2* a0) { return default; }
-    public static global::NativeProjectRecordIterator* EnumerableGetEnumerator(global::bzu* a0) { return default; }
-    public static global::PurchaseOrderItemEnumeratorNative* EnumerableGetEnumerator(global::PurchaseOrderItemEnumerableNative* a0) { return default; }
-    public static global::CBSalesOrderItemCollectionEnumerator* EnumerableGetEnumerator(global::CBSalesOrderItemCollectionEnumerable* a0) { return default; }
     public static global::NativeSipsPaymentEnumerator* EnumerableGetEnumerator(global::NativeSipsPaymentEnumerable* a0) { return default; }
     public static global::SupplierInfoNative* EnumerableGetEnumerator(global::NativeSipsSupplierInfoEnumerable* a0) { return default; }
-    public static global::StocktranNative* EnumerableGetEnumerator(global::StocktranCollectionNative* a0) { return default; }
-    public static global::bsa* EnumerableGetEnumerator(global::bry* a0) { return default; }
-    public static global::aqk* EnumerableGetEnumerator(global::aqi* a0) { return default; }
     public static global::NativeTaxHistoryEnumerator* EnumerableGetEnumerator(global::NativeTaxHistoryEnumerable* a0) { return default; }
     public static global::NativeTranheadEnumerator* EnumerableGetEnumerator(global::NativeTranheadCollection* a0) { return default; }
     public static global::NativeTransplitEnumerator* EnumerableGetEnumerator(global::NativeTransplitCollection* a0) { return default; }
-    public static global::NativeEnumerator* EnumerableGetEnumerator(global::NativeEnumerable* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeEnumeratorHandle* a0) { return default; }
+    public static global::NomEnumeratorNative* EnumerableGetEnumerator(global::NomEnumerableNative* a0) { return default; }
+    public static global::PurchaseOrderItemEnumeratorNative* EnumerableGetEnumerator(global::PurchaseOrderItemEnumerableNative* a0) { return default; }
+    public static global::StocktranNative* EnumerableGetEnumerator(global::StocktranCollectionNative* a0) { return default; }
+    public static global::aqk* EnumerableGetEnumerator(global::aqi* a0) { return default; }
+    public static global::NativeContactHistoryEnumerator* EnumerableGetEnumerator(global::brt* a0) { return default; }
+    public static global::CustomerDelAddEnumeratorNative* EnumerableGetEnumerator(global::brv* a0) { return default; }
+    public static global::bsb* EnumerableGetEnumerator(global::brx* a0) { return default; }
+    public static global::bsa* EnumerableGetEnumerator(global::bry* a0) { return default; }
+    public static global::NativeProjectRecordIterator* EnumerableGetEnumerator(global::bzu* a0) { return default; }
     public static void* EnumeratorCurrent(global::AllocationNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeAssetCategoryEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeAssetEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBankEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBankExchangeRateEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBankFeedLineEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::ArchiveEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::BankFeedPostingEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::BankRecDifferenceEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::BankReconciliationEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::BankRemitEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBankStatementEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBankStatementLineEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBankWwwEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeBillEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::BudgetIteratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeAccrualStatusEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::pb* a0) { return default; }
-    public static void* EnumeratorCurrent(global::pn* a0) { return default; }
-    public static void* EnumeratorCurrent(global::si* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeAccessEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeAccrualEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCISReturnedTransactionEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCISSettingsEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCourierWwwEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCreditRateEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCBChartEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCBChartPrimaryCategoryEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeControlEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCountryEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeDeletedRecordsEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeDepEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeDepreciationEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeDirectDebitEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::ArchiveEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NarrativeEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::SettingsEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeGoodsDespatchedEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeGoodsReceivedEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeIntraStatRecordEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bdb* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bct* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeInvitemBaseEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeInvoiceEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeInvoicePaymentsFailureEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bcj* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bby* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeLaunchPadTaskStateEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeLetterTypeEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeMISCWWWEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativePaymentMethodEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativePrepaymentEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::PriceEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NamedEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::BudgetEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bpf* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bon* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bov* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTotalTransactionCountIterator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTranHeadHistoricalIterator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTranSplitHistoricalEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTranUsageHistoricalEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTransactionAttachmentEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTranusageEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::BudgetIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CBSagePayEMailMapCollectionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CBSalesOrderCollectionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::CBSalesOrderItemCollectionEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::CDFieldNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeIndexFieldEnumeratorHandle* a0) { return default; }
     public static void* EnumeratorCurrent(global::CISReturnEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCalendarEventEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCalendarEventLabelEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeCalendarEventLocationEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::ChartSecondaryCategoryEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeClearAuditTrailEventEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeClearedTransRangeEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeColumnSettingEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::CommittedCostEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::CommunicationAddressEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::CompanyDelAddEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeContactHistEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeContactHistoryEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeContactMajorTypeEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::apo* a0) { return default; }
-    public static void* EnumeratorCurrent(global::apy* a0) { return default; }
     public static void* EnumeratorCurrent(global::CreditWwwEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::CurrencyEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::CustomAlertEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::CustomerDelAddEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::CustomerEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bsb* a0) { return default; }
+    public static void* EnumeratorCurrent(global::FundIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::FundTypeIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::InvoiceItemEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NamedEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NarrativeEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAccessEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAccrualEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAccrualStatusEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAssetCategoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeAssetEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankExchangeRateEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankFeedLineEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankStatementEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankStatementLineEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBankWwwEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeBillEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCBChartEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCBChartPrimaryCategoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCISReturnedTransactionEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCISSettingsEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCalendarEventEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCalendarEventLabelEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCalendarEventLocationEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeClearAuditTrailEventEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeClearedTransRangeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeColumnSettingEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeContactHistEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeContactHistoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeContactMajorTypeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeControlEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCountryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCourierWwwEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeCreditRateEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDeletedRecordsEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDepEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDepreciationEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeDirectDebitEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeDisputeReasonEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeDocLinkContactHistoryEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeDocLinkInvOrderEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeDocumentLinkEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeEnumerationEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeEnumeratorHandle* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeFlatFileEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::FundIteratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::FundTypeIteratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeGoodsDespatchedEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeGoodsReceivedEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeIndexEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::InvoiceItemEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeIndexFieldEnumeratorHandle* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeIntraStatRecordEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvitemBaseEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvoiceEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvoicePaymentsFailureEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeLaunchPadTaskStateEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeLegacySubcontractorEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NomEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeLetterTypeEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeMISCWWWEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeOpeningBalanceReversalEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativePersistentObjectEnumerator2* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePaymentMethodEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativePersistentObjectEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePersistentObjectEnumerator2* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePrepaymentEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeProjectOnlyTransactionIterator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeProjectRecordIterator* a0) { return default; }
     public static void* EnumeratorCurrent(global::NativeProjectRelationshipIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativePurchaseOrderRecurEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeQueueEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeRecurrencePatternEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeRecurringEntryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeRemittanceEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSettlementFailuresEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSetupEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSipsPaymentEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeStockIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSubcontractorEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSubcontractorReturnEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeSupplierIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTableMetadataIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTaxHistoryEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeToDoIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTotalTransactionCountIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranHeadHistoricalIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranSplitHistoricalEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranUsageHistoricalEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranheadEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTransactionAttachmentEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTransplitEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NativeTranusageEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::NomEnumeratorNative* a0) { return default; }
+    public static void* EnumeratorCurrent(global::PriceEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::ProjectResourceNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::ProjectRevenueCodeNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::ProjectStatusNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::ProtxPaymentEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::PurchaseOrderEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::PurchaseOrderItemEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativePurchaseOrderRecurEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::PurchaseOrderRecurItemEnumeratorNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeQueueEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeRecurrencePatternEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeRecurringEntryEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeRemittanceEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::CBSagePayEMailMapCollectionEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::CBSalesOrderCollectionEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::CBSalesOrderItemCollectionEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bra* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bqu* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeSettlementFailuresEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeSetupEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeSipsPaymentEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::SettingsEnumeratorNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::SofaCategoryNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::uh* a0) { return default; }
     public static void* EnumeratorCurrent(global::StkcatNative* a0) { return default; }
     public static void* EnumeratorCurrent(global::StockAllocationNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeStockIterator* a0) { return default; }
     public static void* EnumeratorCurrent(global::StocktranNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeSubcontractorEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeSubcontractorReturnEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::bsa* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeSupplierIterator* a0) { return default; }
     public static void* EnumeratorCurrent(global::SupplierInfoNative* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTableMetadataIterator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::apo* a0) { return default; }
+    public static void* EnumeratorCurrent(global::apy* a0) { return default; }
     public static void* EnumeratorCurrent(global::aqk* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTaxHistoryEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeToDoIterator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTranheadEnumerator* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeTransplitEnumerator* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bby* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bcj* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bct* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bdb* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bon* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bov* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bpf* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bqu* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bra* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bsa* a0) { return default; }
+    public static void* EnumeratorCurrent(global::bsb* a0) { return default; }
     public static void* EnumeratorCurrent(global::cft* a0) { return default; }
-    public static void* EnumeratorCurrent(global::NativeEnumerator* a0) { return default; }
     public static void* EnumeratorCurrent(global::cfw* a0) { return default; }
     public static void* EnumeratorCurrent(global::cfz* a0) { return default; }
     public static void* EnumeratorCurrent(global::cgc* a0) { return default; }
     public static void* EnumeratorCurrent(global::cgf* a0) { return default; }
     public static void* EnumeratorCurrent(global::cgi* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeEnumeratorHandle* a0) { return default; }
+    public static void* EnumeratorCurrent(global::pb* a0) { return default; }
+    public static void* EnumeratorCurrent(global::pn* a0) { return default; }
+    public static void* EnumeratorCurrent(global::si* a0) { return default; }
+    public static void* EnumeratorCurrent(global::uh* a0) { return default; }
     public static bool EnumeratorMoveNext(global::AllocationNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeAssetCategoryEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeAssetEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBankEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBankExchangeRateEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBankFeedLineEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::ArchiveEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::BankFeedPostingEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::BankRecDifferenceEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::BankReconciliationEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::BankRemitEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBankStatementEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBankStatementLineEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBankWwwEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeBillEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::BudgetIteratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeAccrualStatusEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::pb* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::pn* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::si* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeAccessEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeAccrualEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCISReturnedTransactionEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCISSettingsEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCourierWwwEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCreditRateEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCBChartEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCBChartPrimaryCategoryEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeControlEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCountryEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeDeletedRecordsEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeDepEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeDepreciationEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeDirectDebitEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::ArchiveEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NarrativeEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::SettingsEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeGoodsDespatchedEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeGoodsReceivedEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeIntraStatRecordEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bdb* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bct* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeInvitemBaseEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeInvoiceEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeInvoicePaymentsFailureEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bcj* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bby* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeLaunchPadTaskStateEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeLetterTypeEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeMISCWWWEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativePaymentMethodEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativePrepaymentEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::PriceEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NamedEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::BudgetEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bpf* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bon* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bov* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTotalTransactionCountIterator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTranHeadHistoricalIterator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTranSplitHistoricalEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTranUsageHistoricalEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTransactionAttachmentEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTranusageEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::BudgetIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CBSagePayEMailMapCollectionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CBSalesOrderCollectionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::CBSalesOrderItemCollectionEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CDFieldNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeIndexFieldEnumeratorHandle* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CISReturnEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCalendarEventEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCalendarEventLabelEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeCalendarEventLocationEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::ChartSecondaryCategoryEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeClearAuditTrailEventEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeClearedTransRangeEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeColumnSettingEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CommittedCostEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CommunicationAddressEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CompanyDelAddEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeContactHistEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeContactHistoryEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeContactMajorTypeEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::apo* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::apy* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CreditWwwEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CurrencyEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CustomAlertEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CustomerDelAddEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::CustomerEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bsb* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::FundIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::FundTypeIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::InvoiceItemEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NamedEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NarrativeEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAccessEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAccrualEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAccrualStatusEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAssetCategoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeAssetEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankExchangeRateEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankFeedLineEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankStatementEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankStatementLineEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBankWwwEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeBillEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCBChartEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCBChartPrimaryCategoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCISReturnedTransactionEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCISSettingsEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCalendarEventEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCalendarEventLabelEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCalendarEventLocationEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeClearAuditTrailEventEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeClearedTransRangeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeColumnSettingEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeContactHistEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeContactHistoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeContactMajorTypeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeControlEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCountryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCourierWwwEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeCreditRateEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDeletedRecordsEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDepEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDepreciationEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeDirectDebitEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeDisputeReasonEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeDocLinkContactHistoryEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeDocLinkInvOrderEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeDocumentLinkEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeEnumerationEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeEnumeratorHandle* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeFlatFileEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::FundIteratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::FundTypeIteratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeGoodsDespatchedEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeGoodsReceivedEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeIndexEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::InvoiceItemEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeIndexFieldEnumeratorHandle* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeIntraStatRecordEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvitemBaseEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvoiceEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvoicePaymentsFailureEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeLaunchPadTaskStateEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeLegacySubcontractorEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NomEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeLetterTypeEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeMISCWWWEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeOpeningBalanceReversalEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativePersistentObjectEnumerator2* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePaymentMethodEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativePersistentObjectEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePersistentObjectEnumerator2* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePrepaymentEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeProjectOnlyTransactionIterator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeProjectRecordIterator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::NativeProjectRelationshipIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativePurchaseOrderRecurEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeQueueEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeRecurrencePatternEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeRecurringEntryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeRemittanceEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSettlementFailuresEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSetupEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSipsPaymentEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeStockIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSubcontractorEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSubcontractorReturnEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeSupplierIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTableMetadataIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTaxHistoryEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeToDoIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTotalTransactionCountIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranHeadHistoricalIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranSplitHistoricalEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranUsageHistoricalEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranheadEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTransactionAttachmentEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTransplitEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NativeTranusageEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::NomEnumeratorNative* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::PriceEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::ProjectResourceNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::ProjectRevenueCodeNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::ProjectStatusNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::ProtxPaymentEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::PurchaseOrderEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::PurchaseOrderItemEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativePurchaseOrderRecurEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::PurchaseOrderRecurItemEnumeratorNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeQueueEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeRecurrencePatternEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeRecurringEntryEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeRemittanceEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::CBSagePayEMailMapCollectionEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::CBSalesOrderCollectionEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::CBSalesOrderItemCollectionEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bra* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bqu* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeSettlementFailuresEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeSetupEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeSipsPaymentEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::SettingsEnumeratorNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::SofaCategoryNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::uh* a0) { return default; }
     public static bool EnumeratorMoveNext(global::StkcatNative* a0) { return default; }
     public static bool EnumeratorMoveNext(global::StockAllocationNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeStockIterator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::StocktranNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeSubcontractorEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeSubcontractorReturnEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::bsa* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeSupplierIterator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::SupplierInfoNative* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTableMetadataIterator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::apo* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::apy* a0) { return default; }
     public static bool EnumeratorMoveNext(global::aqk* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTaxHistoryEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeToDoIterator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTranheadEnumerator* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeTransplitEnumerator* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bby* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bcj* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bct* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bdb* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bon* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bov* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bpf* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bqu* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bra* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bsa* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::bsb* a0) { return default; }
     public static bool EnumeratorMoveNext(global::cft* a0) { return default; }
-    public static bool EnumeratorMoveNext(global::NativeEnumerator* a0) { return default; }
     public static bool EnumeratorMoveNext(global::cfw* a0) { return default; }
     public static bool EnumeratorMoveNext(global::cfz* a0) { return default; }
     public static bool EnumeratorMoveNext(global::cgc* a0) { return default; }
     public static bool EnumeratorMoveNext(global::cgf* a0) { return default; }
     public static bool EnumeratorMoveNext(global::cgi* a0) { return default; }
-    public static void EnumeratorReset(global::NativeEnumeratorHandle* a0) { }
+    public static bool EnumeratorMoveNext(global::pb* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::pn* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::si* a0) { return default; }
+    public static bool EnumeratorMoveNext(global::uh* a0) { return default; }
     public static void EnumeratorReset(global::AllocationNative* a0) { }
-    public static void EnumeratorReset(global::NativeAssetCategoryEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeAssetEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeBankEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeBankExchangeRateEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeBankFeedLineEnumerator* a0) { }
+    public static void EnumeratorReset(global::ArchiveEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::BankFeedPostingEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::BankRecDifferenceEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::BankReconciliationEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::BankRemitEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeBankStatementEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeBankStatementLineEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeBankWwwEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeBillEnumerator* a0) { }
-    public static void EnumeratorReset(global::BudgetIteratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeAccrualStatusEnumerator* a0) { }
-    public static void EnumeratorReset(global::pb* a0) { }
-    public static void EnumeratorReset(global::pn* a0) { }
-    public static void EnumeratorReset(global::si* a0) { }
-    public static void EnumeratorReset(global::NativeAccessEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeAccrualEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCISReturnedTransactionEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCISSettingsEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCourierWwwEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCreditRateEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCBChartEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCBChartPrimaryCategoryEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeControlEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCountryEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeDeletedRecordsEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeDepEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeDepreciationEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeDirectDebitEnumerator* a0) { }
-    public static void EnumeratorReset(global::ArchiveEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NarrativeEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::SettingsEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeGoodsDespatchedEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeGoodsReceivedEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeIntraStatRecordEnumerator* a0) { }
-    public static void EnumeratorReset(global::bdb* a0) { }
-    public static void EnumeratorReset(global::bct* a0) { }
-    public static void EnumeratorReset(global::NativeInvitemBaseEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeInvoiceEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeInvoicePaymentsFailureEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { }
-    public static void EnumeratorReset(global::bcj* a0) { }
-    public static void EnumeratorReset(global::bby* a0) { }
-    public static void EnumeratorReset(global::NativeLaunchPadTaskStateEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeLetterTypeEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeMISCWWWEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativePaymentMethodEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativePrepaymentEnumerator* a0) { }
-    public static void EnumeratorReset(global::PriceEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NamedEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::BudgetEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::bpf* a0) { }
-    public static void EnumeratorReset(global::bon* a0) { }
-    public static void EnumeratorReset(global::bov* a0) { }
-    public static void EnumeratorReset(global::NativeTotalTransactionCountIterator* a0) { }
-    public static void EnumeratorReset(global::NativeTranHeadHistoricalIterator* a0) { }
-    public static void EnumeratorReset(global::NativeTranSplitHistoricalEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeTranUsageHistoricalEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeTransactionAttachmentEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeTranusageEnumerator* a0) { }
+    public static void EnumeratorReset(global::BudgetIteratorNative* a0) { }
+    public static void EnumeratorReset(global::CBSagePayEMailMapCollectionEnumerator* a0) { }
+    public static void EnumeratorReset(global::CBSalesOrderCollectionEnumerator* a0) { }
+    public static void EnumeratorReset(global::CBSalesOrderItemCollectionEnumerator* a0) { }
     public static void EnumeratorReset(global::CDFieldNative* a0) { }
-    public static void EnumeratorReset(global::NativeIndexFieldEnumeratorHandle* a0) { }
     public static void EnumeratorReset(global::CISReturnEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeCalendarEventEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCalendarEventLabelEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeCalendarEventLocationEnumerator* a0) { }
     public static void EnumeratorReset(global::ChartSecondaryCategoryEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeClearAuditTrailEventEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeClearedTransRangeEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeColumnSettingEnumerator* a0) { }
     public static void EnumeratorReset(global::CommittedCostEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::CommunicationAddressEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::CompanyDelAddEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeContactHistEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeContactHistoryEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeContactMajorTypeEnumerator* a0) { }
-    public static void EnumeratorReset(global::apo* a0) { }
-    public static void EnumeratorReset(global::apy* a0) { }
     public static void EnumeratorReset(global::CreditWwwEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::CurrencyEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::CustomAlertEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::CustomerDelAddEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::CustomerEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::bsb* a0) { }
+    public static void EnumeratorReset(global::FundIteratorNative* a0) { }
+    public static void EnumeratorReset(global::FundTypeIteratorNative* a0) { }
+    public static void EnumeratorReset(global::InvoiceItemEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NamedEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NarrativeEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeAccessEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeAccrualEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeAccrualStatusEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeAssetCategoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeAssetEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankExchangeRateEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankFeedLineEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankStatementEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankStatementLineEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBankWwwEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeBillEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCBCFLOWTRANDETAILSEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCBChartEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCBChartPrimaryCategoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCISReturnedTransactionEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCISSettingsEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCalendarEventEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCalendarEventLabelEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCalendarEventLocationEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeClearAuditTrailEventEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeClearedTransRangeEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeColumnSettingEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeContactHistEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeContactHistoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeContactMajorTypeEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeControlEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCountryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCourierWwwEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeCreditRateEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDeletedRecordsEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDepEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDepreciationEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeDirectDebitEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeDisputeReasonEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeDocLinkContactHistoryEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeDocLinkInvOrderEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeDocumentLinkEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeEnumerationEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeEnumeratorHandle* a0) { }
     public static void EnumeratorReset(global::NativeFlatFileEnumerator* a0) { }
-    public static void EnumeratorReset(global::FundIteratorNative* a0) { }
-    public static void EnumeratorReset(global::FundTypeIteratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeGoodsDespatchedEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeGoodsReceivedEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeIndexEnumerator* a0) { }
-    public static void EnumeratorReset(global::InvoiceItemEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeIndexFieldEnumeratorHandle* a0) { }
+    public static void EnumeratorReset(global::NativeIntraStatRecordEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvitemBaseEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvoiceEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvoicePaymentsFailureEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeInvoicePaymentsOutlookMetaDataEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeLaunchPadTaskStateEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeLegacySubcontractorEnumerator* a0) { }
-    public static void EnumeratorReset(global::NomEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::NativeLetterTypeEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeMISCWWWEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeOpeningBalanceReversalEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativePersistentObjectEnumerator2* a0) { }
+    public static void EnumeratorReset(global::NativePaymentMethodEnumerator* a0) { }
     public static void EnumeratorReset(global::NativePersistentObjectEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativePersistentObjectEnumerator2* a0) { }
+    public static void EnumeratorReset(global::NativePrepaymentEnumerator* a0) { }
     public static void EnumeratorReset(global::NativeProjectOnlyTransactionIterator* a0) { }
     public static void EnumeratorReset(global::NativeProjectRecordIterator* a0) { }
     public static void EnumeratorReset(global::NativeProjectRelationshipIterator* a0) { }
+    public static void EnumeratorReset(global::NativePurchaseOrderRecurEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeQueueEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeRecurrencePatternEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeRecurringEntryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeRemittanceEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSettlementFailuresEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSetupEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSipsPaymentEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeStockIterator* a0) { }
+    public static void EnumeratorReset(global::NativeSubcontractorEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSubcontractorReturnEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeSupplierIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTableMetadataIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTaxHistoryEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeToDoIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTotalTransactionCountIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTranHeadHistoricalIterator* a0) { }
+    public static void EnumeratorReset(global::NativeTranSplitHistoricalEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTranUsageHistoricalEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTranheadEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTransactionAttachmentEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTransplitEnumerator* a0) { }
+    public static void EnumeratorReset(global::NativeTranusageEnumerator* a0) { }
+    public static void EnumeratorReset(global::NomEnumeratorNative* a0) { }
+    public static void EnumeratorReset(global::PriceEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::ProjectResourceNative* a0) { }
     public static void EnumeratorReset(global::ProjectRevenueCodeNative* a0) { }
     public static void EnumeratorReset(global::ProjectStatusNative* a0) { }
     public static void EnumeratorReset(global::ProtxPaymentEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::PurchaseOrderEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::PurchaseOrderItemEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativePurchaseOrderRecurEnumerator* a0) { }
     public static void EnumeratorReset(global::PurchaseOrderRecurItemEnumeratorNative* a0) { }
-    public static void EnumeratorReset(global::NativeQueueEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeRecurrencePatternEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeRecurringEntryEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeRemittanceEnumerator* a0) { }
-    public static void EnumeratorReset(global::CBSagePayEMailMapCollectionEnumerator* a0) { }
-    public static void EnumeratorReset(global::CBSalesOrderCollectionEnumerator* a0) { }
-    public static void EnumeratorReset(global::CBSalesOrderItemCollectionEnumerator* a0) { }
-    public static void EnumeratorReset(global::bra* a0) { }
-    public static void EnumeratorReset(global::bqu* a0) { }
-    public static void EnumeratorReset(global::NativeSettlementFailuresEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeSetupEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeSipsPaymentEnumerator* a0) { }
+    public static void EnumeratorReset(global::SettingsEnumeratorNative* a0) { }
     public static void EnumeratorReset(global::SofaCategoryNative* a0) { }
-    public static void EnumeratorReset(global::uh* a0) { }
     public static void EnumeratorReset(global::StkcatNative* a0) { }
     public static void EnumeratorReset(global::StockAllocationNative* a0) { }
-    public static void EnumeratorReset(global::NativeStockIterator* a0) { }
     public static void EnumeratorReset(global::StocktranNative* a0) { }
-    public static void EnumeratorReset(global::NativeSubcontractorEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeSubcontractorReturnEnumerator* a0) { }
-    public static void EnumeratorReset(global::bsa* a0) { }
-    public static void EnumeratorReset(global::NativeSupplierIterator* a0) { }
     public static void EnumeratorReset(global::SupplierInfoNative* a0) { }
-    public static void EnumeratorReset(global::NativeTableMetadataIterator* a0) { }
+    public static void EnumeratorReset(global::apo* a0) { }
+    public static void EnumeratorReset(global::apy* a0) { }
     public static void EnumeratorReset(global::aqk* a0) { }
-    public static void EnumeratorReset(global::NativeTaxHistoryEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeToDoIterator* a0) { }
-    public static void EnumeratorReset(global::NativeTranheadEnumerator* a0) { }
-    public static void EnumeratorReset(global::NativeTransplitEnumerator* a0) { }
+    public static void EnumeratorReset(global::bby* a0) { }
+    public static void EnumeratorReset(global::bcj* a0) { }
+    public static void EnumeratorReset(global::bct* a0) { }
+    public static void EnumeratorReset(global::bdb* a0) { }
+    public static void EnumeratorReset(global::bon* a0) { }
+    public static void EnumeratorReset(global::bov* a0) { }
+    public static void EnumeratorReset(global::bpf* a0) { }
+    public static void EnumeratorReset(global::bqu* a0) { }
+    public static void EnumeratorReset(global::bra* a0) { }
+    public static void EnumeratorReset(global::bsa* a0) { }
+    public static void EnumeratorReset(global::bsb* a0) { }
     public static void EnumeratorReset(global::cft* a0) { }
-    public static void EnumeratorReset(global::NativeEnumerator* a0) { }
     public static void EnumeratorReset(global::cfw* a0) { }
     public static void EnumeratorReset(global::cfz* a0) { }
     public static void EnumeratorReset(global::cgc* a0) { }
     public static void EnumeratorReset(global::cgf* a0) { }
     public static void EnumeratorReset(global::cgi* a0) { }
+    public static void EnumeratorReset(global::pb* a0) { }
+    public static void EnumeratorReset(global::pn* a0) { }
+    public static void EnumeratorReset(global::si* a0) { }
+    public static void EnumeratorReset(global::uh* a0) { }
     public static int ExecuteMenuOption(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int ExecuteMenuOption(global::DContextCommandHandler* a0, uint a1) { return default; }
     public static int ExecuteMenuOptionEx(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2, int a3) { return default; }
@@ -1276,8 +1277,8 @@ internal unsafe partial class Module1
     public static ushort GetDate(global::CDPersistentPriceListNamed* a0) { return default; }
     public static ushort GetDateElement(global::popcriteria* a0, int a1) { return default; }
     public static int GetDateElementCount(global::popcriteria* a0) { return default; }
-    public static double GetDateTimeStamp(global::stockmap* a0) { return default; }
     public static double GetDateTimeStamp(global::CDPersistentProjectRecord* a0) { return default; }
+    public static double GetDateTimeStamp(global::stockmap* a0) { return default; }
     public static short GetDefault(global::CDPersistentProjectCostType* a0) { return default; }
     public static ushort GetDeliveryDate(global::stockdetails* a0) { return default; }
     public static short GetDepartment(global::CDPersistentPrepayBase* a0) { return default; }
@@ -1323,8 +1324,8 @@ internal unsafe partial class Module1
     public static ushort GetLastPurchDate(global::stockpostmap* a0) { return default; }
     public static ushort GetLastSaleDate(global::stockpostmap* a0) { return default; }
     public static double GetLastSyncTime(global::overdrivesetup* a0) { return default; }
-    public static int GetModify(global::stockmap* a0) { return default; }
     public static int GetModify(global::CDPersistentProjectRecord* a0) { return default; }
+    public static int GetModify(global::stockmap* a0) { return default; }
     public static short GetMonths(global::CDPersistentPrepayBase* a0) { return default; }
     public static short GetMustChangePasswordAtLogin(global::accessmap* a0) { return default; }
     public static uint GetNoOfTrans(global::stockpostmap* a0) { return default; }
@@ -1337,14 +1338,14 @@ internal unsafe partial class Module1
     public static int GetOnline(global::PaymentMethod* a0) { return default; }
     public static double GetOutstandingToBill(global::CDPersistentProjectRecord* a0) { return default; }
     public static int GetOverdriveEnabled(global::overdrivesetup* a0) { return default; }
+    public static uint GetPageSize(global::NativeCollectionBase* a0) { return default; }
+    public static uint GetPageSize(global::NativeContactHistCollection* a0) { return default; }
     public static uint GetPageSize(global::NativeContactHistoryCollection* a0) { return default; }
     public static uint GetPageSize(global::NativeContactMajorTypeCollection* a0) { return default; }
-    public static uint GetPageSize(global::NativeContactHistCollection* a0) { return default; }
-    public static uint GetPageSize(global::NativeCollectionBase* a0) { return default; }
+    public static uint GetPageStart(global::NativeCollectionBase* a0) { return default; }
+    public static uint GetPageStart(global::NativeContactHistCollection* a0) { return default; }
     public static uint GetPageStart(global::NativeContactHistoryCollection* a0) { return default; }
     public static uint GetPageStart(global::NativeContactMajorTypeCollection* a0) { return default; }
-    public static uint GetPageStart(global::NativeContactHistCollection* a0) { return default; }
-    public static uint GetPageStart(global::NativeCollectionBase* a0) { return default; }
     public static uint GetParentID(global::CDPersistentProjectRecord* a0) { return default; }
     public static short GetPasswordNotRequired(global::accessmap* a0) { return default; }
     public static short GetPayDueDaysElement(global::plcriteria* a0, int a1) { return default; }
@@ -1371,8 +1372,8 @@ internal unsafe partial class Module1
     public static double GetQtyOrder(global::stockpostmap* a0) { return default; }
     public static double GetQtyStock(global::stockpostmap* a0) { return default; }
     public static double GetQtyToDespatch(global::stockdetails* a0) { return default; }
-    public static double GetQuantity(global::period* a0) { return default; }
     public static double GetQuantity(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
+    public static double GetQuantity(global::period* a0) { return default; }
     public static double GetRate(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static int GetReadOnly(global::PaymentMethod* a0) { return default; }
     public static int GetRefnElementCount(global::plcriteria* a0) { return default; }
@@ -1410,11 +1411,11 @@ internal unsafe partial class Module1
     public static int GetTurnoverYtdElementCount(global::plcriteria* a0) { return default; }
     public static int GetTurnoverYtdElementCount(global::slcriteria* a0) { return default; }
     public static int GetType(global::tagSTOCKRETURNFILLMAP* a0) { return default; }
-    public static uint GetUniqueID(global::PaymentMethod* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectCostCode* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectCostType* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectOnlyTransaction* a0) { return default; }
     public static uint GetUniqueID(global::CDPersistentProjectRecord* a0) { return default; }
+    public static uint GetUniqueID(global::PaymentMethod* a0) { return default; }
     public static double GetUnitPrice(global::stockdetails* a0) { return default; }
     public static global::nseUserType.eUserType GetUserType(global::accessmap* a0) { return default; }
     public static double GetValue(global::CDPersistentPrepayBase* a0) { return default; }
@@ -1436,23 +1437,23 @@ internal unsafe partial class Module1
     public static global::ProjectRelationship* GetpStruct(global::CDPersistentProjectRelationship* a0) { return default; }
     public static int GlobalChanges(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int HandleOpenWindows(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
-    public static void Initialise(global::SofaCategory* a0) { }
-    public static void Initialise(global::accessmap* a0) { }
-    public static void Initialise(global::stockmap* a0) { }
-    public static void Initialise(global::stockdetails* a0) { }
-    public static void Initialise(global::stocklabels* a0) { }
-    public static void Initialise(global::stockpostmap* a0) { }
-    public static void Initialise(global::tagSTOCKRETURNFILLMAP* a0) { }
-    public static void Initialise(global::tagSTOCKSELECTMAP* a0) { }
-    public static void Initialise(global::overdrivesetup* a0) { }
     public static void Initialise(global::PaymentMethod* a0) { }
+    public static void Initialise(global::SofaCategory* a0) { }
+    public static void Initialise(global::VersionNumberParts* a0) { }
+    public static void Initialise(global::accessmap* a0) { }
+    public static void Initialise(global::overdrivesetup* a0) { }
     public static void Initialise(global::period* a0) { }
     public static void Initialise(global::plcriteria* a0) { }
     public static void Initialise(global::popcriteria* a0) { }
-    public static void Initialise(global::VersionNumberParts* a0) { }
-    public static void Initialise(global::tagOrderDefaults* a0) { }
     public static void Initialise(global::salessetup* a0) { }
     public static void Initialise(global::slcriteria* a0) { }
+    public static void Initialise(global::stockdetails* a0) { }
+    public static void Initialise(global::stocklabels* a0) { }
+    public static void Initialise(global::stockmap* a0) { }
+    public static void Initialise(global::stockpostmap* a0) { }
+    public static void Initialise(global::tagOrderDefaults* a0) { }
+    public static void Initialise(global::tagSTOCKRETURNFILLMAP* a0) { }
+    public static void Initialise(global::tagSTOCKSELECTMAP* a0) { }
     public static int InsertRow(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static double InvitemBase_GetAddDiscountPerc(global::CDPersistentInvitemBase* a0) { return default; }
     public static double InvitemBase_GetBaseFullNet(global::CDPersistentInvitemBase* a0) { return default; }
@@ -1711,23 +1712,23 @@ internal unsafe partial class Module1
     public static global::stockpostmap* RefPosting(global::stockmap* a0) { return default; }
     public static void RemoveOption(global::DContextCommandHandler* a0, global::HMENU__* a1, short a2, short a3, short a4) { }
     public static void RemovePeriodEndOption(global::DContextCommandHandler* a0, global::HMENU__* a1, short a2, short a3) { }
-    public static void RemoveSpacePadding(global::SofaCategory* a0) { }
-    public static void RemoveSpacePadding(global::accessmap* a0) { }
-    public static void RemoveSpacePadding(global::stockmap* a0) { }
-    public static void RemoveSpacePadding(global::stockdetails* a0) { }
-    public static void RemoveSpacePadding(global::stocklabels* a0) { }
-    public static void RemoveSpacePadding(global::stockpostmap* a0) { }
-    public static void RemoveSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
-    public static void RemoveSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
-    public static void RemoveSpacePadding(global::overdrivesetup* a0) { }
     public static void RemoveSpacePadding(global::PaymentMethod* a0) { }
+    public static void RemoveSpacePadding(global::SofaCategory* a0) { }
+    public static void RemoveSpacePadding(global::VersionNumberParts* a0) { }
+    public static void RemoveSpacePadding(global::accessmap* a0) { }
+    public static void RemoveSpacePadding(global::overdrivesetup* a0) { }
     public static void RemoveSpacePadding(global::period* a0) { }
     public static void RemoveSpacePadding(global::plcriteria* a0) { }
     public static void RemoveSpacePadding(global::popcriteria* a0) { }
-    public static void RemoveSpacePadding(global::VersionNumberParts* a0) { }
-    public static void RemoveSpacePadding(global::tagOrderDefaults* a0) { }
     public static void RemoveSpacePadding(global::salessetup* a0) { }
     public static void RemoveSpacePadding(global::slcriteria* a0) { }
+    public static void RemoveSpacePadding(global::stockdetails* a0) { }
+    public static void RemoveSpacePadding(global::stocklabels* a0) { }
+    public static void RemoveSpacePadding(global::stockmap* a0) { }
+    public static void RemoveSpacePadding(global::stockpostmap* a0) { }
+    public static void RemoveSpacePadding(global::tagOrderDefaults* a0) { }
+    public static void RemoveSpacePadding(global::tagSTOCKRETURNFILLMAP* a0) { }
+    public static void RemoveSpacePadding(global::tagSTOCKSELECTMAP* a0) { }
     public static int Restore(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static double Round(double a0, short a1) { return default; }
     public static int RunEPaper(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
@@ -1784,8 +1785,8 @@ internal unsafe partial class Module1
     public static void SetCurrency(global::salessetup* a0, sbyte a1) { }
     public static void SetDate(global::CDPersistentPriceListNamed* a0, ushort a1) { }
     public static void SetDateElement(global::popcriteria* a0, ushort a1, int a2) { }
-    public static void SetDateTimeStamp(global::stockmap* a0, double a1) { }
     public static void SetDateTimeStamp(global::CDPersistentProjectRecord* a0, double a1) { }
+    public static void SetDateTimeStamp(global::stockmap* a0, double a1) { }
     public static void SetDefault(global::CDPersistentProjectCostType* a0, short a1) { }
     public static void SetDeliveryDate(global::stockdetails* a0, ushort a1) { }
     public static void SetDepartment(global::CDPersistentPrepayBase* a0, short a1) { }
@@ -1814,10 +1815,10 @@ internal unsafe partial class Module1
     public static void SetHasRemoteAccess(global::accessmap* a0, short a1) { }
     public static void SetHasStaticPrices(global::CDPersistentPriceListNamed* a0, short a1) { }
     public static void SetHoldMail(global::salessetup* a0, short a1) { }
+    public static void SetIndexHint(global::NativeCollectionBase* a0, uint a1) { }
+    public static void SetIndexHint(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetIndexHint(global::NativeContactHistoryCollection* a0, uint a1) { }
     public static void SetIndexHint(global::NativeContactMajorTypeCollection* a0, uint a1) { }
-    public static void SetIndexHint(global::NativeContactHistCollection* a0, uint a1) { }
-    public static void SetIndexHint(global::NativeCollectionBase* a0, uint a1) { }
     public static void SetLast(global::stockpostmap* a0, uint a1) { }
     public static void SetLastBilledDate(global::CDPersistentProjectRecord* a0, ushort a1) { }
     public static void SetLastCostDate(global::CDPersistentProjectRecord* a0, ushort a1) { }
@@ -1829,8 +1830,8 @@ internal unsafe partial class Module1
     public static void SetLastPurchDate(global::stockpostmap* a0, ushort a1) { }
     public static void SetLastSaleDate(global::stockpostmap* a0, ushort a1) { }
     public static void SetLastSyncTime(global::overdrivesetup* a0, double a1) { }
-    public static void SetModify(global::stockmap* a0, int a1) { }
     public static void SetModify(global::CDPersistentProjectRecord* a0, int a1) { }
+    public static void SetModify(global::stockmap* a0, int a1) { }
     public static void SetMonths(global::CDPersistentPrepayBase* a0, short a1) { }
     public static void SetMustChangePasswordAtLogin(global::accessmap* a0, short a1) { }
     public static void SetNoOfTrans(global::stockpostmap* a0, uint a1) { }
@@ -1840,14 +1841,14 @@ internal unsafe partial class Module1
     public static void SetOnline(global::PaymentMethod* a0, int a1) { }
     public static void SetOutstandingToBill(global::CDPersistentProjectRecord* a0, double a1) { }
     public static void SetOverdriveEnabled(global::overdrivesetup* a0, int a1) { }
+    public static void SetPageSize(global::NativeCollectionBase* a0, uint a1) { }
+    public static void SetPageSize(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetPageSize(global::NativeContactHistoryCollection* a0, uint a1) { }
     public static void SetPageSize(global::NativeContactMajorTypeCollection* a0, uint a1) { }
-    public static void SetPageSize(global::NativeContactHistCollection* a0, uint a1) { }
-    public static void SetPageSize(global::NativeCollectionBase* a0, uint a1) { }
+    public static void SetPageStart(global::NativeCollectionBase* a0, uint a1) { }
+    public static void SetPageStart(global::NativeContactHistCollection* a0, uint a1) { }
     public static void SetPageStart(global::NativeContactHistoryCollection* a0, uint a1) { }
     public static void SetPageStart(global::NativeContactMajorTypeCollection* a0, uint a1) { }
-    public static void SetPageStart(global::NativeContactHistCollection* a0, uint a1) { }
-    public static void SetPageStart(global::NativeCollectionBase* a0, uint a1) { }
     public static void SetParentID(global::CDPersistentProjectRecord* a0, uint a1) { }
     public static void SetPasswordNotRequired(global::accessmap* a0, short a1) { }
     public static void SetPayDueDaysElement(global::plcriteria* a0, short a1, int a2) { }
@@ -1871,8 +1872,8 @@ internal unsafe partial class Module1
     public static void SetQtyOrder(global::stockpostmap* a0, double a1) { }
     public static void SetQtyStock(global::stockpostmap* a0, double a1) { }
     public static void SetQtyToDespatch(global::stockdetails* a0, double a1) { }
-    public static void SetQuantity(global::period* a0, double a1) { }
     public static void SetQuantity(global::CDPersistentProjectOnlyTransaction* a0, double a1) { }
+    public static void SetQuantity(global::period* a0, double a1) { }
     public static void SetRate(global::CDPersistentProjectOnlyTransaction* a0, double a1) { }
     public static void SetReadOnly(global::PaymentMethod* a0, int a1) { }
     public static void SetReservedElement(global::CDPersistentProjectOnlyTransaction* a0, byte a1, int a2) { }
@@ -1899,15 +1900,15 @@ internal unsafe partial class Module1
     public static void SetTurnoverMthElement(global::slcriteria* a0, double a1, int a2) { }
     public static void SetTurnoverYtdElement(global::plcriteria* a0, double a1, int a2) { }
     public static void SetTurnoverYtdElement(global::slcriteria* a0, double a1, int a2) { }
-    public static void SetType(global::tagSTOCKRETURNFILLMAP* a0, int a1) { }
     public static void SetType(global::CDPersistentPrice* a0, int a1) { }
     public static void SetType(global::CDPersistentPriceListNamed* a0, sbyte a1) { }
     public static void SetType(global::CDPersistentProjectOnlyTransaction* a0, sbyte a1) { }
-    public static void SetUniqueID(global::PaymentMethod* a0, uint a1) { }
+    public static void SetType(global::tagSTOCKRETURNFILLMAP* a0, int a1) { }
     public static void SetUniqueID(global::CDPersistentProjectCostCode* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectCostType* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectOnlyTransaction* a0, uint a1) { }
     public static void SetUniqueID(global::CDPersistentProjectRecord* a0, uint a1) { }
+    public static void SetUniqueID(global::PaymentMethod* a0, uint a1) { }
     public static void SetUnitPrice(global::stockdetails* a0, double a1) { }
     public static void SetUserType(global::accessmap* a0, global::nseUserType.eUserType a1) { }
     public static void SetValue(global::CDPersistentPrepayBase* a0, double a1) { }
@@ -2015,10 +2016,10 @@ internal unsafe partial class Module1
     public static void TableMetadatamap_SetReservedElement(global::TableMetadatamap* a0, byte a1, int a2) { }
     public static int TaskManager(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
     public static int ToolsLordeRex(global::DContextCommandHandler* a0, global::WindowHandle* a1, uint a2) { return default; }
+    public static void UpdateProgressOnMoveNext(global::NativeCollectionBase* a0, bool a1) { }
+    public static void UpdateProgressOnMoveNext(global::NativeContactHistCollection* a0, bool a1) { }
     public static void UpdateProgressOnMoveNext(global::NativeContactHistoryCollection* a0, bool a1) { }
     public static void UpdateProgressOnMoveNext(global::NativeContactMajorTypeCollection* a0, bool a1) { }
-    public static void UpdateProgressOnMoveNext(global::NativeContactHistCollection* a0, bool a1) { }
-    public static void UpdateProgressOnMoveNext(global::NativeCollectionBase* a0, bool a1) { }
     public static void VATDetails_AddSpacePadding(global::VATDetails* a0) { }
     public static double VATDetails_GetAmount(global::VATDetails* a0) { return default; }
     public static ushort VATDetails_GetDate(global::VATDetails* a0) { return default; }
@@ -2172,8 +2173,8 @@ internal unsafe partial class Module1
     public static void __AddSpacePadding(global::clearedTransRange* a0) { }
     public static void __AddSpacePadding10(global::tagPRICEMAP* a0) { }
     public static void __AddSpacePadding24(global::tagINVRECURMAP* a0) { }
-    public static void __AddSpacePadding7(global::nommap* a0) { }
     public static void __AddSpacePadding7(global::invoicemap* a0) { }
+    public static void __AddSpacePadding7(global::nommap* a0) { }
     public static void __AddSpacePadding7(global::salpurmap* a0) { }
     public static void __DepIndex_AddSpacePadding(global::DepIndex* a0) { }
     public static uint __DepIndex_GetRecNo(global::DepIndex* a0) { return default; }
@@ -2211,8 +2212,8 @@ internal unsafe partial class Module1
     public static sbyte __GetCurrency(global::CDPersistentREMITTANCELINEBase* a0) { return default; }
     public static ushort __GetDate(global::CDPersistentREMITTANCELINEBase* a0) { return default; }
     public static ushort __GetDate(global::clearAuditTrailEvent* a0) { return default; }
-    public static double __GetDateTimeStamp4(global::nommap* a0) { return default; }
     public static double __GetDateTimeStamp4(global::invoicemap* a0) { return default; }
+    public static double __GetDateTimeStamp4(global::nommap* a0) { return default; }
     public static double __GetDateTimeStamp4(global::salpurmap* a0) { return default; }
     public static double __GetDirectCostOfMaterials(global::CISSubcontractorReturn* a0) { return default; }
     public static uint __GetEndTranID(global::clearedTransRange* a0) { return default; }
@@ -2226,8 +2227,8 @@ internal unsafe partial class Module1
     public static ushort __GetLastProcessed6(global::tagINVRECURMAP* a0) { return default; }
     public static uint __GetLedgerReturnID(global::CDPersistentSalesListArchiveBase* a0) { return default; }
     public static sbyte __GetLocationType(global::clearAuditTrailEvent* a0) { return default; }
-    public static int __GetModify2(global::nommap* a0) { return default; }
     public static int __GetModify2(global::invoicemap* a0) { return default; }
+    public static int __GetModify2(global::nommap* a0) { return default; }
     public static int __GetModify2(global::salpurmap* a0) { return default; }
     public static double __GetNet(global::CDPersistentREMITTANCELINEBase* a0) { return default; }
     public static ushort __GetNextPosting21(global::tagINVRECURMAP* a0) { return default; }
@@ -2269,8 +2270,8 @@ internal unsafe partial class Module1
     public static void __Initialise(global::clearedTransRange* a0) { }
     public static void __Initialise11(global::tagPRICEMAP* a0) { }
     public static void __Initialise25(global::tagINVRECURMAP* a0) { }
-    public static void __Initialise8(global::nommap* a0) { }
     public static void __Initialise8(global::invoicemap* a0) { }
+    public static void __Initialise8(global::nommap* a0) { }
     public static void __Initialise8(global::salpurmap* a0) { }
     public static void __MarshalAdapter_sopcriteria_AddSpacePadding(global::sopcriteria* a0) { }
     public static int __MarshalAdapter_sopcriteria_GetAccRefElementCount(global::sopcriteria* a0) { return default; }
@@ -2342,21 +2343,21 @@ internal unsafe partial class Module1
     public static void __MarshalAdapter_tagSTKGRAPHTYPE_SetCompare(global::tagSTKGRAPHTYPE* a0, short a1) { }
     public static void __MarshalAdapter_tagSTKGRAPHTYPE_SetPriorYear(global::tagSTKGRAPHTYPE* a0, short a1) { }
     public static void __MarshalAdapter_tagSTKGRAPHTYPE_SetSales(global::tagSTKGRAPHTYPE* a0, short a1) { }
-    public static global::System.IntPtr __RefDetails0(global::nommap* a0) { return default; }
     public static global::System.IntPtr __RefDetails0(global::invoicemap* a0) { return default; }
+    public static global::System.IntPtr __RefDetails0(global::nommap* a0) { return default; }
     public static global::System.IntPtr __RefDetails0(global::salpurmap* a0) { return default; }
     public static global::System.IntPtr __RefInvoice14(global::tagINVRECURMAP* a0) { return default; }
     public static global::System.IntPtr __RefORounder8(global::tagPRICEMAP* a0) { return default; }
-    public static global::System.IntPtr __RefPosting1(global::nommap* a0) { return default; }
     public static global::System.IntPtr __RefPosting1(global::invoicemap* a0) { return default; }
+    public static global::System.IntPtr __RefPosting1(global::nommap* a0) { return default; }
     public static global::System.IntPtr __RefPosting1(global::salpurmap* a0) { return default; }
     public static void __RemoveSpacePadding(global::CISSubcontractorReturn* a0) { }
     public static void __RemoveSpacePadding(global::CISSubcontractorTaxHistory* a0) { }
     public static void __RemoveSpacePadding(global::clearAuditTrailEvent* a0) { }
     public static void __RemoveSpacePadding(global::clearedTransRange* a0) { }
     public static void __RemoveSpacePadding23(global::tagINVRECURMAP* a0) { }
-    public static void __RemoveSpacePadding6(global::nommap* a0) { }
     public static void __RemoveSpacePadding6(global::invoicemap* a0) { }
+    public static void __RemoveSpacePadding6(global::nommap* a0) { }
     public static void __RemoveSpacePadding6(global::salpurmap* a0) { }
     public static void __RemoveSpacePadding9(global::tagPRICEMAP* a0) { }
     public static void __SetAmount(global::CDPersistentREMITTANCELINEBase* a0, double a1) { }
@@ -2367,8 +2368,8 @@ internal unsafe partial class Module1
     public static void __SetCurrency(global::CDPersistentREMITTANCELINEBase* a0, sbyte a1) { }
     public static void __SetDate(global::CDPersistentREMITTANCELINEBase* a0, ushort a1) { }
     public static void __SetDate(global::clearAuditTrailEvent* a0, ushort a1) { }
-    public static void __SetDateTimeStamp5(global::nommap* a0, double a1) { }
     public static void __SetDateTimeStamp5(global::invoicemap* a0, double a1) { }
+    public static void __SetDateTimeStamp5(global::nommap* a0, double a1) { }
     public static void __SetDateTimeStamp5(global::salpurmap* a0, double a1) { }
     public static void __SetDirectCostOfMaterials(global::CISSubcontractorReturn* a0, double a1) { }
     public static void __SetEndTranID(global::clearedTransRange* a0, uint a1) { }
@@ -2382,8 +2383,8 @@ internal unsafe partial class Module1
     public static void __SetLastProcessed7(global::tagINVRECURMAP* a0, ushort a1) { }
     public static void __SetLedgerReturnID(global::CDPersistentSalesListArchiveBase* a0, uint a1) { }
     public static void __SetLocationType(global::clearAuditTrailEvent* a0, sbyte a1) { }
-    public static void __SetModify3(global::nommap* a0, int a1) { }
     public static void __SetModify3(global::invoicemap* a0, int a1) { }
+    public static void __SetModify3(global::nommap* a0, int a1) { }
     public static void __SetModify3(global::salpurmap* a0, int a1) { }
     public static void __SetNet(global::CDPersistentREMITTANCELINEBase* a0, double a1) { }
     public static void __SetNextPosting22(global::tagINVRECURMAP* a0, ushort a1) { }
@@ -5042,8 +5043,8 @@ internal unsafe partial class Module1
     public static void criteria_SetStock(global::criteria* a0, sbyte a1) { }
     public static void criteria_SetSubcontractors(global::criteria* a0, sbyte a1) { }
     public static void criteria_SetVatLedgerRecord(global::criteria* a0, sbyte a1) { }
-    public static void delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
     public static void delete(void* a0) { NativeHeap.Delete(a0); }
+    public static void delete(void* a0, uint a1) { NativeHeap.Delete(a0); }
     public static void directdebitssetup_AddSpacePadding(global::directdebitssetup* a0) { }
     public static int directdebitssetup_GetAutoPostSettlementBankTransfer(global::directdebitssetup* a0) { return default; }
     public static int directdebitssetup_GetAutomaticallyReconcileDirectDebitTransactions(global::directdebitssetup* a0) { return default; }
@@ -5249,12 +5250,12 @@ internal unsafe partial class Module1
     public static int mkk(global::CDContext* a0) { return default; }
     public static void mko(global::CBAccess* a0) { }
     public static void mkq(global::accessoptionsmap* a0) { }
-    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2) { return default; }
-    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1) { return default; }
     public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0) { return default; }
-    public static void mks(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2, global::nsAccessLevel.AccessLevel a3) { }
-    public static void mks(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, global::nsAccessLevel.AccessLevel a2) { }
+    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1) { return default; }
+    public static global::DalbeZa.nsAccessLevel.AccessLevel mkr(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2) { return default; }
     public static void mks(global::CBAccess* a0, global::nsAccessLevel.AccessLevel a1) { }
+    public static void mks(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, global::nsAccessLevel.AccessLevel a2) { }
+    public static void mks(global::CBAccess* a0, global::nsAccessRightModule.AccessRightModule a1, uint a2, global::nsAccessLevel.AccessLevel a3) { }
     public static bool mkt(global::CBAccess* a0) { return default; }
     public static bool mku(global::CBAccess* a0) { return default; }
     public static void mkw(global::CBAccess* a0) { }
@@ -6314,8 +6315,8 @@ internal unsafe partial class Module1
     public static double qnu(global::CBTransplit* a0) { return default; }
     public static double qnv(global::CBTransplit* a0) { return default; }
     public static void qof(global::CBTransplit* a0) { }
-    public static void qog(global::transplitmap* a0, global::tranheadmap* a1) { }
     public static void qog(global::CBTransplit* a0) { }
+    public static void qog(global::transplitmap* a0, global::tranheadmap* a1) { }
     public static void qoh(global::CBTransplit* a0) { }
     public static bool qoi(global::CBTransplit* a0) { return default; }
     public static void qoj(global::CBTransplit* a0) { }
@@ -6388,8 +6389,8 @@ internal unsafe partial class Module1
     public static bool qun(global::CBBusContext* a0) { return default; }
     public static void qvf(global::CBBusContext* a0) { }
     public static void qvg(global::CBBusContext* a0, global::CDContext* a1) { }
-    public static global::CDContext* qvh(uint a0) { return default; }
     public static global::CDContext* qvh(bool a0) { return default; }
+    public static global::CDContext* qvh(uint a0) { return default; }
     public static global::CBOException* rbx(global::CBOException* a0) { return default; }
     public static void rby(global::CBOException* a0) { }
     public static int rdu(global::CBVATVerifySettings* a0) { return default; }
@@ -6399,13 +6400,13 @@ internal unsafe partial class Module1
     public static void rnl(global::CDDataResources* a0, uint a1, global::classAccessMode a2) { }
     public static void rnm(global::CDDataResources* a0, uint a1, global::classAccessMode a2) { }
     public static global::CDFieldValue* rod(global::CDFieldValue* a0) { return default; }
+    public static global::CDFieldValue* rod(global::CDFieldValue* a0, byte a1) { return default; }
+    public static global::CDFieldValue* rod(global::CDFieldValue* a0, double a1) { return default; }
     public static global::CDFieldValue* rod(global::CDFieldValue* a0, int a1) { return default; }
     public static global::CDFieldValue* rod(global::CDFieldValue* a0, sbyte a1) { return default; }
-    public static global::CDFieldValue* rod(global::CDFieldValue* a0, double a1) { return default; }
-    public static global::CDFieldValue* rod(global::CDFieldValue* a0, ushort a1) { return default; }
-    public static global::CDFieldValue* rod(global::CDFieldValue* a0, uint a1) { return default; }
-    public static global::CDFieldValue* rod(global::CDFieldValue* a0, byte a1) { return default; }
     public static global::CDFieldValue* rod(global::CDFieldValue* a0, short a1) { return default; }
+    public static global::CDFieldValue* rod(global::CDFieldValue* a0, uint a1) { return default; }
+    public static global::CDFieldValue* rod(global::CDFieldValue* a0, ushort a1) { return default; }
     public static void roe(global::CDFieldValue* a0) { }
     public static bool roh(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static bool roj(global::MetaData.CDFieldMetaData* a0) { return default; }
@@ -6424,8 +6425,8 @@ internal unsafe partial class Module1
     public static uint roy(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static uint roz(global::MetaData.CDFieldMetaData* a0) { return default; }
     public static short rpa(global::MetaData.CDFieldMetaData* a0) { return default; }
-    public static void rpc(global::MetaData.CDFieldMetaData* a0, void* a1, void* a2) { }
     public static void rpc(global::MetaData.CDFieldMetaData* a0, void* a1, uint a2, void* a3) { }
+    public static void rpc(global::MetaData.CDFieldMetaData* a0, void* a1, void* a2) { }
     public static bool rpg(global::CDFieldValue* a0, global::CDFieldValue* a1) { return default; }
     public static bool rph(global::CDFieldValue* a0, global::CDFieldValue* a1) { return default; }
     public static bool rpi(global::CDFieldValue* a0, global::CDFieldValue* a1) { return default; }

@@ -1,6 +1,7 @@
 // Stand-in for the absent native engine behind 011 (the native half of its C++/CLI assembly).
 // Generated from 011's call sites: each function returns its type's default (null, 0, false) and does
-// nothing else, apart from new/@new, which return zeroed native memory of the size asked, and delete, which frees it.
+// nothing else, apart from new/@new (and operator_new, New), which return zeroed native memory of the size asked,
+// and delete, which frees it.
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
@@ -420,8 +421,8 @@ public unsafe struct CDDataResourceManager
     internal void AddAllFilesExclusive() { }
     internal global::CDContext* GetContext() { return default; }
     internal bool HasResourcesObtainedButNotReleased() { return default; }
-    internal void ObtainResources(global::CacheHint a0) { }
     internal void ObtainResources() { }
+    internal void ObtainResources(global::CacheHint a0) { }
     internal void ReleaseResources() { }
     internal void SetPerformingBatchOperation() { }
     internal bool TryObtainResources(bool a0, global::CacheHint a1) { return default; }
@@ -603,7 +604,7 @@ public unsafe struct CISSubcontractor { }
 public unsafe struct CISSubcontractorLegacy { }
 public unsafe struct CISSubcontractorReturn
 {
-    internal int _recordFooter;
+    internal global::RecordFooter _recordFooter;
     internal int bUnmatchedRateIndicator;
     internal fixed byte cReserved[128];
     internal double dfDirectCostOfMaterials;
@@ -622,7 +623,7 @@ public unsafe struct CISSubcontractorReturn
 }
 public unsafe struct CISSubcontractorTaxHistory
 {
-    internal int _recordFooter;
+    internal global::RecordFooter _recordFooter;
     internal sbyte cTaxTreatment;
     internal ushort dStartDate;
     internal fixed sbyte szSupplierRefn[9];
@@ -1516,7 +1517,7 @@ public unsafe struct checkDataSummary
 public enum classAccessMode { }
 public unsafe struct clearAuditTrailEvent
 {
-    internal int _recordFooter;
+    internal global::RecordFooter _recordFooter;
     internal sbyte cLocationType;
     internal ushort dDate;
     internal int iCATID;
@@ -1525,7 +1526,7 @@ public unsafe struct clearAuditTrailEvent
 }
 public unsafe struct clearedTransRange
 {
-    internal int _recordFooter;
+    internal global::RecordFooter _recordFooter;
     internal int iClearAuditTrailEventID;
     internal int iEndTranID;
     internal int iStartTranID;
