@@ -5,71 +5,71 @@
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
-public unsafe struct ASWizardData { }
-public unsafe struct AccessOptions { }
-public unsafe struct AdditionalCompanyInfo { }
-public unsafe struct AllocationNative { }
-public unsafe struct AnalyticsStatistics { }
-public unsafe struct ApplicationInteropHelper { }
-public unsafe struct ArchiveCollectionNative { }
-public unsafe struct ArchiveEnumeratorNative { }
-public unsafe struct AuthServiceSetup { }
-public unsafe struct BBusinessType { }
-public unsafe struct BCompanyList { }
-public unsafe struct BConsolidation { }
-public unsafe struct BDriveOnboarding { }
-public unsafe struct BOMNode { }
-public unsafe struct BOMTree { }
-public unsafe struct BackupRestoreObservable { }
-public unsafe struct BankChargeDefaults { }
-public unsafe struct BankExchangeRate { }
-public unsafe struct BankFeedLine { }
-public unsafe struct BankFeedPosting { }
-public unsafe struct BankFeedPostingCollectionNative { }
-public unsafe struct BankFeedPostingEntity { }
-public unsafe struct BankFeedPostingEnumeratorNative { }
-public unsafe struct BankFeedSettings { }
-public unsafe struct BankRecDifference { }
-public unsafe struct BankRecDifferenceCollectionNative { }
-public unsafe struct BankRecDifferenceEnumeratorNative { }
-public unsafe struct BankReconciliation { }
-public unsafe struct BankReconciliationCollectionNative { }
-public unsafe struct BankReconciliationEnumeratorNative { }
-public unsafe struct BankRemitCollectionNative { }
-public unsafe struct BankRemitEnumeratorNative { }
-public unsafe struct BudgetCollectionNative { }
-public unsafe struct BudgetCollectionNative2 { }
-public unsafe struct BudgetEnumeratorNative { }
-public unsafe struct BudgetIteratorNative { }
-public unsafe struct CAgedBalancesValueEnumerator { }
-public unsafe struct CBACCSTATUS { }
-public unsafe struct CBACCSTATUSCollection { }
-public unsafe struct CBASRegister { }
-public unsafe struct CBASWizard { }
-public unsafe struct CBAccLinkChange { }
-public unsafe struct CBAccLinkChangeBase { }
-public unsafe struct CBAccLinkChangeCollection { }
-public unsafe struct CBAccLinkChangeMemo { }
-public unsafe struct CBAccLinkJournal { }
-public unsafe struct CBAccLinkJournalCollection { }
-public unsafe struct CBAccLinkMaterialChange { }
-public unsafe struct CBAccLinkMaterialChangeCollection { }
-public unsafe struct CBAccLinkMaterialChangeMemo { }
-public unsafe struct CBAccLinkUpdate { }
-public unsafe struct CBAccLinkUpdateCollection { }
-public unsafe struct CBAccess { }
-public unsafe struct CBAccessCollection { }
-public unsafe struct CBAccessManager { }
-public unsafe struct CBAccrual { }
-public unsafe struct CBAccrualCollection { }
-public unsafe struct CBAgedBalances { }
-public unsafe struct CBAllocationEnumerator { }
-public unsafe struct CBAnalyticsStatistics { }
-public unsafe struct CBAnalyticsStatisticsCollection { }
-public unsafe struct CBAsset { }
-public unsafe struct CBAssetCategory { }
-public unsafe struct CBAssetCategoryCollection { }
-public unsafe struct CBAssetCollection { }
+public struct ASWizardData { }
+public struct AccessOptions { }
+public struct AdditionalCompanyInfo { }
+public struct AllocationNative { }
+public struct AnalyticsStatistics { }
+public struct ApplicationInteropHelper { }
+public struct ArchiveCollectionNative { }
+public struct ArchiveEnumeratorNative { }
+public struct AuthServiceSetup { }
+public struct BBusinessType { }
+public struct BCompanyList { }
+public struct BConsolidation { }
+public struct BDriveOnboarding { }
+public struct BOMNode { }
+public struct BOMTree { }
+public struct BackupRestoreObservable { }
+public struct BankChargeDefaults { }
+public struct BankExchangeRate { }
+public struct BankFeedLine { }
+public struct BankFeedPosting { }
+public struct BankFeedPostingCollectionNative { }
+public struct BankFeedPostingEntity { }
+public struct BankFeedPostingEnumeratorNative { }
+public struct BankFeedSettings { }
+public struct BankRecDifference { }
+public struct BankRecDifferenceCollectionNative { }
+public struct BankRecDifferenceEnumeratorNative { }
+public struct BankReconciliation { }
+public struct BankReconciliationCollectionNative { }
+public struct BankReconciliationEnumeratorNative { }
+public struct BankRemitCollectionNative { }
+public struct BankRemitEnumeratorNative { }
+public struct BudgetCollectionNative { }
+public struct BudgetCollectionNative2 { }
+public struct BudgetEnumeratorNative { }
+public struct BudgetIteratorNative { }
+public struct CAgedBalancesValueEnumerator { }
+public struct CBACCSTATUS { }
+public struct CBACCSTATUSCollection { }
+public struct CBASRegister { }
+public struct CBASWizard { }
+public struct CBAccLinkChange { }
+public struct CBAccLinkChangeBase { }
+public struct CBAccLinkChangeCollection { }
+public struct CBAccLinkChangeMemo { }
+public struct CBAccLinkJournal { }
+public struct CBAccLinkJournalCollection { }
+public struct CBAccLinkMaterialChange { }
+public struct CBAccLinkMaterialChangeCollection { }
+public struct CBAccLinkMaterialChangeMemo { }
+public struct CBAccLinkUpdate { }
+public struct CBAccLinkUpdateCollection { }
+public struct CBAccess { }
+public struct CBAccessCollection { }
+public struct CBAccessManager { }
+public struct CBAccrual { }
+public struct CBAccrualCollection { }
+public struct CBAgedBalances { }
+public struct CBAllocationEnumerator { }
+public struct CBAnalyticsStatistics { }
+public struct CBAnalyticsStatisticsCollection { }
+public struct CBAsset { }
+public struct CBAssetCategory { }
+public struct CBAssetCategoryCollection { }
+public struct CBAssetCollection { }
 public unsafe struct CBAuditTrailHistory
 {
     internal void AddHeader(global::tranheadmap* a0) { }
@@ -79,342 +79,342 @@ public unsafe struct CBAuditTrailHistory
     internal uint ConvertUsageRecNo(uint a0) { return default; }
     internal void SetCATEvent(uint a0) { }
 }
-public unsafe struct CBBANKWWW { }
-public unsafe struct CBBANKWWWCollection { }
-public unsafe struct CBBackup { }
-public unsafe struct CBBackupRestore { }
-public unsafe struct CBBank { }
-public unsafe struct CBBankCollection { }
-public unsafe struct CBBankExchangeRate { }
-public unsafe struct CBBankExchangeRateCollection { }
-public unsafe struct CBBankFeedLine { }
-public unsafe struct CBBankFeedLineCollection { }
-public unsafe struct CBBankFeedPosting { }
-public unsafe struct CBBankFeedPostingCollection { }
-public unsafe struct CBBankRecDifference { }
-public unsafe struct CBBankRecDifferenceCollection { }
-public unsafe struct CBBankReconciliation { }
-public unsafe struct CBBankReconciliationCollection { }
-public unsafe struct CBBankRemit { }
-public unsafe struct CBBankRemitCollection { }
-public unsafe struct CBBankStatement { }
-public unsafe struct CBBankStatementCollection { }
-public unsafe struct CBBankStatementLine { }
-public unsafe struct CBBankStatementLineCollection { }
-public unsafe struct CBBill { }
-public unsafe struct CBBillCollection { }
+public struct CBBANKWWW { }
+public struct CBBANKWWWCollection { }
+public struct CBBackup { }
+public struct CBBackupRestore { }
+public struct CBBank { }
+public struct CBBankCollection { }
+public struct CBBankExchangeRate { }
+public struct CBBankExchangeRateCollection { }
+public struct CBBankFeedLine { }
+public struct CBBankFeedLineCollection { }
+public struct CBBankFeedPosting { }
+public struct CBBankFeedPostingCollection { }
+public struct CBBankRecDifference { }
+public struct CBBankRecDifferenceCollection { }
+public struct CBBankReconciliation { }
+public struct CBBankReconciliationCollection { }
+public struct CBBankRemit { }
+public struct CBBankRemitCollection { }
+public struct CBBankStatement { }
+public struct CBBankStatementCollection { }
+public struct CBBankStatementLine { }
+public struct CBBankStatementLineCollection { }
+public struct CBBill { }
+public struct CBBillCollection { }
 public unsafe struct CBBusContext
 {
-    public unsafe struct GetDataModeResponse { }
+    public struct GetDataModeResponse { }
 }
-public unsafe struct CBCFLOWTRANDETAILS { }
-public unsafe struct CBCFLOWTRANDETAILSCollection { }
-public unsafe struct CBCISReturn { }
-public unsafe struct CBCISReturnCollection { }
-public unsafe struct CBCISReturnTotals { }
-public unsafe struct CBCISReturnedTransaction { }
-public unsafe struct CBCISReturnedTransactionCollection { }
-public unsafe struct CBCISSettings { }
-public unsafe struct CBCISSettingsCollection { }
-public unsafe struct CBCISSubcontractor { }
-public unsafe struct CBCISSubcontractorCollection { }
-public unsafe struct CBCISSubcontractorLegacy { }
-public unsafe struct CBCISSubcontractorLegacyCollection { }
-public unsafe struct CBCISSubcontractorPreVerificationReport { }
-public unsafe struct CBCISSubcontractorReturn { }
-public unsafe struct CBCISSubcontractorReturnCollection { }
-public unsafe struct CBCISSubcontractorReturnTransaction { }
-public unsafe struct CBCISSubcontractorTaxHistory { }
-public unsafe struct CBCISSubcontractorTaxHistoryCollection { }
-public unsafe struct CBCOURIERWWW { }
-public unsafe struct CBCOURIERWWWCollection { }
-public unsafe struct CBCREDITRATE { }
-public unsafe struct CBCREDITRATECollection { }
-public unsafe struct CBCREDITWWW { }
-public unsafe struct CBCREDITWWWCollection { }
-public unsafe struct CBCalendarEvent { }
-public unsafe struct CBCalendarEventCollection { }
-public unsafe struct CBCalendarEventLabel { }
-public unsafe struct CBCalendarEventLabelCollection { }
-public unsafe struct CBCalendarEventLocation { }
-public unsafe struct CBCalendarEventLocationCollection { }
-public unsafe struct CBCalendarRecurrencePattern { }
-public unsafe struct CBCalendarRecurrencePatternCollection { }
-public unsafe struct CBChart { }
-public unsafe struct CBChartCollection { }
-public unsafe struct CBChartPrimaryCategory { }
-public unsafe struct CBChartPrimaryCategoryCollection { }
-public unsafe struct CBChartSecondaryCategory { }
-public unsafe struct CBChartSecondaryCategoryCollection { }
-public unsafe struct CBChartSecondaryCategorySequence { }
-public unsafe struct CBClearAuditTrailEvent { }
-public unsafe struct CBClearAuditTrailEventCollection { }
-public unsafe struct CBClearedTransRange { }
-public unsafe struct CBClearedTransRangeCollection { }
-public unsafe struct CBColumnSetting { }
-public unsafe struct CBColumnSettingCollection { }
-public unsafe struct CBCommittedCostEnumerator { }
-public unsafe struct CBCommunicationAddress { }
-public unsafe struct CBCommunicationAddressCollection { }
-public unsafe struct CBCompanyDelAdd { }
-public unsafe struct CBCompanyDelAddCollection { }
-public unsafe struct CBCompanyFolderHelper { }
-public unsafe struct CBConnectedCloud { }
-public unsafe struct CBContactHist { }
-public unsafe struct CBContactHistCollection { }
-public unsafe struct CBContactHistory { }
-public unsafe struct CBContactHistoryCollection { }
-public unsafe struct CBContactHistoryContactMajorType { }
-public unsafe struct CBContactHistoryContactMajorTypeCollection { }
-public unsafe struct CBContactHistoryContactOutcome { }
-public unsafe struct CBContactHistoryContactOutcomeCollection { }
-public unsafe struct CBContactHistoryContactType { }
-public unsafe struct CBContactHistoryContactTypeCollection { }
-public unsafe struct CBControl { }
-public unsafe struct CBControlCollection { }
-public unsafe struct CBCountry { }
-public unsafe struct CBCountryCollection { }
-public unsafe struct CBCurrency { }
-public unsafe struct CBCurrencyCollection { }
+public struct CBCFLOWTRANDETAILS { }
+public struct CBCFLOWTRANDETAILSCollection { }
+public struct CBCISReturn { }
+public struct CBCISReturnCollection { }
+public struct CBCISReturnTotals { }
+public struct CBCISReturnedTransaction { }
+public struct CBCISReturnedTransactionCollection { }
+public struct CBCISSettings { }
+public struct CBCISSettingsCollection { }
+public struct CBCISSubcontractor { }
+public struct CBCISSubcontractorCollection { }
+public struct CBCISSubcontractorLegacy { }
+public struct CBCISSubcontractorLegacyCollection { }
+public struct CBCISSubcontractorPreVerificationReport { }
+public struct CBCISSubcontractorReturn { }
+public struct CBCISSubcontractorReturnCollection { }
+public struct CBCISSubcontractorReturnTransaction { }
+public struct CBCISSubcontractorTaxHistory { }
+public struct CBCISSubcontractorTaxHistoryCollection { }
+public struct CBCOURIERWWW { }
+public struct CBCOURIERWWWCollection { }
+public struct CBCREDITRATE { }
+public struct CBCREDITRATECollection { }
+public struct CBCREDITWWW { }
+public struct CBCREDITWWWCollection { }
+public struct CBCalendarEvent { }
+public struct CBCalendarEventCollection { }
+public struct CBCalendarEventLabel { }
+public struct CBCalendarEventLabelCollection { }
+public struct CBCalendarEventLocation { }
+public struct CBCalendarEventLocationCollection { }
+public struct CBCalendarRecurrencePattern { }
+public struct CBCalendarRecurrencePatternCollection { }
+public struct CBChart { }
+public struct CBChartCollection { }
+public struct CBChartPrimaryCategory { }
+public struct CBChartPrimaryCategoryCollection { }
+public struct CBChartSecondaryCategory { }
+public struct CBChartSecondaryCategoryCollection { }
+public struct CBChartSecondaryCategorySequence { }
+public struct CBClearAuditTrailEvent { }
+public struct CBClearAuditTrailEventCollection { }
+public struct CBClearedTransRange { }
+public struct CBClearedTransRangeCollection { }
+public struct CBColumnSetting { }
+public struct CBColumnSettingCollection { }
+public struct CBCommittedCostEnumerator { }
+public struct CBCommunicationAddress { }
+public struct CBCommunicationAddressCollection { }
+public struct CBCompanyDelAdd { }
+public struct CBCompanyDelAddCollection { }
+public struct CBCompanyFolderHelper { }
+public struct CBConnectedCloud { }
+public struct CBContactHist { }
+public struct CBContactHistCollection { }
+public struct CBContactHistory { }
+public struct CBContactHistoryCollection { }
+public struct CBContactHistoryContactMajorType { }
+public struct CBContactHistoryContactMajorTypeCollection { }
+public struct CBContactHistoryContactOutcome { }
+public struct CBContactHistoryContactOutcomeCollection { }
+public struct CBContactHistoryContactType { }
+public struct CBContactHistoryContactTypeCollection { }
+public struct CBControl { }
+public struct CBControlCollection { }
+public struct CBCountry { }
+public struct CBCountryCollection { }
+public struct CBCurrency { }
+public struct CBCurrencyCollection { }
 public unsafe struct CBCustomAlert
 {
-    public unsafe struct DisplayInFlags { }
+    public struct DisplayInFlags { }
 }
-public unsafe struct CBCustomAlertCollection { }
-public unsafe struct CBCustomer { }
-public unsafe struct CBCustomerAgedBalances { }
-public unsafe struct CBCustomerCollection { }
-public unsafe struct CBCustomerDelAdd { }
-public unsafe struct CBCustomerDelAddCollection { }
-public unsafe struct CBCustomerPriceList { }
-public unsafe struct CBDISPUTEREASON { }
-public unsafe struct CBDISPUTEREASONCollection { }
-public unsafe struct CBDeletedRecords { }
-public unsafe struct CBDeletedRecordsCollection { }
-public unsafe struct CBDeliveryAddressBase { }
-public unsafe struct CBDep { }
-public unsafe struct CBDepBudgetValues { }
-public unsafe struct CBDepCollection { }
-public unsafe struct CBDepreciation { }
-public unsafe struct CBDepreciationCollection { }
-public unsafe struct CBDirectDebitPaymentRequest { }
-public unsafe struct CBDirectDebitPaymentRequestCollection { }
-public unsafe struct CBDocLinkContactHistory { }
-public unsafe struct CBDocLinkContactHistoryCollection { }
-public unsafe struct CBDocLinkInvOrder { }
-public unsafe struct CBDocLinkInvOrderCollection { }
-public unsafe struct CBDocumentLink { }
-public unsafe struct CBDocumentLinkCollection { }
-public unsafe struct CBECSalesListArchive { }
-public unsafe struct CBECSalesListArchiveCollection { }
-public unsafe struct CBECSalesNarrative { }
-public unsafe struct CBECSalesNarrativeCollection { }
-public unsafe struct CBESubmissionSettings { }
-public unsafe struct CBESubmissionSettingsCollection { }
-public unsafe struct CBFinancialBudget { }
-public unsafe struct CBFinancialBudgetCollection { }
-public unsafe struct CBFund { }
-public unsafe struct CBFundCollection { }
-public unsafe struct CBFundType { }
-public unsafe struct CBFundTypeCollection { }
-public unsafe struct CBGoodsDespatched { }
-public unsafe struct CBGoodsDespatchedCollection { }
-public unsafe struct CBGoodsReceived { }
-public unsafe struct CBGoodsReceivedCollection { }
-public unsafe struct CBINVRECURBase { }
-public unsafe struct CBIntraStatRecord { }
-public unsafe struct CBIntraStatRecordCollection { }
-public unsafe struct CBInvRecur { }
-public unsafe struct CBInvRecurCollection { }
-public unsafe struct CBInvRecurItem { }
-public unsafe struct CBInvRecurItemCollection { }
-public unsafe struct CBInvitemBase { }
-public unsafe struct CBInvoice { }
-public unsafe struct CBInvoiceBase { }
-public unsafe struct CBInvoiceCollection { }
-public unsafe struct CBInvoiceItem { }
-public unsafe struct CBInvoiceItemCollection { }
-public unsafe struct CBInvoicePaymentsFailure { }
-public unsafe struct CBInvoicePaymentsFailureCollection { }
-public unsafe struct CBInvoicePaymentsOutlookMetaData { }
-public unsafe struct CBInvoicePaymentsOutlookMetaDataCollection { }
-public unsafe struct CBInvoicePaymentsProvider { }
-public unsafe struct CBInvoicePaymentsProviderCollection { }
-public unsafe struct CBInvoicePaymentsProviderForeignSetting { }
-public unsafe struct CBInvoicePaymentsProviderForeignSettingCollection { }
-public unsafe struct CBInvoiceUpdateInfo { }
-public unsafe struct CBJournalEntry { }
-public unsafe struct CBLaunchPadTaskState { }
-public unsafe struct CBLaunchPadTaskStateCollection { }
-public unsafe struct CBLetterType { }
-public unsafe struct CBLetterTypeCollection { }
-public unsafe struct CBLicence { }
-public unsafe struct CBLordeRex { }
-public unsafe struct CBMISCWWW { }
-public unsafe struct CBMISCWWWCollection { }
-public unsafe struct CBMemo { }
-public unsafe struct CBMigrationHelper { }
-public unsafe struct CBNom { }
-public unsafe struct CBNomCollection { }
-public unsafe struct CBOException { }
-public unsafe struct CBOpeningBalanceReversal { }
-public unsafe struct CBOpeningBalanceReversalCollection { }
+public struct CBCustomAlertCollection { }
+public struct CBCustomer { }
+public struct CBCustomerAgedBalances { }
+public struct CBCustomerCollection { }
+public struct CBCustomerDelAdd { }
+public struct CBCustomerDelAddCollection { }
+public struct CBCustomerPriceList { }
+public struct CBDISPUTEREASON { }
+public struct CBDISPUTEREASONCollection { }
+public struct CBDeletedRecords { }
+public struct CBDeletedRecordsCollection { }
+public struct CBDeliveryAddressBase { }
+public struct CBDep { }
+public struct CBDepBudgetValues { }
+public struct CBDepCollection { }
+public struct CBDepreciation { }
+public struct CBDepreciationCollection { }
+public struct CBDirectDebitPaymentRequest { }
+public struct CBDirectDebitPaymentRequestCollection { }
+public struct CBDocLinkContactHistory { }
+public struct CBDocLinkContactHistoryCollection { }
+public struct CBDocLinkInvOrder { }
+public struct CBDocLinkInvOrderCollection { }
+public struct CBDocumentLink { }
+public struct CBDocumentLinkCollection { }
+public struct CBECSalesListArchive { }
+public struct CBECSalesListArchiveCollection { }
+public struct CBECSalesNarrative { }
+public struct CBECSalesNarrativeCollection { }
+public struct CBESubmissionSettings { }
+public struct CBESubmissionSettingsCollection { }
+public struct CBFinancialBudget { }
+public struct CBFinancialBudgetCollection { }
+public struct CBFund { }
+public struct CBFundCollection { }
+public struct CBFundType { }
+public struct CBFundTypeCollection { }
+public struct CBGoodsDespatched { }
+public struct CBGoodsDespatchedCollection { }
+public struct CBGoodsReceived { }
+public struct CBGoodsReceivedCollection { }
+public struct CBINVRECURBase { }
+public struct CBIntraStatRecord { }
+public struct CBIntraStatRecordCollection { }
+public struct CBInvRecur { }
+public struct CBInvRecurCollection { }
+public struct CBInvRecurItem { }
+public struct CBInvRecurItemCollection { }
+public struct CBInvitemBase { }
+public struct CBInvoice { }
+public struct CBInvoiceBase { }
+public struct CBInvoiceCollection { }
+public struct CBInvoiceItem { }
+public struct CBInvoiceItemCollection { }
+public struct CBInvoicePaymentsFailure { }
+public struct CBInvoicePaymentsFailureCollection { }
+public struct CBInvoicePaymentsOutlookMetaData { }
+public struct CBInvoicePaymentsOutlookMetaDataCollection { }
+public struct CBInvoicePaymentsProvider { }
+public struct CBInvoicePaymentsProviderCollection { }
+public struct CBInvoicePaymentsProviderForeignSetting { }
+public struct CBInvoicePaymentsProviderForeignSettingCollection { }
+public struct CBInvoiceUpdateInfo { }
+public struct CBJournalEntry { }
+public struct CBLaunchPadTaskState { }
+public struct CBLaunchPadTaskStateCollection { }
+public struct CBLetterType { }
+public struct CBLetterTypeCollection { }
+public struct CBLicence { }
+public struct CBLordeRex { }
+public struct CBMISCWWW { }
+public struct CBMISCWWWCollection { }
+public struct CBMemo { }
+public struct CBMigrationHelper { }
+public struct CBNom { }
+public struct CBNomCollection { }
+public struct CBOException { }
+public struct CBOpeningBalanceReversal { }
+public struct CBOpeningBalanceReversalCollection { }
 public unsafe struct CBPaymentAllocationBatch
 {
     public enum Mode { }
 }
-public unsafe struct CBPaymentAllocationBatchCollection { }
-public unsafe struct CBPaymentAllocationGroup { }
-public unsafe struct CBPaymentAllocationItem { }
-public unsafe struct CBPaymentMethod { }
-public unsafe struct CBPaymentMethodCollection { }
-public unsafe struct CBPrepayBase { }
-public unsafe struct CBPrepayment { }
-public unsafe struct CBPrepaymentCollection { }
-public unsafe struct CBPrice { }
-public unsafe struct CBPriceCollection { }
-public unsafe struct CBPriceListNamed { }
-public unsafe struct CBPriceListNamedCollection { }
-public unsafe struct CBProjectBudget { }
-public unsafe struct CBProjectBudgetCollection { }
-public unsafe struct CBProjectCostCode { }
-public unsafe struct CBProjectCostCodeCollection { }
-public unsafe struct CBProjectCostType { }
-public unsafe struct CBProjectCostTypeCollection { }
-public unsafe struct CBProjectOnlyTransaction { }
-public unsafe struct CBProjectOnlyTransactionCollection { }
-public unsafe struct CBProjectRecord { }
-public unsafe struct CBProjectRecordCollection { }
-public unsafe struct CBProjectRelationship { }
-public unsafe struct CBProjectRelationshipCollection { }
-public unsafe struct CBProjectResource { }
-public unsafe struct CBProjectResourceCollection { }
-public unsafe struct CBProjectResourceType { }
-public unsafe struct CBProjectResourceTypeCollection { }
-public unsafe struct CBProjectRevenueCode { }
-public unsafe struct CBProjectRevenueCodeCollection { }
-public unsafe struct CBProjectStatus { }
-public unsafe struct CBProjectStatusCollection { }
-public unsafe struct CBProjectTotals { }
-public unsafe struct CBProjectTransactionCollection { }
-public unsafe struct CBProtxPayment { }
-public unsafe struct CBProtxPaymentCollection { }
-public unsafe struct CBPurchaseOrder { }
-public unsafe struct CBPurchaseOrderCollection { }
-public unsafe struct CBPurchaseOrderItem { }
-public unsafe struct CBPurchaseOrderItemCollection { }
-public unsafe struct CBPurchaseOrderRecur { }
-public unsafe struct CBPurchaseOrderRecurCollection { }
-public unsafe struct CBPurchaseOrderRecurItem { }
-public unsafe struct CBPurchaseOrderRecurItemCollection { }
-public unsafe struct CBQueue { }
-public unsafe struct CBQueueCollection { }
-public unsafe struct CBREMITTANCELINEBase { }
-public unsafe struct CBRTDArchive { }
-public unsafe struct CBRTDArchiveCollection { }
-public unsafe struct CBRecurringEntry { }
-public unsafe struct CBRecurringEntryCollection { }
-public unsafe struct CBRemittance { }
-public unsafe struct CBRemittanceCollection { }
-public unsafe struct CBReport { }
-public unsafe struct CBReportCollection { }
-public unsafe struct CBRequest { }
-public unsafe struct CBRestore { }
-public unsafe struct CBReverseChargeSalesListArchive { }
-public unsafe struct CBReverseChargeSalesListArchiveCollection { }
-public unsafe struct CBSagePayEMailMap { }
-public unsafe struct CBSagePayEMailMapCollection { }
-public unsafe struct CBSagePayEMailMapCollectionBase { }
-public unsafe struct CBSagePayEMailMapCollectionEnumerator { }
-public unsafe struct CBSalesListArchiveBase { }
-public unsafe struct CBSalesOrder { }
-public unsafe struct CBSalesOrderCollection { }
-public unsafe struct CBSalesOrderCollectionBase { }
-public unsafe struct CBSalesOrderCollectionEnumerator { }
-public unsafe struct CBSalesOrderItem { }
-public unsafe struct CBSalesOrderItemCollection { }
-public unsafe struct CBSalesOrderItemCollectionBase { }
-public unsafe struct CBSalesOrderItemCollectionEnumerable { }
-public unsafe struct CBSalesOrderItemCollectionEnumerator { }
-public unsafe struct CBSalesOrderItemCollectionSequence { }
-public unsafe struct CBSalesOrderRecur { }
-public unsafe struct CBSalesOrderRecurCollection { }
-public unsafe struct CBSalesOrderRecurItem { }
-public unsafe struct CBSalesOrderRecurItemCollection { }
-public unsafe struct CBSalpurBase { }
-public unsafe struct CBSettlementFailures { }
-public unsafe struct CBSettlementFailuresCollection { }
-public unsafe struct CBSetup { }
-public unsafe struct CBSetupCollection { }
-public unsafe struct CBSipsPayment { }
-public unsafe struct CBSipsPaymentCollection { }
-public unsafe struct CBSipsSupplierInfo { }
-public unsafe struct CBSipsSupplierInfoCollection { }
-public unsafe struct CBSipsTraderInfo { }
-public unsafe struct CBSofaCategory { }
-public unsafe struct CBSofaCategoryCollection { }
-public unsafe struct CBSpecialPriceList { }
-public unsafe struct CBStkcat { }
-public unsafe struct CBStkcatCollection { }
-public unsafe struct CBStock { }
-public unsafe struct CBStockAllocation { }
-public unsafe struct CBStockAllocationCollection { }
-public unsafe struct CBStockCollection { }
-public unsafe struct CBStocktran { }
-public unsafe struct CBStocktranCollection { }
-public unsafe struct CBSupplier { }
-public unsafe struct CBSupplierAgedBalances { }
-public unsafe struct CBSupplierCollection { }
-public unsafe struct CBSupplierDelAdd { }
-public unsafe struct CBSupplierDelAddCollection { }
-public unsafe struct CBSupplierPriceList { }
-public unsafe struct CBTableMetadata { }
-public unsafe struct CBTableMetadataCollection { }
-public unsafe struct CBTax { }
-public unsafe struct CBTaxCollection { }
-public unsafe struct CBToDo { }
-public unsafe struct CBToDoCollection { }
-public unsafe struct CBTotalTransactionCount { }
-public unsafe struct CBTotalTransactionCountCollection { }
+public struct CBPaymentAllocationBatchCollection { }
+public struct CBPaymentAllocationGroup { }
+public struct CBPaymentAllocationItem { }
+public struct CBPaymentMethod { }
+public struct CBPaymentMethodCollection { }
+public struct CBPrepayBase { }
+public struct CBPrepayment { }
+public struct CBPrepaymentCollection { }
+public struct CBPrice { }
+public struct CBPriceCollection { }
+public struct CBPriceListNamed { }
+public struct CBPriceListNamedCollection { }
+public struct CBProjectBudget { }
+public struct CBProjectBudgetCollection { }
+public struct CBProjectCostCode { }
+public struct CBProjectCostCodeCollection { }
+public struct CBProjectCostType { }
+public struct CBProjectCostTypeCollection { }
+public struct CBProjectOnlyTransaction { }
+public struct CBProjectOnlyTransactionCollection { }
+public struct CBProjectRecord { }
+public struct CBProjectRecordCollection { }
+public struct CBProjectRelationship { }
+public struct CBProjectRelationshipCollection { }
+public struct CBProjectResource { }
+public struct CBProjectResourceCollection { }
+public struct CBProjectResourceType { }
+public struct CBProjectResourceTypeCollection { }
+public struct CBProjectRevenueCode { }
+public struct CBProjectRevenueCodeCollection { }
+public struct CBProjectStatus { }
+public struct CBProjectStatusCollection { }
+public struct CBProjectTotals { }
+public struct CBProjectTransactionCollection { }
+public struct CBProtxPayment { }
+public struct CBProtxPaymentCollection { }
+public struct CBPurchaseOrder { }
+public struct CBPurchaseOrderCollection { }
+public struct CBPurchaseOrderItem { }
+public struct CBPurchaseOrderItemCollection { }
+public struct CBPurchaseOrderRecur { }
+public struct CBPurchaseOrderRecurCollection { }
+public struct CBPurchaseOrderRecurItem { }
+public struct CBPurchaseOrderRecurItemCollection { }
+public struct CBQueue { }
+public struct CBQueueCollection { }
+public struct CBREMITTANCELINEBase { }
+public struct CBRTDArchive { }
+public struct CBRTDArchiveCollection { }
+public struct CBRecurringEntry { }
+public struct CBRecurringEntryCollection { }
+public struct CBRemittance { }
+public struct CBRemittanceCollection { }
+public struct CBReport { }
+public struct CBReportCollection { }
+public struct CBRequest { }
+public struct CBRestore { }
+public struct CBReverseChargeSalesListArchive { }
+public struct CBReverseChargeSalesListArchiveCollection { }
+public struct CBSagePayEMailMap { }
+public struct CBSagePayEMailMapCollection { }
+public struct CBSagePayEMailMapCollectionBase { }
+public struct CBSagePayEMailMapCollectionEnumerator { }
+public struct CBSalesListArchiveBase { }
+public struct CBSalesOrder { }
+public struct CBSalesOrderCollection { }
+public struct CBSalesOrderCollectionBase { }
+public struct CBSalesOrderCollectionEnumerator { }
+public struct CBSalesOrderItem { }
+public struct CBSalesOrderItemCollection { }
+public struct CBSalesOrderItemCollectionBase { }
+public struct CBSalesOrderItemCollectionEnumerable { }
+public struct CBSalesOrderItemCollectionEnumerator { }
+public struct CBSalesOrderItemCollectionSequence { }
+public struct CBSalesOrderRecur { }
+public struct CBSalesOrderRecurCollection { }
+public struct CBSalesOrderRecurItem { }
+public struct CBSalesOrderRecurItemCollection { }
+public struct CBSalpurBase { }
+public struct CBSettlementFailures { }
+public struct CBSettlementFailuresCollection { }
+public struct CBSetup { }
+public struct CBSetupCollection { }
+public struct CBSipsPayment { }
+public struct CBSipsPaymentCollection { }
+public struct CBSipsSupplierInfo { }
+public struct CBSipsSupplierInfoCollection { }
+public struct CBSipsTraderInfo { }
+public struct CBSofaCategory { }
+public struct CBSofaCategoryCollection { }
+public struct CBSpecialPriceList { }
+public struct CBStkcat { }
+public struct CBStkcatCollection { }
+public struct CBStock { }
+public struct CBStockAllocation { }
+public struct CBStockAllocationCollection { }
+public struct CBStockCollection { }
+public struct CBStocktran { }
+public struct CBStocktranCollection { }
+public struct CBSupplier { }
+public struct CBSupplierAgedBalances { }
+public struct CBSupplierCollection { }
+public struct CBSupplierDelAdd { }
+public struct CBSupplierDelAddCollection { }
+public struct CBSupplierPriceList { }
+public struct CBTableMetadata { }
+public struct CBTableMetadataCollection { }
+public struct CBTax { }
+public struct CBTaxCollection { }
+public struct CBToDo { }
+public struct CBToDoCollection { }
+public struct CBTotalTransactionCount { }
+public struct CBTotalTransactionCountCollection { }
 public unsafe struct CBTranHeadHistorical
 {
     internal void ClearLinks() { }
     internal void SetCATEvent(uint a0) { }
 }
-public unsafe struct CBTranHeadHistoricalCollection { }
+public struct CBTranHeadHistoricalCollection { }
 public unsafe struct CBTranSplitHistorical
 {
     internal void ClearLinks() { }
 }
-public unsafe struct CBTranSplitHistoricalCollection { }
+public struct CBTranSplitHistoricalCollection { }
 public unsafe struct CBTranUsageHistorical
 {
     internal void ClearLinks() { }
 }
-public unsafe struct CBTranUsageHistoricalCollection { }
-public unsafe struct CBTranhead { }
-public unsafe struct CBTranheadCollection { }
-public unsafe struct CBTransactionAllocation { }
-public unsafe struct CBTransactionAttachment { }
-public unsafe struct CBTransactionAttachmentCollection { }
-public unsafe struct CBTransplit { }
-public unsafe struct CBTransplitCollection { }
-public unsafe struct CBTranusageCollection { }
-public unsafe struct CBUserToolbarState { }
-public unsafe struct CBUserToolbarStateCollection { }
-public unsafe struct CBVATLedgerRecord { }
-public unsafe struct CBVATLedgerRecordCollection { }
-public unsafe struct CBVATReturnArchive { }
-public unsafe struct CBVATReturnArchiveCollection { }
-public unsafe struct CBVATReturnReceipt { }
-public unsafe struct CBVATReturnReceiptCollection { }
-public unsafe struct CBVATVerifySettings { }
-public unsafe struct CBVATVerifySettingsCollection { }
-public unsafe struct CBVatCashPayment { }
-public unsafe struct CBVerbResult { }
-public unsafe struct CBVerbResultCollection { }
-public unsafe struct CDCashTransactionFilter { }
-public unsafe struct CDCashTransactionGroupFilter { }
+public struct CBTranUsageHistoricalCollection { }
+public struct CBTranhead { }
+public struct CBTranheadCollection { }
+public struct CBTransactionAllocation { }
+public struct CBTransactionAttachment { }
+public struct CBTransactionAttachmentCollection { }
+public struct CBTransplit { }
+public struct CBTransplitCollection { }
+public struct CBTranusageCollection { }
+public struct CBUserToolbarState { }
+public struct CBUserToolbarStateCollection { }
+public struct CBVATLedgerRecord { }
+public struct CBVATLedgerRecordCollection { }
+public struct CBVATReturnArchive { }
+public struct CBVATReturnArchiveCollection { }
+public struct CBVATReturnReceipt { }
+public struct CBVATReturnReceiptCollection { }
+public struct CBVATVerifySettings { }
+public struct CBVATVerifySettingsCollection { }
+public struct CBVatCashPayment { }
+public struct CBVerbResult { }
+public struct CBVerbResultCollection { }
+public struct CDCashTransactionFilter { }
+public struct CDCashTransactionGroupFilter { }
 public unsafe struct CDDataResourceManager
 {
     internal static bool s_bAllFilesAreExclusivelyOpened;
@@ -428,149 +428,149 @@ public unsafe struct CDDataResourceManager
     internal bool TryObtainResources(bool a0, global::CacheHint a1) { return default; }
     internal bool TryObtainResources(global::CacheHint a0) { return default; }
 }
-public unsafe struct CDDataResources { }
-public unsafe struct CDEventLogger { }
-public unsafe struct CDField { }
-public unsafe struct CDFieldMetaDataNative { }
-public unsafe struct CDFieldMetaSequenceNative { }
-public unsafe struct CDFieldNative { }
-public unsafe struct CDFieldSequence { }
-public unsafe struct CDFieldValue { }
-public unsafe struct CDFunctionFilter { }
-public unsafe struct CDIndexedPersistentObject { }
-public unsafe struct CDNonIndexedPersistentObject { }
-public unsafe struct CDNullEventLogger { }
-public unsafe struct CDObject { }
-public unsafe struct CDPersistentACCSTATUS { }
-public unsafe struct CDPersistentAccLinkChangeBase { }
-public unsafe struct CDPersistentAccLinkJournal { }
-public unsafe struct CDPersistentAccLinkUpdate { }
-public unsafe struct CDPersistentAccess { }
-public unsafe struct CDPersistentAnalyticsStatistics { }
-public unsafe struct CDPersistentAsset { }
-public unsafe struct CDPersistentAssetCategory { }
-public unsafe struct CDPersistentBANKWWW { }
-public unsafe struct CDPersistentBank { }
-public unsafe struct CDPersistentBankExchangeRate { }
-public unsafe struct CDPersistentBankFeedLine { }
-public unsafe struct CDPersistentBankFeedPosting { }
-public unsafe struct CDPersistentBankRecDifference { }
-public unsafe struct CDPersistentBankReconciliation { }
-public unsafe struct CDPersistentBankStatement { }
-public unsafe struct CDPersistentBankStatementLine { }
-public unsafe struct CDPersistentBill { }
-public unsafe struct CDPersistentCFLOWTRANDETAILS { }
-public unsafe struct CDPersistentCISReturn { }
-public unsafe struct CDPersistentCISReturnedTransaction { }
-public unsafe struct CDPersistentCISSettings { }
-public unsafe struct CDPersistentCISSubcontractor { }
-public unsafe struct CDPersistentCISSubcontractorLegacy { }
-public unsafe struct CDPersistentCISSubcontractorReturn { }
-public unsafe struct CDPersistentCISSubcontractorTaxHistory { }
-public unsafe struct CDPersistentCOURIERWWW { }
-public unsafe struct CDPersistentCREDITRATE { }
-public unsafe struct CDPersistentCREDITWWW { }
-public unsafe struct CDPersistentCalendarEvent { }
-public unsafe struct CDPersistentCalendarEventLabel { }
-public unsafe struct CDPersistentCalendarEventLocation { }
-public unsafe struct CDPersistentCalendarRecurrencePattern { }
-public unsafe struct CDPersistentChart { }
-public unsafe struct CDPersistentChartPrimaryCategory { }
-public unsafe struct CDPersistentChartSecondaryCategory { }
-public unsafe struct CDPersistentClearAuditTrailEvent { }
-public unsafe struct CDPersistentClearedTransRange { }
-public unsafe struct CDPersistentColumnSetting { }
-public unsafe struct CDPersistentCommunicationAddress { }
-public unsafe struct CDPersistentContactHist { }
-public unsafe struct CDPersistentContactHistory { }
-public unsafe struct CDPersistentContactHistoryContactMajorType { }
-public unsafe struct CDPersistentContactHistoryContactOutcome { }
-public unsafe struct CDPersistentContactHistoryContactType { }
-public unsafe struct CDPersistentControl { }
-public unsafe struct CDPersistentCountry { }
-public unsafe struct CDPersistentCurrency { }
-public unsafe struct CDPersistentCustomAlert { }
-public unsafe struct CDPersistentDISPUTEREASON { }
-public unsafe struct CDPersistentDeletedRecords { }
-public unsafe struct CDPersistentDeliveryAddressBase { }
-public unsafe struct CDPersistentDep { }
-public unsafe struct CDPersistentDepreciation { }
-public unsafe struct CDPersistentDirectDebitPaymentRequest { }
-public unsafe struct CDPersistentDocLinkContactHistory { }
-public unsafe struct CDPersistentDocLinkInvOrder { }
-public unsafe struct CDPersistentDocumentLink { }
-public unsafe struct CDPersistentECSalesNarrative { }
-public unsafe struct CDPersistentESubmissionSettings { }
-public unsafe struct CDPersistentFinancialBudget { }
-public unsafe struct CDPersistentFund { }
-public unsafe struct CDPersistentFundType { }
-public unsafe struct CDPersistentGoodsDespatched { }
-public unsafe struct CDPersistentGoodsReceived { }
-public unsafe struct CDPersistentINVRECURBase { }
-public unsafe struct CDPersistentIntraStatRecord { }
-public unsafe struct CDPersistentInvitemBase { }
-public unsafe struct CDPersistentInvoiceBase { }
-public unsafe struct CDPersistentInvoicePaymentsFailure { }
-public unsafe struct CDPersistentInvoicePaymentsOutlookMetaData { }
-public unsafe struct CDPersistentInvoicePaymentsProvider { }
-public unsafe struct CDPersistentInvoicePaymentsProviderForeignSetting { }
-public unsafe struct CDPersistentLaunchPadTaskState { }
-public unsafe struct CDPersistentLetterType { }
-public unsafe struct CDPersistentMISCWWW { }
-public unsafe struct CDPersistentNom { }
-public unsafe struct CDPersistentObject { }
-public unsafe struct CDPersistentOpeningBalanceReversal { }
-public unsafe struct CDPersistentPaymentMethod { }
-public unsafe struct CDPersistentPrepayBase { }
-public unsafe struct CDPersistentPrice { }
-public unsafe struct CDPersistentPriceListNamed { }
-public unsafe struct CDPersistentProjectBudget { }
-public unsafe struct CDPersistentProjectCostCode { }
-public unsafe struct CDPersistentProjectCostType { }
-public unsafe struct CDPersistentProjectOnlyTransaction { }
-public unsafe struct CDPersistentProjectRecord { }
-public unsafe struct CDPersistentProjectRelationship { }
-public unsafe struct CDPersistentProjectResource { }
-public unsafe struct CDPersistentProjectResourceType { }
-public unsafe struct CDPersistentProjectRevenueCode { }
-public unsafe struct CDPersistentProjectStatus { }
-public unsafe struct CDPersistentProjectTransaction { }
-public unsafe struct CDPersistentProtxPayment { }
-public unsafe struct CDPersistentQueue { }
-public unsafe struct CDPersistentREMITTANCELINEBase { }
-public unsafe struct CDPersistentRecurringEntry { }
-public unsafe struct CDPersistentReport { }
-public unsafe struct CDPersistentSagePayEMailMap { }
-public unsafe struct CDPersistentSalesListArchiveBase { }
-public unsafe struct CDPersistentSalpurBase { }
-public unsafe struct CDPersistentSettlementFailures { }
-public unsafe struct CDPersistentSetup { }
-public unsafe struct CDPersistentSipsPayment { }
-public unsafe struct CDPersistentSipsTraderInfo { }
-public unsafe struct CDPersistentSofaCategory { }
-public unsafe struct CDPersistentStkcat { }
-public unsafe struct CDPersistentStock { }
-public unsafe struct CDPersistentStockAllocation { }
-public unsafe struct CDPersistentStocktran { }
-public unsafe struct CDPersistentTableMetadata { }
-public unsafe struct CDPersistentTax { }
-public unsafe struct CDPersistentToDo { }
-public unsafe struct CDPersistentTotalTransactionCount { }
-public unsafe struct CDPersistentTranhead { }
-public unsafe struct CDPersistentTransactionAttachment { }
-public unsafe struct CDPersistentTransplit { }
-public unsafe struct CDPersistentTranusage { }
-public unsafe struct CDPersistentUserToolbarState { }
-public unsafe struct CDPersistentVATLedgerRecord { }
-public unsafe struct CDPersistentVATReturnArchive { }
-public unsafe struct CDPersistentVATReturnReceipt { }
-public unsafe struct CDPersistentVATVerifySettings { }
-public unsafe struct CDPersistentVerbResult { }
-public unsafe struct CDPrimaryKey { }
-public unsafe struct CDPrimaryKeyField { }
-public unsafe struct CDTransactionIDFilter { }
-public unsafe struct CDTransactionIDRangeFilter { }
-public unsafe struct CDValidationError { }
+public struct CDDataResources { }
+public struct CDEventLogger { }
+public struct CDField { }
+public struct CDFieldMetaDataNative { }
+public struct CDFieldMetaSequenceNative { }
+public struct CDFieldNative { }
+public struct CDFieldSequence { }
+public struct CDFieldValue { }
+public struct CDFunctionFilter { }
+public struct CDIndexedPersistentObject { }
+public struct CDNonIndexedPersistentObject { }
+public struct CDNullEventLogger { }
+public struct CDObject { }
+public struct CDPersistentACCSTATUS { }
+public struct CDPersistentAccLinkChangeBase { }
+public struct CDPersistentAccLinkJournal { }
+public struct CDPersistentAccLinkUpdate { }
+public struct CDPersistentAccess { }
+public struct CDPersistentAnalyticsStatistics { }
+public struct CDPersistentAsset { }
+public struct CDPersistentAssetCategory { }
+public struct CDPersistentBANKWWW { }
+public struct CDPersistentBank { }
+public struct CDPersistentBankExchangeRate { }
+public struct CDPersistentBankFeedLine { }
+public struct CDPersistentBankFeedPosting { }
+public struct CDPersistentBankRecDifference { }
+public struct CDPersistentBankReconciliation { }
+public struct CDPersistentBankStatement { }
+public struct CDPersistentBankStatementLine { }
+public struct CDPersistentBill { }
+public struct CDPersistentCFLOWTRANDETAILS { }
+public struct CDPersistentCISReturn { }
+public struct CDPersistentCISReturnedTransaction { }
+public struct CDPersistentCISSettings { }
+public struct CDPersistentCISSubcontractor { }
+public struct CDPersistentCISSubcontractorLegacy { }
+public struct CDPersistentCISSubcontractorReturn { }
+public struct CDPersistentCISSubcontractorTaxHistory { }
+public struct CDPersistentCOURIERWWW { }
+public struct CDPersistentCREDITRATE { }
+public struct CDPersistentCREDITWWW { }
+public struct CDPersistentCalendarEvent { }
+public struct CDPersistentCalendarEventLabel { }
+public struct CDPersistentCalendarEventLocation { }
+public struct CDPersistentCalendarRecurrencePattern { }
+public struct CDPersistentChart { }
+public struct CDPersistentChartPrimaryCategory { }
+public struct CDPersistentChartSecondaryCategory { }
+public struct CDPersistentClearAuditTrailEvent { }
+public struct CDPersistentClearedTransRange { }
+public struct CDPersistentColumnSetting { }
+public struct CDPersistentCommunicationAddress { }
+public struct CDPersistentContactHist { }
+public struct CDPersistentContactHistory { }
+public struct CDPersistentContactHistoryContactMajorType { }
+public struct CDPersistentContactHistoryContactOutcome { }
+public struct CDPersistentContactHistoryContactType { }
+public struct CDPersistentControl { }
+public struct CDPersistentCountry { }
+public struct CDPersistentCurrency { }
+public struct CDPersistentCustomAlert { }
+public struct CDPersistentDISPUTEREASON { }
+public struct CDPersistentDeletedRecords { }
+public struct CDPersistentDeliveryAddressBase { }
+public struct CDPersistentDep { }
+public struct CDPersistentDepreciation { }
+public struct CDPersistentDirectDebitPaymentRequest { }
+public struct CDPersistentDocLinkContactHistory { }
+public struct CDPersistentDocLinkInvOrder { }
+public struct CDPersistentDocumentLink { }
+public struct CDPersistentECSalesNarrative { }
+public struct CDPersistentESubmissionSettings { }
+public struct CDPersistentFinancialBudget { }
+public struct CDPersistentFund { }
+public struct CDPersistentFundType { }
+public struct CDPersistentGoodsDespatched { }
+public struct CDPersistentGoodsReceived { }
+public struct CDPersistentINVRECURBase { }
+public struct CDPersistentIntraStatRecord { }
+public struct CDPersistentInvitemBase { }
+public struct CDPersistentInvoiceBase { }
+public struct CDPersistentInvoicePaymentsFailure { }
+public struct CDPersistentInvoicePaymentsOutlookMetaData { }
+public struct CDPersistentInvoicePaymentsProvider { }
+public struct CDPersistentInvoicePaymentsProviderForeignSetting { }
+public struct CDPersistentLaunchPadTaskState { }
+public struct CDPersistentLetterType { }
+public struct CDPersistentMISCWWW { }
+public struct CDPersistentNom { }
+public struct CDPersistentObject { }
+public struct CDPersistentOpeningBalanceReversal { }
+public struct CDPersistentPaymentMethod { }
+public struct CDPersistentPrepayBase { }
+public struct CDPersistentPrice { }
+public struct CDPersistentPriceListNamed { }
+public struct CDPersistentProjectBudget { }
+public struct CDPersistentProjectCostCode { }
+public struct CDPersistentProjectCostType { }
+public struct CDPersistentProjectOnlyTransaction { }
+public struct CDPersistentProjectRecord { }
+public struct CDPersistentProjectRelationship { }
+public struct CDPersistentProjectResource { }
+public struct CDPersistentProjectResourceType { }
+public struct CDPersistentProjectRevenueCode { }
+public struct CDPersistentProjectStatus { }
+public struct CDPersistentProjectTransaction { }
+public struct CDPersistentProtxPayment { }
+public struct CDPersistentQueue { }
+public struct CDPersistentREMITTANCELINEBase { }
+public struct CDPersistentRecurringEntry { }
+public struct CDPersistentReport { }
+public struct CDPersistentSagePayEMailMap { }
+public struct CDPersistentSalesListArchiveBase { }
+public struct CDPersistentSalpurBase { }
+public struct CDPersistentSettlementFailures { }
+public struct CDPersistentSetup { }
+public struct CDPersistentSipsPayment { }
+public struct CDPersistentSipsTraderInfo { }
+public struct CDPersistentSofaCategory { }
+public struct CDPersistentStkcat { }
+public struct CDPersistentStock { }
+public struct CDPersistentStockAllocation { }
+public struct CDPersistentStocktran { }
+public struct CDPersistentTableMetadata { }
+public struct CDPersistentTax { }
+public struct CDPersistentToDo { }
+public struct CDPersistentTotalTransactionCount { }
+public struct CDPersistentTranhead { }
+public struct CDPersistentTransactionAttachment { }
+public struct CDPersistentTransplit { }
+public struct CDPersistentTranusage { }
+public struct CDPersistentUserToolbarState { }
+public struct CDPersistentVATLedgerRecord { }
+public struct CDPersistentVATReturnArchive { }
+public struct CDPersistentVATReturnReceipt { }
+public struct CDPersistentVATVerifySettings { }
+public struct CDPersistentVerbResult { }
+public struct CDPrimaryKey { }
+public struct CDPrimaryKeyField { }
+public struct CDTransactionIDFilter { }
+public struct CDTransactionIDRangeFilter { }
+public struct CDValidationError { }
 public unsafe struct CDValidationErrors
 {
     public enum eErrorType { }
@@ -593,15 +593,15 @@ public unsafe struct CDocResult
     internal int iWarnings;
     internal void Reset() { }
 }
-public unsafe struct CIChangesMonitor { }
-public unsafe struct CIEventLogger { }
-public unsafe struct CISReturn { }
-public unsafe struct CISReturnCollectionNative { }
-public unsafe struct CISReturnEnumeratorNative { }
-public unsafe struct CISReturnedTransaction { }
-public unsafe struct CISSettings { }
-public unsafe struct CISSubcontractor { }
-public unsafe struct CISSubcontractorLegacy { }
+public struct CIChangesMonitor { }
+public struct CIEventLogger { }
+public struct CISReturn { }
+public struct CISReturnCollectionNative { }
+public struct CISReturnEnumeratorNative { }
+public struct CISReturnedTransaction { }
+public struct CISSettings { }
+public struct CISSubcontractor { }
+public struct CISSubcontractorLegacy { }
 public unsafe struct CISSubcontractorReturn
 {
     internal global::RecordFooter _recordFooter;
@@ -628,40 +628,40 @@ public unsafe struct CISSubcontractorTaxHistory
     internal ushort dStartDate;
     internal fixed sbyte szSupplierRefn[9];
 }
-public unsafe struct CITaskMonitor { }
-public unsafe struct CIUpdateMonitor { }
-public unsafe struct CIValidationError { }
-public unsafe struct CLockRedraw { }
-public unsafe struct CNUllPaidInvoiceRecorder { }
-public unsafe struct CNullChangesMonitor { }
-public unsafe struct CNullTaskMonitor { }
-public unsafe struct CNullUpdateMonitor { }
-public unsafe struct COMPANYFILLMAP { }
-public unsafe struct CVatBreakdown { }
-public unsafe struct CVatBreakdownList { }
+public struct CITaskMonitor { }
+public struct CIUpdateMonitor { }
+public struct CIValidationError { }
+public struct CLockRedraw { }
+public struct CNUllPaidInvoiceRecorder { }
+public struct CNullChangesMonitor { }
+public struct CNullTaskMonitor { }
+public struct CNullUpdateMonitor { }
+public struct COMPANYFILLMAP { }
+public struct CVatBreakdown { }
+public struct CVatBreakdownList { }
 public enum CacheHint { }
-public unsafe struct CalendarEvent { }
-public unsafe struct CalendarEventLabel { }
-public unsafe struct CalendarEventLocation { }
-public unsafe struct CalendarRecurrencePattern { }
+public struct CalendarEvent { }
+public struct CalendarEventLabel { }
+public struct CalendarEventLocation { }
+public struct CalendarRecurrencePattern { }
 public unsafe struct ChartPrimaryCategory
 {
     internal global::RecordFooter _recordFooter;
     internal short iRefn;
     internal fixed sbyte szTitle[61];
 }
-public unsafe struct ChartPrimaryCategoryCollectionNative { }
-public unsafe struct ChartSecondaryCategoryCollectionNative { }
-public unsafe struct ChartSecondaryCategoryEnumeratorNative { }
-public unsafe struct CommittedCostEnumeratorNative { }
-public unsafe struct CommunicationAddress { }
-public unsafe struct CommunicationAddressCollectionNative { }
-public unsafe struct CommunicationAddressEnumeratorNative { }
-public unsafe struct CompanyDelAddCollectionNative { }
-public unsafe struct CompanyDelAddEnumeratorNative { }
-public unsafe struct CompanyInfo { }
-public unsafe struct ConnectedCloudSettings { }
-public unsafe struct ContactHistoryContactMajorType { }
+public struct ChartPrimaryCategoryCollectionNative { }
+public struct ChartSecondaryCategoryCollectionNative { }
+public struct ChartSecondaryCategoryEnumeratorNative { }
+public struct CommittedCostEnumeratorNative { }
+public struct CommunicationAddress { }
+public struct CommunicationAddressCollectionNative { }
+public struct CommunicationAddressEnumeratorNative { }
+public struct CompanyDelAddCollectionNative { }
+public struct CompanyDelAddEnumeratorNative { }
+public struct CompanyInfo { }
+public struct ConnectedCloudSettings { }
+public struct ContactHistoryContactMajorType { }
 public unsafe struct ContactHistoryContactOutcome
 {
     internal global::RecordFooter _recordFooter;
@@ -679,14 +679,14 @@ public unsafe struct ContactHistoryContactType
     internal uint iUniqueID;
     internal fixed sbyte szDescription[31];
 }
-public unsafe struct CountryHandle { }
-public unsafe struct CourierWwwHandle { }
-public unsafe struct CreditRateHandle { }
-public unsafe struct CreditWwwEnumeratorNative { }
-public unsafe struct CreditWwwHandle { }
-public unsafe struct CurrencyCollectionNative { }
-public unsafe struct CurrencyEnumeratorNative { }
-public unsafe struct CurrencyHandle { }
+public struct CountryHandle { }
+public struct CourierWwwHandle { }
+public struct CreditRateHandle { }
+public struct CreditWwwEnumeratorNative { }
+public struct CreditWwwHandle { }
+public struct CurrencyCollectionNative { }
+public struct CurrencyEnumeratorNative { }
+public struct CurrencyHandle { }
 public unsafe struct CustomAlert
 {
     internal global::RecordFooter _recordFooter;
@@ -700,20 +700,20 @@ public unsafe struct CustomAlert
     internal fixed sbyte szReference[31];
     internal fixed byte szReserved[512];
 }
-public unsafe struct CustomAlertCollectionNative { }
-public unsafe struct CustomAlertEnumeratorNative { }
-public unsafe struct CustomerCollectionNative { }
-public unsafe struct CustomerDelAddCollectionNative { }
-public unsafe struct CustomerDelAddEnumeratorNative { }
-public unsafe struct CustomerDelAddHandle { }
-public unsafe struct CustomerEnumeratorNative { }
-public unsafe struct CustomerHandle { }
-public unsafe struct DContextCommandHandler { }
-public unsafe struct DDataContext { }
-public unsafe struct DDataFrameworkException { }
-public unsafe struct DEFAULTPANEMAP { }
-public unsafe struct DEFINEDVIEW { }
-public unsafe struct DISPUTEREASON { }
+public struct CustomAlertCollectionNative { }
+public struct CustomAlertEnumeratorNative { }
+public struct CustomerCollectionNative { }
+public struct CustomerDelAddCollectionNative { }
+public struct CustomerDelAddEnumeratorNative { }
+public struct CustomerDelAddHandle { }
+public struct CustomerEnumeratorNative { }
+public struct CustomerHandle { }
+public struct DContextCommandHandler { }
+public struct DDataContext { }
+public struct DDataFrameworkException { }
+public struct DEFAULTPANEMAP { }
+public struct DEFINEDVIEW { }
+public struct DISPUTEREASON { }
 public unsafe struct DIndexFilterOptimiser
 {
     internal bool m_bOptimiseOnMultiFieldIndexes;
@@ -722,7 +722,7 @@ public unsafe struct DIndexFilterOptimiser
     internal global::MetaData.CDIndex* m_pIndex;
     internal global::MetaData.CDPersistentObjectMetaData* m_pMetaData;
 }
-public unsafe struct DOCLISTFILLMAP { }
+public struct DOCLISTFILLMAP { }
 public unsafe struct DeletedRecords
 {
     internal fixed byte ForeignRef[255];
@@ -731,67 +731,67 @@ public unsafe struct DeletedRecords
     internal double dbDeletionDateTime;
     internal int iTableId;
 }
-public unsafe struct DeletedRecordsHandle { }
-public unsafe struct DepHandle { }
-public unsafe struct DepIndex { }
-public unsafe struct DepreciationHandle { }
-public unsafe struct DirectDebitPaymentRequest { }
-public unsafe struct DirectWriteOptions { }
-public unsafe struct DisputeReasonHandle { }
-public unsafe struct DocLinkContactHistoryHandle { }
-public unsafe struct DocLinkInvOrderHandle { }
-public unsafe struct DocumentLinkHandle { }
-public unsafe struct ECSalesListFill { }
-public unsafe struct ECSalesNarrative { }
+public struct DeletedRecordsHandle { }
+public struct DepHandle { }
+public struct DepIndex { }
+public struct DepreciationHandle { }
+public struct DirectDebitPaymentRequest { }
+public struct DirectWriteOptions { }
+public struct DisputeReasonHandle { }
+public struct DocLinkContactHistoryHandle { }
+public struct DocLinkInvOrderHandle { }
+public struct DocumentLinkHandle { }
+public struct ECSalesListFill { }
+public struct ECSalesNarrative { }
 public enum EFieldType { }
-public unsafe struct EPaymentFill { }
-public unsafe struct ESubmissionAgentDetails { }
-public unsafe struct ESubmissionContactDetails { }
-public unsafe struct ESubmissionSettings { }
-public unsafe struct ESubmissionSettingsHandle { }
-public unsafe struct EcSalesListArchiveHandle { }
-public unsafe struct EcSalesNarrativeHandle { }
-public unsafe struct EmailExpression { }
-public unsafe struct EmailSettingsArtefact { }
-public unsafe struct EmployerReference { }
-public unsafe struct FeatureStateUtils { }
-public unsafe struct FinancialBudgetHandle { }
-public unsafe struct FinancialBudgetmap { }
-public unsafe struct FlatNavCommandHiddenState { }
-public unsafe struct Fund { }
-public unsafe struct FundCollectionNative { }
-public unsafe struct FundHandle { }
-public unsafe struct FundIteratorNative { }
-public unsafe struct FundType { }
-public unsafe struct FundTypeCollectionNative { }
-public unsafe struct FundTypeHandle { }
-public unsafe struct FundTypeIteratorNative { }
-public unsafe struct GASDSCharitySettings { }
-public unsafe struct GoodsDespatchedHandle { }
-public unsafe struct GoodsReceivedHandle { }
-public unsafe struct GraphSettings { }
-public unsafe struct GroupDefaultValue { }
-public unsafe struct HMENU__ { }
-public unsafe struct HWND__ { }
-public unsafe struct HardLimitClient { }
-public unsafe struct IAllocation { }
-public unsafe struct ICommittedCost { }
-public unsafe struct IFactory { }
-public unsafe struct IHardLimitClientUI { }
-public unsafe struct IPaidInvoiceRecorder { }
-public unsafe struct ISelectCompany { }
-public unsafe struct ITaskMonitorWrapper { }
-public unsafe struct IntBuffer { }
-public unsafe struct IntHandleNative { }
-public unsafe struct IntStream { }
-public unsafe struct IntraStatRecordHandle { }
-public unsafe struct InvRecurHandle { }
-public unsafe struct InvRecurItemHandle { }
-public unsafe struct InvoiceHandle { }
-public unsafe struct InvoiceItemEnumerableNative { }
-public unsafe struct InvoiceItemEnumeratorNative { }
-public unsafe struct InvoiceItemHandle { }
-public unsafe struct InvoiceItemSequenceNative { }
+public struct EPaymentFill { }
+public struct ESubmissionAgentDetails { }
+public struct ESubmissionContactDetails { }
+public struct ESubmissionSettings { }
+public struct ESubmissionSettingsHandle { }
+public struct EcSalesListArchiveHandle { }
+public struct EcSalesNarrativeHandle { }
+public struct EmailExpression { }
+public struct EmailSettingsArtefact { }
+public struct EmployerReference { }
+public struct FeatureStateUtils { }
+public struct FinancialBudgetHandle { }
+public struct FinancialBudgetmap { }
+public struct FlatNavCommandHiddenState { }
+public struct Fund { }
+public struct FundCollectionNative { }
+public struct FundHandle { }
+public struct FundIteratorNative { }
+public struct FundType { }
+public struct FundTypeCollectionNative { }
+public struct FundTypeHandle { }
+public struct FundTypeIteratorNative { }
+public struct GASDSCharitySettings { }
+public struct GoodsDespatchedHandle { }
+public struct GoodsReceivedHandle { }
+public struct GraphSettings { }
+public struct GroupDefaultValue { }
+public struct HMENU__ { }
+public struct HWND__ { }
+public struct HardLimitClient { }
+public struct IAllocation { }
+public struct ICommittedCost { }
+public struct IFactory { }
+public struct IHardLimitClientUI { }
+public struct IPaidInvoiceRecorder { }
+public struct ISelectCompany { }
+public struct ITaskMonitorWrapper { }
+public struct IntBuffer { }
+public struct IntHandleNative { }
+public struct IntStream { }
+public struct IntraStatRecordHandle { }
+public struct InvRecurHandle { }
+public struct InvRecurItemHandle { }
+public struct InvoiceHandle { }
+public struct InvoiceItemEnumerableNative { }
+public struct InvoiceItemEnumeratorNative { }
+public struct InvoiceItemHandle { }
+public struct InvoiceItemSequenceNative { }
 public unsafe struct InvoicePaymentsFailure
 {
     internal global::RecordFooter _recordFooter;
@@ -807,14 +807,14 @@ public unsafe struct InvoicePaymentsFailure
     internal fixed sbyte szInformation[150];
     internal fixed sbyte szTaxCode[4];
 }
-public unsafe struct InvoicePaymentsFailureHandle { }
+public struct InvoicePaymentsFailureHandle { }
 public unsafe struct InvoicePaymentsOutlookMetaData
 {
     internal global::RecordFooter _recordFooter;
     internal uint iInvoiceNumber;
     internal fixed sbyte szOutlookMetaData[3585];
 }
-public unsafe struct InvoicePaymentsOutlookMetaDataHandle { }
+public struct InvoicePaymentsOutlookMetaDataHandle { }
 public unsafe struct InvoicePaymentsProvider
 {
     internal global::RecordFooter _recordFooter;
@@ -833,7 +833,7 @@ public unsafe struct InvoicePaymentsProviderForeignSetting
     internal fixed sbyte szBank[9];
     internal fixed sbyte szProviderID[38];
 }
-public unsafe struct InvoicePaymentsProviderHandle { }
+public struct InvoicePaymentsProviderHandle { }
 public unsafe struct InvoicePaymentsSetup
 {
     internal int bSyncEnabled;
@@ -881,200 +881,200 @@ public unsafe struct LEDGERTOOLBAR
     internal sbyte* szLedgerName;
     internal int uiDialogID;
 }
-public unsafe struct LaunchPadTaskState { }
-public unsafe struct LaunchPadTaskStateHandle { }
-public unsafe struct LetterType { }
-public unsafe struct LetterTypeHandle { }
-public unsafe struct LinkedAccessRights { }
-public unsafe struct MiscWwwHandle { }
-public unsafe struct NamedCollectionNative { }
-public unsafe struct NamedEnumeratorNative { }
-public unsafe struct NarrativeCollectionNative { }
-public unsafe struct NarrativeEnumeratorNative { }
-public unsafe struct NativeAccessEnumerator { }
-public unsafe struct NativeAccrualCollection { }
-public unsafe struct NativeAccrualEnumerator { }
-public unsafe struct NativeAccrualStatusCollection { }
-public unsafe struct NativeAccrualStatusEnumerator { }
-public unsafe struct NativeAssetCategoryCollection { }
-public unsafe struct NativeAssetCategoryEnumerator { }
-public unsafe struct NativeAssetCollection { }
-public unsafe struct NativeAssetEnumerator { }
-public unsafe struct NativeBankCollection { }
-public unsafe struct NativeBankEnumerator { }
-public unsafe struct NativeBankExchangeRateCollection { }
-public unsafe struct NativeBankExchangeRateEnumerator { }
-public unsafe struct NativeBankFeedLineCollection { }
-public unsafe struct NativeBankFeedLineEnumerator { }
-public unsafe struct NativeBankStatementCollection { }
-public unsafe struct NativeBankStatementEnumerator { }
-public unsafe struct NativeBankStatementLineCollection { }
-public unsafe struct NativeBankStatementLineEnumerable { }
-public unsafe struct NativeBankStatementLineEnumerator { }
-public unsafe struct NativeBankStatementLineSequence { }
-public unsafe struct NativeBankWwwCollection { }
-public unsafe struct NativeBankWwwEnumerator { }
-public unsafe struct NativeBillCollection { }
-public unsafe struct NativeBillEnumerator { }
-public unsafe struct NativeCBCFLOWTRANDETAILSCollection { }
-public unsafe struct NativeCBCFLOWTRANDETAILSEnumerator { }
-public unsafe struct NativeCBChartCollection { }
-public unsafe struct NativeCBChartEnumerator { }
-public unsafe struct NativeCBChartPrimaryCategoryEnumerable { }
-public unsafe struct NativeCBChartPrimaryCategoryEnumerator { }
-public unsafe struct NativeCBChartPrimaryCategorySequenceArg { }
-public unsafe struct NativeCBChartSecondaryCategoryEnumerable { }
-public unsafe struct NativeCBChartSecondaryCategorySequenceArg { }
-public unsafe struct NativeCISReturnedTransactionCollectionBase { }
-public unsafe struct NativeCISReturnedTransactionEnumerator { }
-public unsafe struct NativeCISSettingsCollectionBase { }
-public unsafe struct NativeCISSettingsEnumerator { }
-public unsafe struct NativeCISSubcontractorCollectionBase { }
-public unsafe struct NativeCalendarEventCollection { }
-public unsafe struct NativeCalendarEventEnumerator { }
-public unsafe struct NativeCalendarEventLabelCollection { }
-public unsafe struct NativeCalendarEventLabelEnumerator { }
-public unsafe struct NativeCalendarEventLocationCollection { }
-public unsafe struct NativeCalendarEventLocationEnumerator { }
-public unsafe struct NativeClearAuditTrailEventCollection { }
-public unsafe struct NativeClearAuditTrailEventEnumerator { }
-public unsafe struct NativeClearedTransRangeCollection { }
-public unsafe struct NativeClearedTransRangeEnumerator { }
-public unsafe struct NativeCollectionBase { }
-public unsafe struct NativeColumnSettingCollection { }
-public unsafe struct NativeColumnSettingEnumerator { }
-public unsafe struct NativeContactHistCollection { }
-public unsafe struct NativeContactHistEnumerator { }
-public unsafe struct NativeContactHistoryCollection { }
-public unsafe struct NativeContactHistoryEnumerator { }
-public unsafe struct NativeContactMajorTypeCollection { }
-public unsafe struct NativeContactMajorTypeEnumerator { }
-public unsafe struct NativeControlCollection { }
-public unsafe struct NativeControlEnumerator { }
-public unsafe struct NativeCountryCollection { }
-public unsafe struct NativeCountryEnumerator { }
-public unsafe struct NativeCourierWwwCollection { }
-public unsafe struct NativeCourierWwwEnumerator { }
-public unsafe struct NativeCreditRateCollection { }
-public unsafe struct NativeCreditRateEnumerator { }
-public unsafe struct NativeCreditWwwCollection { }
-public unsafe struct NativeDeletedRecordsCollection { }
-public unsafe struct NativeDeletedRecordsEnumerator { }
-public unsafe struct NativeDepCollection { }
-public unsafe struct NativeDepEnumerator { }
-public unsafe struct NativeDepreciationCollection { }
-public unsafe struct NativeDepreciationEnumerator { }
-public unsafe struct NativeDirectDebitCollection { }
-public unsafe struct NativeDirectDebitEnumerator { }
-public unsafe struct NativeDisputeReasonCollection { }
-public unsafe struct NativeDisputeReasonEnumerator { }
-public unsafe struct NativeDocLinkContactHistoryCollection { }
-public unsafe struct NativeDocLinkContactHistoryEnumerator { }
-public unsafe struct NativeDocLinkInvOrderCollection { }
-public unsafe struct NativeDocLinkInvOrderEnumerator { }
-public unsafe struct NativeDocumentLinkCollection { }
-public unsafe struct NativeDocumentLinkEnumerator { }
-public unsafe struct NativeEnumerable { }
-public unsafe struct NativeEnumerableHandle { }
-public unsafe struct NativeEnumerationEnumerable { }
-public unsafe struct NativeEnumerationEnumerator { }
-public unsafe struct NativeEnumerationSequence { }
-public unsafe struct NativeEnumerator { }
-public unsafe struct NativeEnumeratorHandle { }
-public unsafe struct NativeFeedHandle { }
-public unsafe struct NativeFlatFileEnumerable { }
-public unsafe struct NativeFlatFileEnumerator { }
-public unsafe struct NativeFlatFileSequence { }
-public unsafe struct NativeGoodsDespatchedCollection { }
-public unsafe struct NativeGoodsDespatchedEnumerator { }
-public unsafe struct NativeGoodsReceivedCollection { }
-public unsafe struct NativeGoodsReceivedEnumerator { }
-public unsafe struct NativeIndexEnumerable { }
-public unsafe struct NativeIndexEnumerator { }
-public unsafe struct NativeIndexFieldCollectionHandle { }
-public unsafe struct NativeIndexFieldEnumeratorHandle { }
-public unsafe struct NativeIndexFieldSequenceHandle { }
-public unsafe struct NativeIndexRef { }
-public unsafe struct NativeIntraStatRecordCollection { }
-public unsafe struct NativeIntraStatRecordEnumerator { }
-public unsafe struct NativeInvitemBaseEnumerator { }
-public unsafe struct NativeInvoiceCollection { }
-public unsafe struct NativeInvoiceEnumerator { }
-public unsafe struct NativeInvoiceItemCollection { }
-public unsafe struct NativeInvoicePaymentsFailureCollection { }
-public unsafe struct NativeInvoicePaymentsFailureEnumerator { }
-public unsafe struct NativeInvoicePaymentsOutlookMetaDataCollection { }
-public unsafe struct NativeInvoicePaymentsOutlookMetaDataEnumerator { }
-public unsafe struct NativeLaunchPadTaskStateCollection { }
-public unsafe struct NativeLaunchPadTaskStateEnumerator { }
-public unsafe struct NativeLegacySubcontractorCollection { }
-public unsafe struct NativeLegacySubcontractorEnumerator { }
-public unsafe struct NativeLetterTypeCollection { }
-public unsafe struct NativeLetterTypeEnumerator { }
-public unsafe struct NativeLinkHandle { }
-public unsafe struct NativeMISCWWWCollection { }
-public unsafe struct NativeMISCWWWEnumerator { }
-public unsafe struct NativeMetaDataRef { }
-public unsafe struct NativeNomCollection { }
-public unsafe struct NativeOpeningBalanceReversalCollection { }
-public unsafe struct NativeOpeningBalanceReversalEnumerator { }
-public unsafe struct NativePaymentMethodEnumerator { }
-public unsafe struct NativePaymentMethodIterator { }
-public unsafe struct NativePersistentObjectEnumerable { }
-public unsafe struct NativePersistentObjectEnumerable2 { }
-public unsafe struct NativePersistentObjectEnumerator { }
-public unsafe struct NativePersistentObjectEnumerator2 { }
-public unsafe struct NativePersistentObjectSequence { }
-public unsafe struct NativePersistentObjectSequence2 { }
-public unsafe struct NativePrepaymentEnumerator { }
-public unsafe struct NativePrepaymentIterator { }
-public unsafe struct NativeProjectOnlyTransactionCollection { }
-public unsafe struct NativeProjectOnlyTransactionIterator { }
-public unsafe struct NativeProjectRecordCollection { }
-public unsafe struct NativeProjectRecordIterator { }
-public unsafe struct NativeProjectRelationshipCollection { }
-public unsafe struct NativeProjectRelationshipIterator { }
-public unsafe struct NativeProjectResourceCollection { }
-public unsafe struct NativeProjectResourceTypeCollection { }
-public unsafe struct NativePurchaseOrderRecurCollection { }
-public unsafe struct NativePurchaseOrderRecurEnumerator { }
-public unsafe struct NativePurchaseOrderRecurItemCollection { }
-public unsafe struct NativeQueueCollection { }
-public unsafe struct NativeQueueEnumerator { }
-public unsafe struct NativeRecurrencePatternCollection { }
-public unsafe struct NativeRecurrencePatternEnumerator { }
-public unsafe struct NativeRecurringEntryCollection { }
-public unsafe struct NativeRecurringEntryEnumerator { }
-public unsafe struct NativeRemittanceCollection { }
-public unsafe struct NativeRemittanceEnumerator { }
-public unsafe struct NativeSettlementFailuresCollection { }
-public unsafe struct NativeSettlementFailuresEnumerator { }
-public unsafe struct NativeSetupCollection { }
-public unsafe struct NativeSetupEnumerator { }
-public unsafe struct NativeSipsPaymentCollection { }
-public unsafe struct NativeSipsPaymentEnumerable { }
-public unsafe struct NativeSipsPaymentEnumerator { }
-public unsafe struct NativeSipsPaymentSequence { }
-public unsafe struct NativeSipsSupplierInfoEnumerable { }
-public unsafe struct NativeSipsSupplierInfoSequence { }
-public unsafe struct NativeStockCollectionHandle { }
-public unsafe struct NativeStockIterator { }
-public unsafe struct NativeStocktranCollectionHandle { }
-public unsafe struct NativeString { }
-public unsafe struct NativeSubcontractorEnumerator { }
-public unsafe struct NativeSubcontractorReturnEnumerator { }
-public unsafe struct NativeSupplierCollectionHandle { }
-public unsafe struct NativeSupplierDelAddCollectionHandle { }
-public unsafe struct NativeSupplierIterator { }
-public unsafe struct NativeTableMetadataCollectionHandle { }
-public unsafe struct NativeTableMetadataIterator { }
-public unsafe struct NativeTaxCollectionHandle { }
-public unsafe struct NativeTaxHistoryCollection { }
-public unsafe struct NativeTaxHistoryEnumerable { }
-public unsafe struct NativeTaxHistoryEnumerator { }
-public unsafe struct NativeTaxHistorySequence { }
-public unsafe struct NativeToDoCollectionHandle { }
-public unsafe struct NativeToDoIterator { }
+public struct LaunchPadTaskState { }
+public struct LaunchPadTaskStateHandle { }
+public struct LetterType { }
+public struct LetterTypeHandle { }
+public struct LinkedAccessRights { }
+public struct MiscWwwHandle { }
+public struct NamedCollectionNative { }
+public struct NamedEnumeratorNative { }
+public struct NarrativeCollectionNative { }
+public struct NarrativeEnumeratorNative { }
+public struct NativeAccessEnumerator { }
+public struct NativeAccrualCollection { }
+public struct NativeAccrualEnumerator { }
+public struct NativeAccrualStatusCollection { }
+public struct NativeAccrualStatusEnumerator { }
+public struct NativeAssetCategoryCollection { }
+public struct NativeAssetCategoryEnumerator { }
+public struct NativeAssetCollection { }
+public struct NativeAssetEnumerator { }
+public struct NativeBankCollection { }
+public struct NativeBankEnumerator { }
+public struct NativeBankExchangeRateCollection { }
+public struct NativeBankExchangeRateEnumerator { }
+public struct NativeBankFeedLineCollection { }
+public struct NativeBankFeedLineEnumerator { }
+public struct NativeBankStatementCollection { }
+public struct NativeBankStatementEnumerator { }
+public struct NativeBankStatementLineCollection { }
+public struct NativeBankStatementLineEnumerable { }
+public struct NativeBankStatementLineEnumerator { }
+public struct NativeBankStatementLineSequence { }
+public struct NativeBankWwwCollection { }
+public struct NativeBankWwwEnumerator { }
+public struct NativeBillCollection { }
+public struct NativeBillEnumerator { }
+public struct NativeCBCFLOWTRANDETAILSCollection { }
+public struct NativeCBCFLOWTRANDETAILSEnumerator { }
+public struct NativeCBChartCollection { }
+public struct NativeCBChartEnumerator { }
+public struct NativeCBChartPrimaryCategoryEnumerable { }
+public struct NativeCBChartPrimaryCategoryEnumerator { }
+public struct NativeCBChartPrimaryCategorySequenceArg { }
+public struct NativeCBChartSecondaryCategoryEnumerable { }
+public struct NativeCBChartSecondaryCategorySequenceArg { }
+public struct NativeCISReturnedTransactionCollectionBase { }
+public struct NativeCISReturnedTransactionEnumerator { }
+public struct NativeCISSettingsCollectionBase { }
+public struct NativeCISSettingsEnumerator { }
+public struct NativeCISSubcontractorCollectionBase { }
+public struct NativeCalendarEventCollection { }
+public struct NativeCalendarEventEnumerator { }
+public struct NativeCalendarEventLabelCollection { }
+public struct NativeCalendarEventLabelEnumerator { }
+public struct NativeCalendarEventLocationCollection { }
+public struct NativeCalendarEventLocationEnumerator { }
+public struct NativeClearAuditTrailEventCollection { }
+public struct NativeClearAuditTrailEventEnumerator { }
+public struct NativeClearedTransRangeCollection { }
+public struct NativeClearedTransRangeEnumerator { }
+public struct NativeCollectionBase { }
+public struct NativeColumnSettingCollection { }
+public struct NativeColumnSettingEnumerator { }
+public struct NativeContactHistCollection { }
+public struct NativeContactHistEnumerator { }
+public struct NativeContactHistoryCollection { }
+public struct NativeContactHistoryEnumerator { }
+public struct NativeContactMajorTypeCollection { }
+public struct NativeContactMajorTypeEnumerator { }
+public struct NativeControlCollection { }
+public struct NativeControlEnumerator { }
+public struct NativeCountryCollection { }
+public struct NativeCountryEnumerator { }
+public struct NativeCourierWwwCollection { }
+public struct NativeCourierWwwEnumerator { }
+public struct NativeCreditRateCollection { }
+public struct NativeCreditRateEnumerator { }
+public struct NativeCreditWwwCollection { }
+public struct NativeDeletedRecordsCollection { }
+public struct NativeDeletedRecordsEnumerator { }
+public struct NativeDepCollection { }
+public struct NativeDepEnumerator { }
+public struct NativeDepreciationCollection { }
+public struct NativeDepreciationEnumerator { }
+public struct NativeDirectDebitCollection { }
+public struct NativeDirectDebitEnumerator { }
+public struct NativeDisputeReasonCollection { }
+public struct NativeDisputeReasonEnumerator { }
+public struct NativeDocLinkContactHistoryCollection { }
+public struct NativeDocLinkContactHistoryEnumerator { }
+public struct NativeDocLinkInvOrderCollection { }
+public struct NativeDocLinkInvOrderEnumerator { }
+public struct NativeDocumentLinkCollection { }
+public struct NativeDocumentLinkEnumerator { }
+public struct NativeEnumerable { }
+public struct NativeEnumerableHandle { }
+public struct NativeEnumerationEnumerable { }
+public struct NativeEnumerationEnumerator { }
+public struct NativeEnumerationSequence { }
+public struct NativeEnumerator { }
+public struct NativeEnumeratorHandle { }
+public struct NativeFeedHandle { }
+public struct NativeFlatFileEnumerable { }
+public struct NativeFlatFileEnumerator { }
+public struct NativeFlatFileSequence { }
+public struct NativeGoodsDespatchedCollection { }
+public struct NativeGoodsDespatchedEnumerator { }
+public struct NativeGoodsReceivedCollection { }
+public struct NativeGoodsReceivedEnumerator { }
+public struct NativeIndexEnumerable { }
+public struct NativeIndexEnumerator { }
+public struct NativeIndexFieldCollectionHandle { }
+public struct NativeIndexFieldEnumeratorHandle { }
+public struct NativeIndexFieldSequenceHandle { }
+public struct NativeIndexRef { }
+public struct NativeIntraStatRecordCollection { }
+public struct NativeIntraStatRecordEnumerator { }
+public struct NativeInvitemBaseEnumerator { }
+public struct NativeInvoiceCollection { }
+public struct NativeInvoiceEnumerator { }
+public struct NativeInvoiceItemCollection { }
+public struct NativeInvoicePaymentsFailureCollection { }
+public struct NativeInvoicePaymentsFailureEnumerator { }
+public struct NativeInvoicePaymentsOutlookMetaDataCollection { }
+public struct NativeInvoicePaymentsOutlookMetaDataEnumerator { }
+public struct NativeLaunchPadTaskStateCollection { }
+public struct NativeLaunchPadTaskStateEnumerator { }
+public struct NativeLegacySubcontractorCollection { }
+public struct NativeLegacySubcontractorEnumerator { }
+public struct NativeLetterTypeCollection { }
+public struct NativeLetterTypeEnumerator { }
+public struct NativeLinkHandle { }
+public struct NativeMISCWWWCollection { }
+public struct NativeMISCWWWEnumerator { }
+public struct NativeMetaDataRef { }
+public struct NativeNomCollection { }
+public struct NativeOpeningBalanceReversalCollection { }
+public struct NativeOpeningBalanceReversalEnumerator { }
+public struct NativePaymentMethodEnumerator { }
+public struct NativePaymentMethodIterator { }
+public struct NativePersistentObjectEnumerable { }
+public struct NativePersistentObjectEnumerable2 { }
+public struct NativePersistentObjectEnumerator { }
+public struct NativePersistentObjectEnumerator2 { }
+public struct NativePersistentObjectSequence { }
+public struct NativePersistentObjectSequence2 { }
+public struct NativePrepaymentEnumerator { }
+public struct NativePrepaymentIterator { }
+public struct NativeProjectOnlyTransactionCollection { }
+public struct NativeProjectOnlyTransactionIterator { }
+public struct NativeProjectRecordCollection { }
+public struct NativeProjectRecordIterator { }
+public struct NativeProjectRelationshipCollection { }
+public struct NativeProjectRelationshipIterator { }
+public struct NativeProjectResourceCollection { }
+public struct NativeProjectResourceTypeCollection { }
+public struct NativePurchaseOrderRecurCollection { }
+public struct NativePurchaseOrderRecurEnumerator { }
+public struct NativePurchaseOrderRecurItemCollection { }
+public struct NativeQueueCollection { }
+public struct NativeQueueEnumerator { }
+public struct NativeRecurrencePatternCollection { }
+public struct NativeRecurrencePatternEnumerator { }
+public struct NativeRecurringEntryCollection { }
+public struct NativeRecurringEntryEnumerator { }
+public struct NativeRemittanceCollection { }
+public struct NativeRemittanceEnumerator { }
+public struct NativeSettlementFailuresCollection { }
+public struct NativeSettlementFailuresEnumerator { }
+public struct NativeSetupCollection { }
+public struct NativeSetupEnumerator { }
+public struct NativeSipsPaymentCollection { }
+public struct NativeSipsPaymentEnumerable { }
+public struct NativeSipsPaymentEnumerator { }
+public struct NativeSipsPaymentSequence { }
+public struct NativeSipsSupplierInfoEnumerable { }
+public struct NativeSipsSupplierInfoSequence { }
+public struct NativeStockCollectionHandle { }
+public struct NativeStockIterator { }
+public struct NativeStocktranCollectionHandle { }
+public struct NativeString { }
+public struct NativeSubcontractorEnumerator { }
+public struct NativeSubcontractorReturnEnumerator { }
+public struct NativeSupplierCollectionHandle { }
+public struct NativeSupplierDelAddCollectionHandle { }
+public struct NativeSupplierIterator { }
+public struct NativeTableMetadataCollectionHandle { }
+public struct NativeTableMetadataIterator { }
+public struct NativeTaxCollectionHandle { }
+public struct NativeTaxHistoryCollection { }
+public struct NativeTaxHistoryEnumerable { }
+public struct NativeTaxHistoryEnumerator { }
+public struct NativeTaxHistorySequence { }
+public struct NativeToDoCollectionHandle { }
+public struct NativeToDoIterator { }
 public unsafe struct NativeTotalTransactionCountCollection
 {
     internal bool Delete() { return default; }
@@ -1085,7 +1085,7 @@ public unsafe struct NativeTotalTransactionCountCollection
     internal void SetPageStart(uint a0) { }
     internal void UpdateProgressOnMoveNext(bool a0) { }
 }
-public unsafe struct NativeTotalTransactionCountIterator { }
+public struct NativeTotalTransactionCountIterator { }
 public unsafe struct NativeTranHeadHistoricalCollection
 {
     internal bool Delete() { return default; }
@@ -1096,19 +1096,19 @@ public unsafe struct NativeTranHeadHistoricalCollection
     internal void SetPageStart(uint a0) { }
     internal void UpdateProgressOnMoveNext(bool a0) { }
 }
-public unsafe struct NativeTranHeadHistoricalIterator { }
+public struct NativeTranHeadHistoricalIterator { }
 public unsafe struct NativeTranSplitHistorical
 {
     internal void Assign(global::CBTranSplitHistorical* a0) { }
 }
-public unsafe struct NativeTranSplitHistoricalCollection { }
-public unsafe struct NativeTranSplitHistoricalEnumerator { }
+public struct NativeTranSplitHistoricalCollection { }
+public struct NativeTranSplitHistoricalEnumerator { }
 public unsafe struct NativeTranUsageHistorical
 {
     internal void Assign(global::CBTranUsageHistorical* a0) { }
 }
-public unsafe struct NativeTranUsageHistoricalCollection { }
-public unsafe struct NativeTranUsageHistoricalEnumerator { }
+public struct NativeTranUsageHistoricalCollection { }
+public struct NativeTranUsageHistoricalEnumerator { }
 public unsafe struct NativeTranheadCollection
 {
     internal bool Delete() { return default; }
@@ -1119,126 +1119,126 @@ public unsafe struct NativeTranheadCollection
     internal void SetPageStart(uint a0) { }
     internal void UpdateProgressOnMoveNext(bool a0) { }
 }
-public unsafe struct NativeTranheadEnumerator { }
-public unsafe struct NativeTranheadSequence { }
-public unsafe struct NativeTransactionAttachmentCollection { }
-public unsafe struct NativeTransactionAttachmentEnumerator { }
-public unsafe struct NativeTransactionCollection { }
-public unsafe struct NativeTransplitCollection { }
-public unsafe struct NativeTransplitEnumerator { }
-public unsafe struct NativeTransplitSequence { }
-public unsafe struct NativeTranusageCollection { }
-public unsafe struct NativeTranusageEnumerator { }
-public unsafe struct NativeUserToolbarStateCollection { }
-public unsafe struct NativeVATLedgerRecordCollection { }
-public unsafe struct NativeVATReturnArchiveCollection { }
-public unsafe struct NativeVATReturnReceiptCollection { }
-public unsafe struct NativeVATVerifySettingsCollection { }
-public unsafe struct NativeValueData { }
-public unsafe struct NativeVerbResultCollection { }
-public unsafe struct NewModuleAccessRights { }
-public unsafe struct NomEnumerableNative { }
-public unsafe struct NomEnumeratorNative { }
-public unsafe struct NomHandle { }
-public unsafe struct NomSequenceNative { }
-public unsafe struct NominalCategoryRecordCacheItem { }
-public unsafe struct OpeningBalanceReversal { }
-public unsafe struct OpeningBalanceReversalHandle { }
-public unsafe struct OpeningBalanceState { }
-public unsafe struct PaidInvoiceAreaSetter { }
-public unsafe struct PaymentMethod { }
-public unsafe struct PaymentMethodHandle { }
-public unsafe struct PrepaymentHandle { }
-public unsafe struct PriceCollectionNative { }
-public unsafe struct PriceEnumeratorNative { }
-public unsafe struct PriceHandle { }
-public unsafe struct PriceListNamedHandle { }
-public unsafe struct ProjectCostCodeHandle { }
-public unsafe struct ProjectCostTypeHandle { }
-public unsafe struct ProjectOnlyTransactionHandle { }
-public unsafe struct ProjectRecordHandle { }
-public unsafe struct ProjectRelationship { }
-public unsafe struct ProjectRelationshipHandle { }
-public unsafe struct ProjectResourceHandle { }
-public unsafe struct ProjectResourceNative { }
-public unsafe struct ProjectResourceTypeHandle { }
-public unsafe struct ProjectRevenueCodeCollectionNative { }
-public unsafe struct ProjectRevenueCodeHandle { }
-public unsafe struct ProjectRevenueCodeNative { }
-public unsafe struct ProjectStatusCollectionNative { }
-public unsafe struct ProjectStatusHandle { }
-public unsafe struct ProjectStatusNative { }
-public unsafe struct ProjectTransactionHandle { }
-public unsafe struct ProtxPayment { }
-public unsafe struct ProtxPaymentCollectionNative { }
-public unsafe struct ProtxPaymentEnumeratorNative { }
-public unsafe struct ProtxPaymentHandle { }
-public unsafe struct PurchaseOrderCollectionNative { }
-public unsafe struct PurchaseOrderEnumeratorNative { }
-public unsafe struct PurchaseOrderHandle { }
-public unsafe struct PurchaseOrderItemCollectionNative { }
-public unsafe struct PurchaseOrderItemEnumerableNative { }
-public unsafe struct PurchaseOrderItemEnumeratorNative { }
-public unsafe struct PurchaseOrderItemHandle { }
-public unsafe struct PurchaseOrderItemSequenceNative { }
-public unsafe struct PurchaseOrderRecurHandle { }
-public unsafe struct PurchaseOrderRecurItemEnumeratorNative { }
-public unsafe struct PurchaseOrderRecurItemHandle { }
-public unsafe struct RAIITaskMonitor { }
-public unsafe struct RTDSummary { }
-public unsafe struct RecordFooter { }
-public unsafe struct RecurringEntryHandle { }
-public unsafe struct RemittanceHandle { }
-public unsafe struct ReportHandle { }
-public unsafe struct ReverseChargeSalesListArchiveHandle { }
+public struct NativeTranheadEnumerator { }
+public struct NativeTranheadSequence { }
+public struct NativeTransactionAttachmentCollection { }
+public struct NativeTransactionAttachmentEnumerator { }
+public struct NativeTransactionCollection { }
+public struct NativeTransplitCollection { }
+public struct NativeTransplitEnumerator { }
+public struct NativeTransplitSequence { }
+public struct NativeTranusageCollection { }
+public struct NativeTranusageEnumerator { }
+public struct NativeUserToolbarStateCollection { }
+public struct NativeVATLedgerRecordCollection { }
+public struct NativeVATReturnArchiveCollection { }
+public struct NativeVATReturnReceiptCollection { }
+public struct NativeVATVerifySettingsCollection { }
+public struct NativeValueData { }
+public struct NativeVerbResultCollection { }
+public struct NewModuleAccessRights { }
+public struct NomEnumerableNative { }
+public struct NomEnumeratorNative { }
+public struct NomHandle { }
+public struct NomSequenceNative { }
+public struct NominalCategoryRecordCacheItem { }
+public struct OpeningBalanceReversal { }
+public struct OpeningBalanceReversalHandle { }
+public struct OpeningBalanceState { }
+public struct PaidInvoiceAreaSetter { }
+public struct PaymentMethod { }
+public struct PaymentMethodHandle { }
+public struct PrepaymentHandle { }
+public struct PriceCollectionNative { }
+public struct PriceEnumeratorNative { }
+public struct PriceHandle { }
+public struct PriceListNamedHandle { }
+public struct ProjectCostCodeHandle { }
+public struct ProjectCostTypeHandle { }
+public struct ProjectOnlyTransactionHandle { }
+public struct ProjectRecordHandle { }
+public struct ProjectRelationship { }
+public struct ProjectRelationshipHandle { }
+public struct ProjectResourceHandle { }
+public struct ProjectResourceNative { }
+public struct ProjectResourceTypeHandle { }
+public struct ProjectRevenueCodeCollectionNative { }
+public struct ProjectRevenueCodeHandle { }
+public struct ProjectRevenueCodeNative { }
+public struct ProjectStatusCollectionNative { }
+public struct ProjectStatusHandle { }
+public struct ProjectStatusNative { }
+public struct ProjectTransactionHandle { }
+public struct ProtxPayment { }
+public struct ProtxPaymentCollectionNative { }
+public struct ProtxPaymentEnumeratorNative { }
+public struct ProtxPaymentHandle { }
+public struct PurchaseOrderCollectionNative { }
+public struct PurchaseOrderEnumeratorNative { }
+public struct PurchaseOrderHandle { }
+public struct PurchaseOrderItemCollectionNative { }
+public struct PurchaseOrderItemEnumerableNative { }
+public struct PurchaseOrderItemEnumeratorNative { }
+public struct PurchaseOrderItemHandle { }
+public struct PurchaseOrderItemSequenceNative { }
+public struct PurchaseOrderRecurHandle { }
+public struct PurchaseOrderRecurItemEnumeratorNative { }
+public struct PurchaseOrderRecurItemHandle { }
+public struct RAIITaskMonitor { }
+public struct RTDSummary { }
+public struct RecordFooter { }
+public struct RecurringEntryHandle { }
+public struct RemittanceHandle { }
+public struct ReportHandle { }
+public struct ReverseChargeSalesListArchiveHandle { }
 public unsafe struct Rounder
 {
     public enum Direction { }
     public enum Method { }
 }
-public unsafe struct RtdArchiveHandle { }
-public unsafe struct SGBROKERMAP { }
-public unsafe struct SagePayEMailMap { }
-public unsafe struct SagePayEMailMapHandle { }
-public unsafe struct SalesListArchiveBase { }
-public unsafe struct SalesOrderHandle { }
-public unsafe struct SalesOrderItemHandle { }
-public unsafe struct SalesOrderRecurHandle { }
-public unsafe struct SalesOrderRecurItemHandle { }
-public unsafe struct SettingsCollectionNative { }
-public unsafe struct SettingsEnumeratorNative { }
-public unsafe struct SettlementFailuresHandle { }
-public unsafe struct SetupHandle { }
-public unsafe struct SipsPayment { }
-public unsafe struct SipsPaymentHandle { }
-public unsafe struct SipsSettings { }
-public unsafe struct SipsSupplierInfoHandle { }
-public unsafe struct SipsTraderInfo { }
-public unsafe struct SofaCategory { }
-public unsafe struct SofaCategoryCollectionNative { }
-public unsafe struct SofaCategoryHandle { }
-public unsafe struct SofaCategoryNative { }
-public unsafe struct StkcatCollectionNative { }
-public unsafe struct StkcatHandle { }
-public unsafe struct StkcatNative { }
-public unsafe struct StockAllocationCollectionNative { }
-public unsafe struct StockAllocationHandle { }
-public unsafe struct StockAllocationNative { }
-public unsafe struct StockHandle { }
-public unsafe struct StockTakeImportStruct { }
-public unsafe struct StocktranCollectionNative { }
-public unsafe struct StocktranHandle { }
-public unsafe struct StocktranNative { }
-public unsafe struct SubcontractorReturnCollectionNative { }
-public unsafe struct SupplierDelAddHandle { }
-public unsafe struct SupplierHandle { }
-public unsafe struct SupplierInfoCollectionNative { }
-public unsafe struct SupplierInfoNative { }
-public unsafe struct TableMetadataHandle { }
-public unsafe struct TableMetadatamap { }
-public unsafe struct TaxHandle { }
-public unsafe struct ToDoHandle { }
-public unsafe struct ToolbarButtonHiddenState { }
+public struct RtdArchiveHandle { }
+public struct SGBROKERMAP { }
+public struct SagePayEMailMap { }
+public struct SagePayEMailMapHandle { }
+public struct SalesListArchiveBase { }
+public struct SalesOrderHandle { }
+public struct SalesOrderItemHandle { }
+public struct SalesOrderRecurHandle { }
+public struct SalesOrderRecurItemHandle { }
+public struct SettingsCollectionNative { }
+public struct SettingsEnumeratorNative { }
+public struct SettlementFailuresHandle { }
+public struct SetupHandle { }
+public struct SipsPayment { }
+public struct SipsPaymentHandle { }
+public struct SipsSettings { }
+public struct SipsSupplierInfoHandle { }
+public struct SipsTraderInfo { }
+public struct SofaCategory { }
+public struct SofaCategoryCollectionNative { }
+public struct SofaCategoryHandle { }
+public struct SofaCategoryNative { }
+public struct StkcatCollectionNative { }
+public struct StkcatHandle { }
+public struct StkcatNative { }
+public struct StockAllocationCollectionNative { }
+public struct StockAllocationHandle { }
+public struct StockAllocationNative { }
+public struct StockHandle { }
+public struct StockTakeImportStruct { }
+public struct StocktranCollectionNative { }
+public struct StocktranHandle { }
+public struct StocktranNative { }
+public struct SubcontractorReturnCollectionNative { }
+public struct SupplierDelAddHandle { }
+public struct SupplierHandle { }
+public struct SupplierInfoCollectionNative { }
+public struct SupplierInfoNative { }
+public struct TableMetadataHandle { }
+public struct TableMetadatamap { }
+public struct TaxHandle { }
+public struct ToDoHandle { }
+public struct ToolbarButtonHiddenState { }
 public unsafe struct TotalTransactionCount
 {
     internal void AddSpacePadding() { }
@@ -1248,18 +1248,18 @@ public unsafe struct TotalTransactionCount
     internal void RemoveSpacePadding() { }
     internal void SetTotalTransactionCountsElement(uint a0, int a1) { }
 }
-public unsafe struct TotalTransactionCountHandle { }
-public unsafe struct TranHeadHistoricalHandle { }
-public unsafe struct TranSplitHistoricalHandle { }
-public unsafe struct TranUsageHistoricalHandle { }
-public unsafe struct TransactionAttachment { }
-public unsafe struct TransactionAttachmentHandle { }
-public unsafe struct TransplitHandle { }
-public unsafe struct TranusageHandle { }
-public unsafe struct TrnFiles { }
-public unsafe struct UserToolbarState { }
-public unsafe struct UserToolbarStateHandle { }
-public unsafe struct VATAdjustment { }
+public struct TotalTransactionCountHandle { }
+public struct TranHeadHistoricalHandle { }
+public struct TranSplitHistoricalHandle { }
+public struct TranUsageHistoricalHandle { }
+public struct TransactionAttachment { }
+public struct TransactionAttachmentHandle { }
+public struct TransplitHandle { }
+public struct TranusageHandle { }
+public struct TrnFiles { }
+public struct UserToolbarState { }
+public struct UserToolbarStateHandle { }
+public struct VATAdjustment { }
 public unsafe struct VATDetails
 {
     internal sbyte cVatFlag;
@@ -1308,24 +1308,24 @@ public unsafe struct VATReturn
     internal uint dwCountUnrecon;
     internal ushort wVATBox;
 }
-public unsafe struct VATReturnArchive { }
-public unsafe struct VATReturnReceipt { }
-public unsafe struct VATSummary { }
-public unsafe struct VATVerifySettings { }
-public unsafe struct VatLedgerRecordHandle { }
-public unsafe struct VatReturnArchiveHandle { }
-public unsafe struct VatRevChargeDetail { }
-public unsafe struct VatRevChargeHeader { }
-public unsafe struct VatRevChargeReturn { }
-public unsafe struct VerbResult { }
-public unsafe struct VersionNumberParts { }
-public unsafe struct WindowEnableStateRestorer { }
-public unsafe struct WindowHandle { }
-public unsafe struct WindowModalityRestorer { }
-public unsafe struct accLinkChange { }
-public unsafe struct accLinkJournal { }
-public unsafe struct accLinkUpdate { }
-public unsafe struct accessmap { }
+public struct VATReturnArchive { }
+public struct VATReturnReceipt { }
+public struct VATSummary { }
+public struct VATVerifySettings { }
+public struct VatLedgerRecordHandle { }
+public struct VatReturnArchiveHandle { }
+public struct VatRevChargeDetail { }
+public struct VatRevChargeHeader { }
+public struct VatRevChargeReturn { }
+public struct VerbResult { }
+public struct VersionNumberParts { }
+public struct WindowEnableStateRestorer { }
+public struct WindowHandle { }
+public struct WindowModalityRestorer { }
+public struct accLinkChange { }
+public struct accLinkJournal { }
+public struct accLinkUpdate { }
+public struct accessmap { }
 public unsafe struct accessoptionsmap
 {
     internal int bBankIncludeInactive;
@@ -1437,57 +1437,57 @@ public unsafe struct accessoptionsmap
     internal global::GraphSettings supplierDetailedAgedBalancesGraphSettings;
     internal global::GraphSettings supplierGraphSettings;
 }
-public unsafe struct accidxmap { }
-public unsafe struct addresssetup { }
-public unsafe struct aih { }
-public unsafe struct apo { }
-public unsafe struct aps { }
-public unsafe struct apy { }
-public unsafe struct aqc { }
-public unsafe struct aqi { }
-public unsafe struct aqj { }
-public unsafe struct aqk { }
-public unsafe struct assetcatmap { }
-public unsafe struct assetindexmap { }
-public unsafe struct assetmap { }
-public unsafe struct bankStatement { }
-public unsafe struct bankStatementLine { }
-public unsafe struct bankStatementLineIdx1 { }
-public unsafe struct bankdetmap { }
-public unsafe struct bankmap { }
-public unsafe struct bankpostmap { }
-public unsafe struct batchfillmapsiscpipc { }
-public unsafe struct bbu { }
-public unsafe struct bby { }
-public unsafe struct bcj { }
-public unsafe struct bcm { }
-public unsafe struct bct { }
-public unsafe struct bdb { }
-public unsafe struct bdf { }
-public unsafe struct bdj { }
-public unsafe struct bon { }
-public unsafe struct bor { }
-public unsafe struct bov { }
-public unsafe struct boz { }
-public unsafe struct bpf { }
-public unsafe struct bpj { }
-public unsafe struct bqu { }
-public unsafe struct bra { }
-public unsafe struct bre { }
-public unsafe struct brg { }
-public unsafe struct brt { }
-public unsafe struct bru { }
-public unsafe struct brv { }
-public unsafe struct brw { }
-public unsafe struct brx { }
-public unsafe struct bry { }
-public unsafe struct brz { }
-public unsafe struct bsa { }
-public unsafe struct bsb { }
-public unsafe struct budget { }
-public unsafe struct bzu { }
-public unsafe struct bzv { }
-public unsafe struct cashflowdefaults { }
+public struct accidxmap { }
+public struct addresssetup { }
+public struct aih { }
+public struct apo { }
+public struct aps { }
+public struct apy { }
+public struct aqc { }
+public struct aqi { }
+public struct aqj { }
+public struct aqk { }
+public struct assetcatmap { }
+public struct assetindexmap { }
+public struct assetmap { }
+public struct bankStatement { }
+public struct bankStatementLine { }
+public struct bankStatementLineIdx1 { }
+public struct bankdetmap { }
+public struct bankmap { }
+public struct bankpostmap { }
+public struct batchfillmapsiscpipc { }
+public struct bbu { }
+public struct bby { }
+public struct bcj { }
+public struct bcm { }
+public struct bct { }
+public struct bdb { }
+public struct bdf { }
+public struct bdj { }
+public struct bon { }
+public struct bor { }
+public struct bov { }
+public struct boz { }
+public struct bpf { }
+public struct bpj { }
+public struct bqu { }
+public struct bra { }
+public struct bre { }
+public struct brg { }
+public struct brt { }
+public struct bru { }
+public struct brv { }
+public struct brw { }
+public struct brx { }
+public struct bry { }
+public struct brz { }
+public struct bsa { }
+public struct bsb { }
+public struct budget { }
+public struct bzu { }
+public struct bzv { }
+public struct cashflowdefaults { }
 public unsafe struct catmap
 {
     internal global::RecordFooter _recordFooter;
@@ -1495,13 +1495,13 @@ public unsafe struct catmap
     internal fixed sbyte szLow[9];
     internal fixed sbyte szName[61];
 }
-public unsafe struct cft { }
-public unsafe struct cfw { }
-public unsafe struct cfz { }
-public unsafe struct cgc { }
-public unsafe struct cgf { }
-public unsafe struct cgi { }
-public unsafe struct chartmap { }
+public struct cft { }
+public struct cfw { }
+public struct cfz { }
+public struct cgc { }
+public struct cgf { }
+public struct cgi { }
+public struct chartmap { }
 public unsafe struct checkDataSummary
 {
     internal sbyte cFixBackup;
@@ -1531,20 +1531,20 @@ public unsafe struct clearedTransRange
     internal int iEndTranID;
     internal int iStartTranID;
 }
-public unsafe struct columnSetting { }
-public unsafe struct companysetup { }
-public unsafe struct contactHistory { }
+public struct columnSetting { }
+public struct companysetup { }
+public struct contactHistory { }
 public unsafe struct contactHistoryIndex
 {
     internal sbyte cSalPur;
     internal uint nRecNo;
     internal fixed sbyte szRefn[9];
 }
-public unsafe struct contactaccountindexmap { }
-public unsafe struct contactdateindexmap { }
-public unsafe struct contacthistmap { }
-public unsafe struct contmap { }
-public unsafe struct criteria { }
+public struct contactaccountindexmap { }
+public struct contactdateindexmap { }
+public struct contacthistmap { }
+public struct contmap { }
+public struct criteria { }
 public unsafe struct currencymap
 {
     internal global::RecordFooter _recordFooter;
@@ -1558,130 +1558,130 @@ public unsafe struct currencymap
     internal fixed sbyte szName[31];
     internal fixed sbyte szSymbol[4];
 }
-public unsafe struct datafilemap { }
+public struct datafilemap { }
 public unsafe struct datemap
 {
     internal short iDay;
     internal short iMonth;
     internal short iYear;
 }
-public unsafe struct deliveryaddress { }
-public unsafe struct depmap { }
-public unsafe struct deprecmap { }
-public unsafe struct detailsmap { }
-public unsafe struct directdebitmandatesettings { }
-public unsafe struct directdebitssetup { }
-public unsafe struct doclinkcontacthistorymap { }
-public unsafe struct doclinkinvordermap { }
-public unsafe struct documentlinkmap { }
+public struct deliveryaddress { }
+public struct depmap { }
+public struct deprecmap { }
+public struct detailsmap { }
+public struct directdebitmandatesettings { }
+public struct directdebitssetup { }
+public struct doclinkcontacthistorymap { }
+public struct doclinkinvordermap { }
+public struct documentlinkmap { }
 public enum eCISTaxGroup { }
 public enum eProgTypes { }
-public unsafe struct financialSettings { }
-public unsafe struct formatmap { }
-public unsafe struct globalmap { }
-public unsafe struct goodsDespatched { }
-public unsafe struct goodsDespatchedIndex { }
-public unsafe struct importvarmap { }
-public unsafe struct intraStatRecord { }
-public unsafe struct invcriteria { }
-public unsafe struct invindexmap { }
-public unsafe struct invitemmap { }
-public unsafe struct invoicedefaults { }
-public unsafe struct invoicedetmap { }
-public unsafe struct invoicemap { }
-public unsafe struct invoicepostmap { }
-public unsafe struct last_year { }
-public unsafe struct locationmap { }
-public unsafe struct memidxmap { }
-public unsafe struct nlcriteria { }
-public unsafe struct nomdetmap { }
-public unsafe struct nominalsetup { }
-public unsafe struct nommap { }
-public unsafe struct nompostmap { }
-public unsafe struct nomreportmap { }
-public unsafe struct op { }
-public unsafe struct overdrivesetup { }
-public unsafe struct ox { }
-public unsafe struct pb { }
-public unsafe struct period { }
-public unsafe struct plcriteria { }
-public unsafe struct pn { }
-public unsafe struct popcriteria { }
-public unsafe struct ppsrmap { }
-public unsafe struct pr { }
-public unsafe struct prepaymap { }
-public unsafe struct productGraphSettings { }
-public unsafe struct projectBudget { }
-public unsafe struct projectCostCode { }
-public unsafe struct projectCostCodeIndex { }
-public unsafe struct projectCostType { }
-public unsafe struct projectOnlyTransaction { }
-public unsafe struct projectRecord { }
-public unsafe struct projectRecordIndex { }
-public unsafe struct projectResource { }
-public unsafe struct projectResourceIndex { }
-public unsafe struct projectResourceType { }
-public unsafe struct projectRevenueCode { }
-public unsafe struct projectRevenueCodeIndex { }
-public unsafe struct projectStatus { }
-public unsafe struct projectStatusIndex { }
-public unsafe struct projectTransaction { }
-public unsafe struct projectcostsfillmap { }
-public unsafe struct projectcriteria { }
-public unsafe struct projectreport { }
-public unsafe struct purchasesetup { }
-public unsafe struct purreportmap { }
-public unsafe struct queuemap { }
-public unsafe struct recurrmap { }
-public unsafe struct reportsmap { }
-public unsafe struct reportssetup { }
-public unsafe struct salessetup { }
-public unsafe struct salpurdetmap { }
-public unsafe struct salpurmap { }
-public unsafe struct salpurpostmap { }
-public unsafe struct salreportmap { }
-public unsafe struct settlementfailuresmap { }
-public unsafe struct setupmap { }
-public unsafe struct si { }
-public unsafe struct skcriteria { }
-public unsafe struct slcriteria { }
-public unsafe struct sm { }
-public unsafe struct sopcriteria { }
-public unsafe struct spnunionmap { }
-public unsafe struct startupwizard { }
-public unsafe struct stkcatmap { }
-public unsafe struct stkindmap { }
-public unsafe struct stkreportmap { }
-public unsafe struct stockAllocation { }
-public unsafe struct stockdetails { }
-public unsafe struct stockdetmap { }
-public unsafe struct stocklabels { }
-public unsafe struct stockmap { }
-public unsafe struct stockpostmap { }
-public unsafe struct stocksetup { }
-public unsafe struct stocktranmap { }
-public unsafe struct stocktransfillmap { }
-public unsafe struct tabMEISProfitLossData { }
-public unsafe struct tagACCSTATUS { }
-public unsafe struct tagAGEDBALANCEPERIOD { }
-public unsafe struct tagAGEDMAP { }
-public unsafe struct tagBANKWWWMAP { }
-public unsafe struct tagBILLMAP { }
-public unsafe struct tagBatchBPBRFillMap { }
-public unsafe struct tagCALCINVMAP { }
-public unsafe struct tagCALCVATMAP { }
-public unsafe struct tagCEACCSTATUSMAP { }
-public unsafe struct tagCEASSETCATMAP { }
-public unsafe struct tagCECONFIGFILLMAP { }
-public unsafe struct tagCECOSTCODESMAP { }
-public unsafe struct tagCECOSTTYPESCOMBOMAP { }
-public unsafe struct tagCECOSTTYPESMAP { }
-public unsafe struct tagCECREDITRATEFILLMAP { }
-public unsafe struct tagCEDEPMAP { }
-public unsafe struct tagCEDISPMAP { }
-public unsafe struct tagCEPROJECTSTATUSMAP { }
-public unsafe struct tagCESTKCATFILLMAP { }
-public unsafe struct tagCETAXCODE { }
+public struct financialSettings { }
+public struct formatmap { }
+public struct globalmap { }
+public struct goodsDespatched { }
+public struct goodsDespatchedIndex { }
+public struct importvarmap { }
+public struct intraStatRecord { }
+public struct invcriteria { }
+public struct invindexmap { }
+public struct invitemmap { }
+public struct invoicedefaults { }
+public struct invoicedetmap { }
+public struct invoicemap { }
+public struct invoicepostmap { }
+public struct last_year { }
+public struct locationmap { }
+public struct memidxmap { }
+public struct nlcriteria { }
+public struct nomdetmap { }
+public struct nominalsetup { }
+public struct nommap { }
+public struct nompostmap { }
+public struct nomreportmap { }
+public struct op { }
+public struct overdrivesetup { }
+public struct ox { }
+public struct pb { }
+public struct period { }
+public struct plcriteria { }
+public struct pn { }
+public struct popcriteria { }
+public struct ppsrmap { }
+public struct pr { }
+public struct prepaymap { }
+public struct productGraphSettings { }
+public struct projectBudget { }
+public struct projectCostCode { }
+public struct projectCostCodeIndex { }
+public struct projectCostType { }
+public struct projectOnlyTransaction { }
+public struct projectRecord { }
+public struct projectRecordIndex { }
+public struct projectResource { }
+public struct projectResourceIndex { }
+public struct projectResourceType { }
+public struct projectRevenueCode { }
+public struct projectRevenueCodeIndex { }
+public struct projectStatus { }
+public struct projectStatusIndex { }
+public struct projectTransaction { }
+public struct projectcostsfillmap { }
+public struct projectcriteria { }
+public struct projectreport { }
+public struct purchasesetup { }
+public struct purreportmap { }
+public struct queuemap { }
+public struct recurrmap { }
+public struct reportsmap { }
+public struct reportssetup { }
+public struct salessetup { }
+public struct salpurdetmap { }
+public struct salpurmap { }
+public struct salpurpostmap { }
+public struct salreportmap { }
+public struct settlementfailuresmap { }
+public struct setupmap { }
+public struct si { }
+public struct skcriteria { }
+public struct slcriteria { }
+public struct sm { }
+public struct sopcriteria { }
+public struct spnunionmap { }
+public struct startupwizard { }
+public struct stkcatmap { }
+public struct stkindmap { }
+public struct stkreportmap { }
+public struct stockAllocation { }
+public struct stockdetails { }
+public struct stockdetmap { }
+public struct stocklabels { }
+public struct stockmap { }
+public struct stockpostmap { }
+public struct stocksetup { }
+public struct stocktranmap { }
+public struct stocktransfillmap { }
+public struct tabMEISProfitLossData { }
+public struct tagACCSTATUS { }
+public struct tagAGEDBALANCEPERIOD { }
+public struct tagAGEDMAP { }
+public struct tagBANKWWWMAP { }
+public struct tagBILLMAP { }
+public struct tagBatchBPBRFillMap { }
+public struct tagCALCINVMAP { }
+public struct tagCALCVATMAP { }
+public struct tagCEACCSTATUSMAP { }
+public struct tagCEASSETCATMAP { }
+public struct tagCECONFIGFILLMAP { }
+public struct tagCECOSTCODESMAP { }
+public struct tagCECOSTTYPESCOMBOMAP { }
+public struct tagCECOSTTYPESMAP { }
+public struct tagCECREDITRATEFILLMAP { }
+public struct tagCEDEPMAP { }
+public struct tagCEDISPMAP { }
+public struct tagCEPROJECTSTATUSMAP { }
+public struct tagCESTKCATFILLMAP { }
+public struct tagCETAXCODE { }
 public unsafe struct tagCFLOWTRANDETAILS
 {
     internal global::RecordFooter _recordFooter;
@@ -1702,12 +1702,12 @@ public unsafe struct tagCFLOWTRANDETAILS
     internal fixed sbyte szTranNo[12];
     internal fixed sbyte szType[3];
 }
-public unsafe struct tagCOLDETAIL { }
-public unsafe struct tagCOLRAW { }
-public unsafe struct tagCOURIERWWWMAP { }
-public unsafe struct tagCREDITRATEMAP { }
-public unsafe struct tagCREDITWWWMAP { }
-public unsafe struct tagCRITHEADER { }
+public struct tagCOLDETAIL { }
+public struct tagCOLRAW { }
+public struct tagCOURIERWWWMAP { }
+public struct tagCREDITRATEMAP { }
+public struct tagCREDITWWWMAP { }
+public struct tagCRITHEADER { }
 public unsafe struct tagCRITRECORD
 {
     internal double dfFrom;
@@ -1741,107 +1741,107 @@ public unsafe struct tagCountryMap
     internal fixed sbyte szName[31];
     internal fixed sbyte szVatFormat[101];
 }
-public unsafe struct tagDeliveryAddressIndexMap { }
-public unsafe struct tagDeliveryAddressMap { }
-public unsafe struct tagFILE { }
-public unsafe struct tagGLOBALBACKUP { }
-public unsafe struct tagGOODSNOTESINDEXMAP { }
-public unsafe struct tagGOODSNOTESMAP { }
-public unsafe struct tagGRAPHTYPE { }
-public unsafe struct tagGRNVIEWMAP { }
-public unsafe struct tagHEADER { }
-public unsafe struct tagINVRATEMAP { }
-public unsafe struct tagINVRECURMAP { }
-public unsafe struct tagInitFileData { }
-public unsafe struct tagLOCKMAP { }
-public unsafe struct tagMISCWWWMAP { }
-public unsafe struct tagNOMSKELITEMMAP { }
-public unsafe struct tagOrderDefaults { }
-public unsafe struct tagPRICEINDEXMAP { }
-public unsafe struct tagPRICELISTSINDEXMAP { }
-public unsafe struct tagPRICELISTSMAP { }
-public unsafe struct tagPRICEMAP { }
-public unsafe struct tagREMITTANCELINE { }
-public unsafe struct tagREMITTANCELINE51 { }
-public unsafe struct tagRounder { }
-public unsafe struct tagSGUSERFILEMAP { }
-public unsafe struct tagSKELHEADMAP { }
-public unsafe struct tagSTKGRAPHTYPE { }
-public unsafe struct tagSTKUNIONMAP { }
-public unsafe struct tagSTOCKADJINFILLMAP { }
-public unsafe struct tagSTOCKADJOUTFILLMAP { }
-public unsafe struct tagSTOCKRETURNFILLMAP { }
-public unsafe struct tagSTOCKSELECTINDEXMAP { }
-public unsafe struct tagSTOCKSELECTMAP { }
-public unsafe struct tagSTOCKSTACKMAP { }
-public unsafe struct tagSTOCKTAKEFILLMAP { }
-public unsafe struct tagSTOCKTRANFILLMAP { }
-public unsafe struct tagStgColumn { }
-public unsafe struct tagStgTable { }
-public unsafe struct tagTODOMAP { }
-public unsafe struct tagTransTypeListMap { }
-public unsafe struct tagUSERFILEMAP { }
-public unsafe struct tagUSERMAP { }
-public unsafe struct tax { }
-public unsafe struct textdetails { }
-public unsafe struct todoindexmap { }
-public unsafe struct tranheadmap { }
-public unsafe struct transplitmap { }
-public unsafe struct tranusagemap { }
-public unsafe struct uh { }
-public unsafe struct uk { }
-public unsafe struct uniqueIDIndex { }
-public unsafe struct updatestruct { }
-public unsafe struct vatdefaults { }
+public struct tagDeliveryAddressIndexMap { }
+public struct tagDeliveryAddressMap { }
+public struct tagFILE { }
+public struct tagGLOBALBACKUP { }
+public struct tagGOODSNOTESINDEXMAP { }
+public struct tagGOODSNOTESMAP { }
+public struct tagGRAPHTYPE { }
+public struct tagGRNVIEWMAP { }
+public struct tagHEADER { }
+public struct tagINVRATEMAP { }
+public struct tagINVRECURMAP { }
+public struct tagInitFileData { }
+public struct tagLOCKMAP { }
+public struct tagMISCWWWMAP { }
+public struct tagNOMSKELITEMMAP { }
+public struct tagOrderDefaults { }
+public struct tagPRICEINDEXMAP { }
+public struct tagPRICELISTSINDEXMAP { }
+public struct tagPRICELISTSMAP { }
+public struct tagPRICEMAP { }
+public struct tagREMITTANCELINE { }
+public struct tagREMITTANCELINE51 { }
+public struct tagRounder { }
+public struct tagSGUSERFILEMAP { }
+public struct tagSKELHEADMAP { }
+public struct tagSTKGRAPHTYPE { }
+public struct tagSTKUNIONMAP { }
+public struct tagSTOCKADJINFILLMAP { }
+public struct tagSTOCKADJOUTFILLMAP { }
+public struct tagSTOCKRETURNFILLMAP { }
+public struct tagSTOCKSELECTINDEXMAP { }
+public struct tagSTOCKSELECTMAP { }
+public struct tagSTOCKSTACKMAP { }
+public struct tagSTOCKTAKEFILLMAP { }
+public struct tagSTOCKTRANFILLMAP { }
+public struct tagStgColumn { }
+public struct tagStgTable { }
+public struct tagTODOMAP { }
+public struct tagTransTypeListMap { }
+public struct tagUSERFILEMAP { }
+public struct tagUSERMAP { }
+public struct tax { }
+public struct textdetails { }
+public struct todoindexmap { }
+public struct tranheadmap { }
+public struct transplitmap { }
+public struct tranusagemap { }
+public struct uh { }
+public struct uk { }
+public struct uniqueIDIndex { }
+public struct updatestruct { }
+public struct vatdefaults { }
 
 namespace CloudClientLib
 {
-    public unsafe struct SolviVanDetails { }
+    public struct SolviVanDetails { }
 }
 
 namespace DalbeZa
 {
-    public unsafe struct NativePageSet { }
+    public struct NativePageSet { }
 }
 
 namespace DatabaseLib
 {
-    public unsafe struct CloudConnectionInfo { }
+    public struct CloudConnectionInfo { }
 }
 
 namespace DynamoClientLib
 {
-    public unsafe struct Client { }
+    public struct Client { }
     public unsafe struct Dataset
     {
-        public unsafe struct Child { }
+        public struct Child { }
     }
-    public unsafe struct EnabledApp { }
+    public struct EnabledApp { }
 }
 
 namespace MetaData
 {
-    public unsafe struct CDEnumeration { }
-    public unsafe struct CDEnumerationStruct { }
-    public unsafe struct CDEnumerationValue { }
-    public unsafe struct CDEnumerationValueStruct { }
-    public unsafe struct CDFieldExpression { }
-    public unsafe struct CDFieldMetaData { }
-    public unsafe struct CDFieldStruct { }
-    public unsafe struct CDFlatFile { }
-    public unsafe struct CDFlatFileStruct { }
-    public unsafe struct CDIndex { }
-    public unsafe struct CDIndexField { }
+    public struct CDEnumeration { }
+    public struct CDEnumerationStruct { }
+    public struct CDEnumerationValue { }
+    public struct CDEnumerationValueStruct { }
+    public struct CDFieldExpression { }
+    public struct CDFieldMetaData { }
+    public struct CDFieldStruct { }
+    public struct CDFlatFile { }
+    public struct CDFlatFileStruct { }
+    public struct CDIndex { }
+    public struct CDIndexField { }
     public unsafe struct CDIndexFieldStruct
     {
         internal global::MetaData.CDFieldStruct* pField;
         internal uint uiNumber;
         internal uint uiOffset;
     }
-    public unsafe struct CDIndexStruct { }
-    public unsafe struct CDMetaData { }
-    public unsafe struct CDMetaDataStruct { }
-    public unsafe struct CDPersistentObjectMetaData { }
+    public struct CDIndexStruct { }
+    public struct CDMetaData { }
+    public struct CDMetaDataStruct { }
+    public struct CDPersistentObjectMetaData { }
     public unsafe struct CDTableStruct
     {
         internal bool bIsImportable;
@@ -1870,13 +1870,13 @@ namespace OptionAccess
 
 namespace Sage.DALRONO.Line50
 {
-    public unsafe struct CSGString { }
+    public struct CSGString { }
 }
 
 namespace Sage.DALRONO.NetworkSetup
 {
-    public unsafe struct CBNetworkSetup { }
-    public unsafe struct CStrToWide { }
+    public struct CBNetworkSetup { }
+    public struct CStrToWide { }
 }
 
 namespace eAddressType
@@ -2261,6 +2261,6 @@ namespace nseWarningActionType
 
 namespace std
 {
-    public unsafe struct NativeString { }
-    public unsafe struct NativeUIntVector { }
+    public struct NativeString { }
+    public struct NativeUIntVector { }
 }
