@@ -1,8 +1,8 @@
 // Stand-in for the desktop platform's utility library (InternetConnection): not the real library. A
 // real check: a HEAD request to a probe address, where any answer from a server means there is a
-// connection. The probe is the string value "InternetCheckUrl" under
-// HKEY_CURRENT_USER\Software\Sage\Line 50\Settings (under Mono, in ~/.mono/registry) when set, otherwise
-// the connectivity-test address that Windows itself probes.
+// connection. The probe is the string value "InternetCheckUrl" under the program's own settings key in
+// HKEY_CURRENT_USER (SettingsKey below; under Mono, in ~/.mono/registry) when set, otherwise the
+// connectivity-test address that Windows itself probes.
 using System;
 using System.Net;
 using Microsoft.Win32;

@@ -1,8 +1,8 @@
 // Stand-in for the desktop side of the Drive service's client (LordeRexUrlProvider): not the real
 // library. The service's base address is a setting of this program: the string value "LordeRexMCUrl"
-// under HKEY_CURRENT_USER\Software\Sage\Line 50\Settings (under Mono, in ~/.mono/registry), for example
-// http://127.0.0.1:8080/. With no value set there is no address, and the client's requests fail as
-// when the service can't be reached.
+// under the program's own settings key in HKEY_CURRENT_USER (SettingsKey below, the key its in-product
+// guides use; under Mono, in ~/.mono/registry), for example http://127.0.0.1:8080/. With no value set
+// there is no address, and the client's requests fail as when the service can't be reached.
 using Microsoft.Win32;
 
 namespace Sage.Dynamo.Client
