@@ -11,12 +11,11 @@ namespace LordeRex.Client.Web
 {
     public class DiagnosisException : Exception
     {
-        public DiagnosisException(string message, HttpStatusCode statusCode, List<Diagnoses> diagnoses)
+        public DiagnosisException(string message, HttpStatusCode statusCode, Diagnoses diagnosis)
             : base(message)
         {
             StatusCode = statusCode;
-            Diagnoses = diagnoses ?? new List<Diagnoses>();
-            Diagnosis = Diagnoses.FirstOrDefault();
+            Diagnosis = diagnosis;
         }
 
         public HttpStatusCode StatusCode { get; }
@@ -26,11 +25,9 @@ namespace LordeRex.Client.Web
         /// </summary>
         public Diagnoses Diagnosis { get; }
 
-        public List<Diagnoses> Diagnoses { get; }
-
         /// <summary>
         /// Reads an error body ($diagnoses); a body that is not of that shape gives no diagnoses. The
-        /// message is the diagnoses' messages, or else the status line.
+        /// message is all the diagnoses' messages, or else the status line.
         /// </summary>
         internal static DiagnosisException FromResponse(HttpStatusCode statusCode, string reasonPhrase, string body)
         {
@@ -48,7 +45,7 @@ namespace LordeRex.Client.Web
             string message = messages.Count > 0
                 ? string.Join("; ", messages)
                 : string.Format("The Drive service answered {0} ({1}).", (int)statusCode, reasonPhrase);
-            return new DiagnosisException(message, statusCode, diagnoses);
+            return new DiagnosisException(message, statusCode, diagnoses.FirstOrDefault());
         }
     }
 }
