@@ -25,6 +25,9 @@ namespace Sage.ConnectedBridge.Integration
             return AuthenticationStatus.NotAuthorised;
         }
 
+        /// <summary>
+        /// The access token of the signed-in user; asks the user to sign in when there is none.
+        /// </summary>
         public string GetAuthorisationToken()
         {
             throw new OAuthCancelledException(NoSignInMessage);

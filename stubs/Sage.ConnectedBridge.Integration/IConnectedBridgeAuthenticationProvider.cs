@@ -7,11 +7,6 @@ namespace Sage.ConnectedBridge.Integration
         AuthenticationStatus GetAuthorisationStatus();
 
         /// <summary>
-        /// The access token of the signed-in user; asks the user to sign in when there is none.
-        /// </summary>
-        string GetAuthorisationToken();
-
-        /// <summary>
         /// Forgets the user's token, so the next request signs in again.
         /// </summary>
         void ClearToken();
