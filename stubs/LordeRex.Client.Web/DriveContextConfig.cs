@@ -5,9 +5,9 @@ namespace LordeRex.Client.Web
     public class DriveContextConfig
     {
         /// <summary>
-        /// The application name the desktop program registers under; the same text its callers use.
+        /// The name the desktop program calls the service under (sent as X-Application).
         /// </summary>
-        public const string Sage50ApplicationName = "Sage 50 Accounts";
+        public const string Sage50ApplicationName = "DesktopAccounts";
 
         /// <summary>
         /// Sent with each request in the X-Application header.
