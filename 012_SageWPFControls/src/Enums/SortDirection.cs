@@ -1,0 +1,8 @@
+namespace Sage.WPF.Controls.Enums
+{
+	public enum SortDirection
+	{
+		Ascending,
+		Descending
+	}
+}

@@ -1,0 +1,16 @@
+namespace Sage.WPF.Controls
+{
+	/// <summary>
+	/// The buttons a message window offers. The one-button types show the OK button; the
+	/// two-button types show the Yes and No buttons.
+	/// </summary>
+	public enum MessageWindowType
+	{
+		Default,
+		OK,
+		Ok,
+		MessageBoxOk,
+		OKCancel,
+		YesNo
+	}
+}

@@ -1,0 +1,19 @@
+namespace Sage.WPF.Controls.Progress
+{
+	/// <summary>
+	/// One step of a wizard as its progress list shows it, with the page behind it.
+	/// </summary>
+	public interface IProgressViewModel
+	{
+		string Label { get; set; }
+		IBasePage Page { get; set; }
+		bool Visited { get; set; }
+		bool IsActive { get; set; }
+		string NextButtonLabel { get; set; }
+		/// <summary>
+		/// While this step is active the progress list cannot be used to leave it.
+		/// </summary>
+		bool ShouldDisableMenuNav { get; set; }
+		string AutomationIDSetting { get; set; }
+	}
+}
