@@ -7,6 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
 using Sage.WPF.Controls.Progress;
+using Sage.WPF.Controls.ViewModel;
 
 namespace Sage.WPF.Controls
 {

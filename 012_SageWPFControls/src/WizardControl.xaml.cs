@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using Sage.WPF.Controls.Progress;
+using Sage.WPF.Controls.ViewModel;
 
 namespace Sage.WPF.Controls
 {

@@ -4,9 +4,8 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Sage.WPF.Controls.Progress;
-using Sage.WPF.Controls.ViewModel;
 
-namespace Sage.WPF.Controls
+namespace Sage.WPF.Controls.ViewModel
 {
 	/// <summary>
 	/// Pages through the steps of its PageProvider. Each page is validated as the user moves on
