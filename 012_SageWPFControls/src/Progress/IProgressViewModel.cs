@@ -5,15 +5,15 @@ namespace Sage.WPF.Controls.Progress
 	/// </summary>
 	public interface IProgressViewModel
 	{
-		string Label { get; set; }
-		IBasePage Page { get; set; }
+		string Label { get; }
+		IBasePage Page { get; }
 		bool Visited { get; set; }
 		bool IsActive { get; set; }
-		string NextButtonLabel { get; set; }
+		string NextButtonLabel { get; }
 		/// <summary>
 		/// While this step is active the progress list cannot be used to leave it.
 		/// </summary>
-		bool ShouldDisableMenuNav { get; set; }
-		string AutomationIDSetting { get; set; }
+		bool ShouldDisableMenuNav { get; }
+		string AutomationIDSetting { get; }
 	}
 }
