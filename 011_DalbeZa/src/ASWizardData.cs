@@ -6,7 +6,7 @@ namespace DalbeZa
     /// Wizard settings read and written directly at fixed byte offsets inside a 136-byte native
     /// object. Every offset must match the native layout.
     /// </summary>
-    public unsafe class ASWizardData : ICppInstance, IDisposable
+    public unsafe partial class ASWizardData : ICppInstance, IDisposable
     {
         #region
 

@@ -11,7 +11,7 @@ namespace DalbeZa
     /// owns a 12-byte native object. The pointer constructors own it only when asked, and
     /// __CreateInstance without a flag never owns it.
     /// </summary>
-    public unsafe class BCompanyList : ICppInstance, IDisposable
+    public unsafe partial class BCompanyList : ICppInstance, IDisposable
     {
         private unsafe global::BCompanyList* nativeInstance;
 

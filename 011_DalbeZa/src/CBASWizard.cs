@@ -5,7 +5,7 @@ namespace DalbeZa
     /// <summary>
     /// Owning wrapper for a 12-byte native wizard object, built from a CDContext.
     /// </summary>
-    public unsafe class CBASWizard : ICppInstance, IDisposable
+    public unsafe partial class CBASWizard : ICppInstance, IDisposable
     {
         #region
 

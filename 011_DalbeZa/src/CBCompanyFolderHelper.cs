@@ -10,7 +10,7 @@ namespace DalbeZa
     /// Wraps a native folder helper built from a data context. An instance made by the context
     /// constructor owns its native object. The pointer constructors own it only when asked.
     /// </summary>
-    public unsafe class CBCompanyFolderHelper : ICppInstance, IDisposable
+    public unsafe partial class CBCompanyFolderHelper : ICppInstance, IDisposable
     {
         private unsafe global::CBCompanyFolderHelper* nativeInstance;
 

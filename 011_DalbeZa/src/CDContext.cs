@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 12)]
 [NativeCppClass]
+[Microsoft.CodeAnalysis.Embedded]
 public struct CDContext
 {
     [SpecialName]

@@ -13,7 +13,7 @@ namespace DalbeZa
     /// ints at 993 through 1013. 1013 + 4 = 1017, the size passed to delete. Changing any array
     /// length shifts every later offset.
     /// </summary>
-    public unsafe class COMPANYFILLMAP : ICppInstance, IDisposable
+    public unsafe partial class COMPANYFILLMAP : ICppInstance, IDisposable
     {
         /// <summary>
         /// The values are not contiguous (0, 1, 2000, 2001), so they cannot serve as array indexes

@@ -23,7 +23,9 @@ namespace DalbeZa
 
             ResultBadPath = 2,
 
-            ResultNoData = 3
+            ResultNoData = 3,
+
+            userCloseDown = 4
         }
 
         /// <summary>

@@ -61,14 +61,17 @@ namespace DalbeZa
     }
 }
 
-namespace DalbeZa.CloudStatus
+namespace DalbeZa
 {
-    public enum eCloudStatus
+    public static class CloudStatus
     {
-        CloudStatusNone,
-        eCSNotConnected,
-        CloudDisabled,
-        CS_ACCOUNTS_LIVE,
+        public enum eCloudStatus
+        {
+            CloudStatusNone,
+            eCSNotConnected,
+            CloudDisabled,
+            CS_ACCOUNTS_LIVE,
+        }
     }
 }
 

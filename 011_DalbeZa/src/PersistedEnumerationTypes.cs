@@ -19,6 +19,7 @@ namespace DalbeZa.eBusinessType
 {
     public enum eBusinessType
     {
+        eSERVICE,
     }
 }
 
@@ -306,6 +307,7 @@ namespace DalbeZa.eVATScheme
 {
     public enum eVATScheme
     {
+        eSTANDARD,
     }
 }
 
@@ -532,5 +534,17 @@ namespace DalbeZa.nseWarningActionType
 {
     public enum eWarningActionType
     {
+    }
+}
+
+namespace DalbeZa.nseRequestAction
+{
+    public enum eRequestAction
+    {
+        eRequestUserMaintenance,
+        eRequestCopyUser,
+        eRequestUserName,
+        eRequestNewUser,
+        eConnectedBridgeMatchmultipleUsers,
     }
 }

@@ -8,7 +8,7 @@ namespace DalbeZa
     using System.Security;
     
     /// <unmanaged>companysetup</unmanaged>
-    public unsafe class companysetup : ICppInstance, IDisposable
+    public unsafe partial class companysetup : ICppInstance, IDisposable
     {
         /// <summary>
         /// The record passed to delete is 366 bytes. Only szName, at its start, is mapped as a

@@ -10,7 +10,7 @@ namespace DalbeZa
     /// instead. The offsets are packed with no alignment padding: cRevisionNo is the single byte at
     /// 2, and company begins straight after it at 3.
     /// </summary>
-    public unsafe class setupmap : global::System.IDisposable, global::DalbeZa.ICppInstance
+    public unsafe partial class setupmap : global::System.IDisposable, global::DalbeZa.ICppInstance
     {
         /// <summary>
         /// Public get and set. No accessor in this class tests this pointer before dereferencing

@@ -5,7 +5,7 @@ using Sage.WPF.Controls;
 using Sage.WPF.Controls.Helpers;
 using Sage.WPF.Controls.ViewModel;
 using DalbeZa;
-using DalbeZa.ISelectCompany;
+using static DalbeZa.ISelectCompany;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -220,6 +220,11 @@ namespace DalbeZa.eBusinessType
         public PersistedEnumerations()
         {
         }
+
+        public static string GetExternalNameForValue(eBusinessType value)
+        {
+            return global::Module1.eBusinessType_GetExternalNameForValue((int) value);
+        }
     }
 }
 
@@ -309,6 +314,11 @@ namespace DalbeZa.eVATScheme
     {
         public PersistedEnumerations()
         {
+        }
+
+        public static string GetExternalNameForValue(eVATScheme value)
+        {
+            return global::Module1.eVATScheme_GetExternalNameForValue((int) value);
         }
     }
 }
@@ -430,6 +440,11 @@ namespace DalbeZa.nsAccessRightModule
         public PersistedEnumerations()
         {
         }
+
+        public static string GetExternalNameForValue(AccessRightModule value)
+        {
+            return global::Module1.nsAccessRightModule_GetExternalNameForValue((int) value);
+        }
     }
 }
 
@@ -439,6 +454,11 @@ namespace DalbeZa.nsAccessLevel
     {
         public PersistedEnumerations()
         {
+        }
+
+        public static string GetExternalNameForValue(AccessLevel value)
+        {
+            return global::Module1.nsAccessLevel_GetExternalNameForValue((int) value);
         }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using DalbeZa.ISelectCompany;
+using static DalbeZa.ISelectCompany;
 
 namespace Sage.Accounts.Startup.UI.Views.CompanySelection
 {

@@ -1,0 +1,20 @@
+namespace DalbeZa
+{
+    public unsafe partial class BCompanyList
+    {
+        public static unsafe bool ProcessCompanyFileLine(string dataPath, COMPANYFILLMAP fillMap, string currentDataPath, AdditionalCompanyInfo additionalInfo, ulong additionalInfoCount)
+        {
+            return global::Module1.BCompanyList_ProcessCompanyFileLine(dataPath, fillMap.NativePtr, currentDataPath, additionalInfo.NativePtr, additionalInfoCount);
+        }
+
+        public static unsafe void PopulateCloudStatusInfo(COMPANYFILLMAP fillMap, ref bool lordeRexCompany, ref bool lordeRexSolviVanCompany)
+        {
+            global::Module1.BCompanyList_PopulateCloudStatusInfo(fillMap.NativePtr, ref lordeRexCompany, ref lordeRexSolviVanCompany);
+        }
+
+        public static unsafe string GetTempNameForCompanyToReplace(string dataPath, string prefix)
+        {
+            return global::Module1.BCompanyList_GetTempNameForCompanyToReplace(dataPath, prefix);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace DalbeZa
+{
+    public unsafe partial class CBCompanyFolderHelper
+    {
+        public static unsafe void UpdateDataMode(string dataPath, COMPANYDATAMODE dataMode)
+        {
+            global::Module1.CBCompanyFolderHelper_UpdateDataMode(dataPath, (int) dataMode);
+        }
+
+        public unsafe void SetDefaultPath(int bNewCompany, ref string path, ref string newPath)
+        {
+            global::Module1.CBCompanyFolderHelper_SetDefaultPath((global::CBCompanyFolderHelper*) NativePtr, bNewCompany, ref path, ref newPath);
+        }
+
+        public static unsafe bool IsDataServicePathProhibited(string path)
+        {
+            return global::Module1.CBCompanyFolderHelper_IsDataServicePathProhibited(path);
+        }
+
+        public unsafe int CopyCurrentVersionDataIntoNewCompany(string path)
+        {
+            return global::Module1.CBCompanyFolderHelper_CopyCurrentVersionDataIntoNewCompany((global::CBCompanyFolderHelper*) NativePtr, path);
+        }
+
+        public static unsafe bool GetCompanyDetailsForExistingCompany(string path, ref string name, ref string help, ref int version)
+        {
+            return global::Module1.CBCompanyFolderHelper_GetCompanyDetailsForExistingCompany(path, ref name, ref help, ref version);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace DalbeZa
+{
+    public unsafe partial class CBConnectedCloud
+    {
+        /// <summary>
+        /// Allocates and constructs a native object that this wrapper owns; disposing it frees the object.
+        /// </summary>
+        public CBConnectedCloud(CDContext context)
+            : this(__Construct(context), true)
+        {
+        }
+
+        private static global::CBConnectedCloud* __Construct(CDContext context)
+        {
+            var __memory = (global::CBConnectedCloud*) global::Module1.@new(SizeOfNative);
+            try
+            {
+                return __memory != null ? global::Module1.CBConnectedCloud_Construct(__memory, NativeContext.Of(context)) : null;
+            }
+            catch
+            {
+                global::Module1.delete((void*) __memory, SizeOfNative);
+                throw;
+            }
+        }
+
+        // The size handed to new and to delete alike.
+        private const uint SizeOfNative = 12u;
+
+        public static unsafe bool IsConnectedCloudEnabled(CDContext context)
+        {
+            return global::Module1.CBConnectedCloud_IsConnectedCloudEnabled(NativeContext.Of(context));
+        }
+    }
+}

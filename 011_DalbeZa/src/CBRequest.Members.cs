@@ -1,0 +1,25 @@
+namespace DalbeZa
+{
+    public unsafe partial class CBRequest
+    {
+        public static unsafe bool RequestAction(CDContext context, nseRequestAction.eRequestAction action, ref string errorMessage)
+        {
+            return global::Module1.CBRequest_RequestAction_ctx_eRequestAction_refstr(NativeContext.Of(context), (int) action, ref errorMessage);
+        }
+
+        public static unsafe bool RequestAction(CDContext context, nseRequestAction.eRequestAction action, string name, ref string errorMessage)
+        {
+            return global::Module1.CBRequest_RequestAction_ctx_eRequestAction_str_refstr(NativeContext.Of(context), (int) action, name, ref errorMessage);
+        }
+
+        public static unsafe void RequestActionEnd(CDContext context, nseRequestAction.eRequestAction action)
+        {
+            global::Module1.CBRequest_RequestActionEnd(NativeContext.Of(context), (int) action);
+        }
+
+        public static unsafe bool IsUserLoggedIn(CDContext context, string logOnName)
+        {
+            return global::Module1.CBRequest_IsUserLoggedIn(NativeContext.Of(context), logOnName);
+        }
+    }
+}
