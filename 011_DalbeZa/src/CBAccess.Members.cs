@@ -111,5 +111,10 @@ namespace DalbeZa
         {
             return global::Module1.CBAccess_GetOptionString(NativeContext.Of(context), (int) module, iDialog);
         }
+
+        public unsafe bool Delete()
+        {
+            return global::Module1.CBAccess_Delete((global::CBAccess*) NativePtr);
+        }
     }
 }

@@ -76,5 +76,10 @@ namespace DalbeZa
         {
             return global::Module1.CBSetup_Save((global::CBSetup*) NativePtr);
         }
+
+        public unsafe string GetProgramTypeAsString()
+        {
+            return global::Module1.CBSetup_GetProgramTypeAsString((global::CBSetup*) NativePtr);
+        }
     }
 }

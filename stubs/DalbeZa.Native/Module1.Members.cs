@@ -23,6 +23,7 @@ internal unsafe partial class Module1
     public static bool CBASWizard_ValidateProgramVesionForConnectExistingCompany(global::CDContext* a0, string a1, ref int a2, ref string a3, ref bool a4) { return default; }
     public static bool CBAccess_CanEditAccessRight_ctx_AccessRightModule(global::CDContext* a0, int a1) { return default; }
     public static bool CBAccess_CanEditAccessRight_ctx_AccessRightModule_uint(global::CDContext* a0, int a1, uint a2) { return default; }
+    public static bool CBAccess_Delete(global::CBAccess* a0) { return default; }
     public static bool CBAccess_IsDialogAccesibleByVariant(global::CDContext* a0, int a1, uint a2) { return default; }
     public static bool CBAccess_IsDialogFeatureAvailable(global::CDContext* a0, int a1, uint a2) { return default; }
     public static bool CBAccess_IsModuleAccesibleByVariant(global::CDContext* a0, int a1) { return default; }
@@ -119,11 +120,13 @@ internal unsafe partial class Module1
     public static string CBCountry_GetCode(global::CBCountry* a0) { return default; }
     public static string CBCountry_GetCountryCodeForLocale() { return default; }
     public static string CBCountry_GetName(global::CBCountry* a0) { return default; }
+    public static string CBCurrency_GetName(global::CBCurrency* a0) { return default; }
     public static string CBLordeRex_GetCloudGuid(global::CBLordeRex* a0) { return default; }
     public static string CBRestore_GetBackupCompanyName(global::CBRestore* a0, string a1) { return default; }
     public static string CBRestore_GetBackupFullVersion(global::CBRestore* a0, string a1) { return default; }
     public static string CBSetup_GetBankingCloudCompanyId(global::CBSetup* a0) { return default; }
     public static string CBSetup_GetBankingCloudOrganisationId(global::CBSetup* a0) { return default; }
+    public static string CBSetup_GetProgramTypeAsString(global::CBSetup* a0) { return default; }
     public static string CBSetup_GetTaxId(global::CBSetup* a0) { return default; }
     public static string COMPANYFILLMAP_GetCompanyName(global::COMPANYFILLMAP* a0) { return default; }
     public static string COMPANYFILLMAP_GetDataPath(global::COMPANYFILLMAP* a0) { return default; }
