@@ -1,5 +1,7 @@
 // The managed enumerations that the persisted-enumeration namespaces name. Each holds only the
 // members that callers name; values cross to and from the native engine by cast, unchanged.
+// Those that callers reach by `using DalbeZa;` alone (eVATScheme.eVATScheme, nsAccessLevel.AccessLevel)
+// stand in classes rather than namespaces.
 
 namespace DalbeZa.eAddressType
 {
@@ -15,11 +17,22 @@ namespace DalbeZa.eAttachmentFormat
     }
 }
 
-namespace DalbeZa.eBusinessType
+namespace DalbeZa
 {
-    public enum eBusinessType
+    /// <summary>
+    /// A class cannot declare a nested type of its own name, so the enumeration stands in this
+    /// base and eBusinessType.eBusinessType reaches it through the derived class.
+    /// </summary>
+    public abstract class eBusinessTypeValues
     {
-        eSERVICE,
+        public enum eBusinessType
+        {
+            eSERVICE,
+        }
+    }
+
+    public abstract partial class eBusinessType : eBusinessTypeValues
+    {
     }
 }
 
@@ -303,11 +316,22 @@ namespace DalbeZa.eVATReturnReceiptTypes
     }
 }
 
-namespace DalbeZa.eVATScheme
+namespace DalbeZa
 {
-    public enum eVATScheme
+    /// <summary>
+    /// A class cannot declare a nested type of its own name, so the enumeration stands in this
+    /// base and eVATScheme.eVATScheme reaches it through the derived class.
+    /// </summary>
+    public abstract class eVATSchemeValues
     {
-        eSTANDARD,
+        public enum eVATScheme
+        {
+            eSTANDARD,
+        }
+    }
+
+    public abstract partial class eVATScheme : eVATSchemeValues
+    {
     }
 }
 
@@ -339,17 +363,23 @@ namespace DalbeZa.eVatTransferedStatus
     }
 }
 
-namespace DalbeZa.nsAccessLevel
+namespace DalbeZa
 {
-    public enum AccessLevel
+    public static partial class nsAccessLevel
     {
+        public enum AccessLevel
+        {
+        }
     }
 }
 
-namespace DalbeZa.nsAccessRightModule
+namespace DalbeZa
 {
-    public enum AccessRightModule
+    public static partial class nsAccessRightModule
     {
+        public enum AccessRightModule
+        {
+        }
     }
 }
 
@@ -537,14 +567,17 @@ namespace DalbeZa.nseWarningActionType
     }
 }
 
-namespace DalbeZa.nseRequestAction
+namespace DalbeZa
 {
-    public enum eRequestAction
+    public static partial class nseRequestAction
     {
-        eRequestUserMaintenance,
-        eRequestCopyUser,
-        eRequestUserName,
-        eRequestNewUser,
-        eConnectedBridgeMatchmultipleUsers,
+        public enum eRequestAction
+        {
+            eRequestUserMaintenance,
+            eRequestCopyUser,
+            eRequestUserName,
+            eRequestNewUser,
+            eConnectedBridgeMatchmultipleUsers,
+        }
     }
 }

@@ -213,17 +213,20 @@ namespace DalbeZa.eCalendarAccountType
     }
 }
 
-namespace DalbeZa.eBusinessType
+namespace DalbeZa
 {
-    public  unsafe class PersistedEnumerations
+    public abstract partial class eBusinessType : eBusinessTypeValues
     {
-        public PersistedEnumerations()
+        public  unsafe class PersistedEnumerations
         {
-        }
+            public PersistedEnumerations()
+            {
+            }
 
-        public static string GetExternalNameForValue(eBusinessType value)
-        {
-            return global::Module1.eBusinessType_GetExternalNameForValue((int) value);
+            public static string GetExternalNameForValue(eBusinessType value)
+            {
+                return global::Module1.eBusinessType_GetExternalNameForValue((int) value);
+            }
         }
     }
 }
@@ -308,17 +311,20 @@ namespace DalbeZa.eEuroSupplyType
     }
 }
 
-namespace DalbeZa.eVATScheme
+namespace DalbeZa
 {
-    public  unsafe class PersistedEnumerations
+    public abstract partial class eVATScheme : eVATSchemeValues
     {
-        public PersistedEnumerations()
+        public  unsafe class PersistedEnumerations
         {
-        }
+            public PersistedEnumerations()
+            {
+            }
 
-        public static string GetExternalNameForValue(eVATScheme value)
-        {
-            return global::Module1.eVATScheme_GetExternalNameForValue((int) value);
+            public static string GetExternalNameForValue(eVATScheme value)
+            {
+                return global::Module1.eVATScheme_GetExternalNameForValue((int) value);
+            }
         }
     }
 }
@@ -433,32 +439,38 @@ namespace DalbeZa.eProductTransactionArtefactType
     }
 }
 
-namespace DalbeZa.nsAccessRightModule
+namespace DalbeZa
 {
-    public  unsafe class PersistedEnumerations
+    public static partial class nsAccessRightModule
     {
-        public PersistedEnumerations()
+        public  unsafe class PersistedEnumerations
         {
-        }
+            public PersistedEnumerations()
+            {
+            }
 
-        public static string GetExternalNameForValue(AccessRightModule value)
-        {
-            return global::Module1.nsAccessRightModule_GetExternalNameForValue((int) value);
+            public static string GetExternalNameForValue(AccessRightModule value)
+            {
+                return global::Module1.nsAccessRightModule_GetExternalNameForValue((int) value);
+            }
         }
     }
 }
 
-namespace DalbeZa.nsAccessLevel
+namespace DalbeZa
 {
-    public  unsafe class PersistedEnumerations
+    public static partial class nsAccessLevel
     {
-        public PersistedEnumerations()
+        public  unsafe class PersistedEnumerations
         {
-        }
+            public PersistedEnumerations()
+            {
+            }
 
-        public static string GetExternalNameForValue(AccessLevel value)
-        {
-            return global::Module1.nsAccessLevel_GetExternalNameForValue((int) value);
+            public static string GetExternalNameForValue(AccessLevel value)
+            {
+                return global::Module1.nsAccessLevel_GetExternalNameForValue((int) value);
+            }
         }
     }
 }
@@ -753,12 +765,15 @@ namespace DalbeZa.nseUserType
     }
 }
 
-namespace DalbeZa.nseRequestAction
+namespace DalbeZa
 {
-    public  unsafe class PersistedEnumerations
+    public static partial class nseRequestAction
     {
-        public PersistedEnumerations()
+        public  unsafe class PersistedEnumerations
         {
+            public PersistedEnumerations()
+            {
+            }
         }
     }
 }
