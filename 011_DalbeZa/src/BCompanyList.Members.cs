@@ -1,7 +1,10 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class BCompanyList
     {
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool ProcessCompanyFileLine(string dataPath, COMPANYFILLMAP fillMap, string currentDataPath, AdditionalCompanyInfo additionalInfo, ulong additionalInfoCount)
         {
             return global::Module1.BCompanyList_ProcessCompanyFileLine(dataPath, fillMap.NativePtr, currentDataPath, additionalInfo.NativePtr, additionalInfoCount);

@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBAccess
     {
         /// <summary>
@@ -12,11 +14,13 @@ namespace DalbeZa
             return CBAccess.__CreateInstance(new global::System.IntPtr(__ret), true);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ReadForUpdate()
         {
             return global::Module1.CBAccess_ReadForUpdate((global::CBAccess*) NativePtr);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Save()
         {
             return global::Module1.CBAccess_Save((global::CBAccess*) NativePtr);
@@ -77,31 +81,37 @@ namespace DalbeZa
             return CBBusContext.__CreateInstance(new global::System.IntPtr(__ret));
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool CanEditAccessRight(CDContext context, nsAccessRightModule.AccessRightModule module)
         {
-            return global::Module1.CBAccess_CanEditAccessRight_ctx_AccessRightModule(NativeContext.Of(context), (int) module);
+            return global::Module1.CBAccess_CanEditAccessRight(NativeContext.Of(context), (int) module);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool CanEditAccessRight(CDContext context, nsAccessRightModule.AccessRightModule module, uint option)
         {
-            return global::Module1.CBAccess_CanEditAccessRight_ctx_AccessRightModule_uint(NativeContext.Of(context), (int) module, option);
+            return global::Module1.CBAccess_CanEditAccessRight(NativeContext.Of(context), (int) module, option);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsModuleAccesibleByVariant(CDContext context, nsAccessRightModule.AccessRightModule module)
         {
             return global::Module1.CBAccess_IsModuleAccesibleByVariant(NativeContext.Of(context), (int) module);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsModuleFeatureAvailable(CDContext context, nsAccessRightModule.AccessRightModule module)
         {
             return global::Module1.CBAccess_IsModuleFeatureAvailable(NativeContext.Of(context), (int) module);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsDialogAccesibleByVariant(CDContext context, nsAccessRightModule.AccessRightModule module, uint option)
         {
             return global::Module1.CBAccess_IsDialogAccesibleByVariant(NativeContext.Of(context), (int) module, option);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsDialogFeatureAvailable(CDContext context, nsAccessRightModule.AccessRightModule module, uint option)
         {
             return global::Module1.CBAccess_IsDialogFeatureAvailable(NativeContext.Of(context), (int) module, option);
@@ -112,6 +122,7 @@ namespace DalbeZa
             return global::Module1.CBAccess_GetOptionString(NativeContext.Of(context), (int) module, iDialog);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Delete()
         {
             return global::Module1.CBAccess_Delete((global::CBAccess*) NativePtr);

@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBBusContext
     {
         public unsafe string GetDataPath()
@@ -12,6 +14,7 @@ namespace DalbeZa
             return global::Module1.CBBusContext_GetNoOfCompanies(BusContextPtr);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool RemoveFromCompanyFile(string dataPath)
         {
             return global::Module1.CBBusContext_RemoveFromCompanyFile(BusContextPtr, dataPath);
@@ -22,11 +25,13 @@ namespace DalbeZa
             global::Module1.CBBusContext_ReplaceCompany(BusContextPtr, dataPath, pathToReplaceTempName);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ResumeLiveSync(global::System.IntPtr hWnd, string dataPath)
         {
             return global::Module1.CBBusContext_ResumeLiveSync(BusContextPtr, hWnd, dataPath);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool CanResumeLiveSync(string dataPath)
         {
             return global::Module1.CBBusContext_CanResumeLiveSync(BusContextPtr, dataPath);
@@ -37,6 +42,7 @@ namespace DalbeZa
             return global::Module1.CBBusContext_IsAnyoneLoggedInAcrossNetwork(dataPath);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsDataServiceRunning(string dataPath)
         {
             return global::Module1.CBBusContext_IsDataServiceRunning(dataPath);
@@ -52,14 +58,16 @@ namespace DalbeZa
             return CBBusContext.GetDataModeResponse.__CreateInstance(new global::System.IntPtr(__ret), true);
         }
 
-        public unsafe bool IsLordeRexSecondarySite(bool bCachingMode, string dataPath)
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool IsLordeRexSecondarySite([MarshalAs(UnmanagedType.U1)] bool bCachingMode, string dataPath)
         {
-            return global::Module1.CBBusContext_IsLordeRexSecondarySite_bool_str(BusContextPtr, bCachingMode, dataPath);
+            return global::Module1.CBBusContext_IsLordeRexSecondarySite(BusContextPtr, bCachingMode, dataPath);
         }
 
-        public unsafe bool IsLordeRexSecondarySite(bool bCachingMode)
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool IsLordeRexSecondarySite([MarshalAs(UnmanagedType.U1)] bool bCachingMode)
         {
-            return global::Module1.CBBusContext_IsLordeRexSecondarySite_bool(BusContextPtr, bCachingMode);
+            return global::Module1.CBBusContext_IsLordeRexSecondarySite(BusContextPtr, bCachingMode);
         }
 
         /// <summary>
@@ -113,30 +121,32 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// The caller owns the returned object and disposes it. A null from the native side gives null.
+        /// The returned wrapper borrows the native object; disposing it frees nothing. A null from the native side gives null.
         /// </summary>
         public unsafe CBSetup Setup()
         {
             var __ret = global::Module1.CBBusContext_Setup(BusContextPtr);
             if (__ret == null) return null;
-            return CBSetup.__CreateInstance(new global::System.IntPtr(__ret), true);
+            return CBSetup.__CreateInstance(new global::System.IntPtr(__ret));
         }
 
         /// <summary>
-        /// The caller owns the returned object and disposes it. A null from the native side gives null.
+        /// The returned wrapper borrows the native object; disposing it frees nothing. A null from the native side gives null.
         /// </summary>
         public unsafe CBSetup GetSetup()
         {
             var __ret = global::Module1.CBBusContext_GetSetup(BusContextPtr);
             if (__ret == null) return null;
-            return CBSetup.__CreateInstance(new global::System.IntPtr(__ret), true);
+            return CBSetup.__CreateInstance(new global::System.IntPtr(__ret));
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsAdminOrManagerLoggedOn()
         {
             return global::Module1.CBBusContext_IsAdminOrManagerLoggedOn(BusContextPtr);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool AddPathToCompanyFile(string dataPath, int iType, ref string errorText)
         {
             return global::Module1.CBBusContext_AddPathToCompanyFile(BusContextPtr, dataPath, iType, ref errorText);

@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBCompanyFolderHelper
     {
         public static unsafe void UpdateDataMode(string dataPath, COMPANYDATAMODE dataMode)
@@ -12,6 +14,7 @@ namespace DalbeZa
             global::Module1.CBCompanyFolderHelper_SetDefaultPath((global::CBCompanyFolderHelper*) NativePtr, bNewCompany, ref path, ref newPath);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsDataServicePathProhibited(string path)
         {
             return global::Module1.CBCompanyFolderHelper_IsDataServicePathProhibited(path);
@@ -22,6 +25,7 @@ namespace DalbeZa
             return global::Module1.CBCompanyFolderHelper_CopyCurrentVersionDataIntoNewCompany((global::CBCompanyFolderHelper*) NativePtr, path);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool GetCompanyDetailsForExistingCompany(string path, ref string name, ref string help, ref int version)
         {
             return global::Module1.CBCompanyFolderHelper_GetCompanyDetailsForExistingCompany(path, ref name, ref help, ref version);

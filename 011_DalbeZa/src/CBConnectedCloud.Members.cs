@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBConnectedCloud
     {
         /// <summary>
@@ -27,6 +29,7 @@ namespace DalbeZa
         // The size handed to new and to delete alike.
         private const uint SizeOfNative = 12u;
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsConnectedCloudEnabled(CDContext context)
         {
             return global::Module1.CBConnectedCloud_IsConnectedCloudEnabled(NativeContext.Of(context));

@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBLordeRex
     {
         /// <summary>
@@ -42,6 +44,7 @@ namespace DalbeZa
             return DynamoClientLib.Client.__CreateInstance(new global::System.IntPtr(__ret), true);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsDatasetInDriveSleepModeAndPaused(string dataPath)
         {
             return global::Module1.CBLordeRex_IsDatasetInDriveSleepModeAndPaused((global::CBLordeRex*) NativePtr, dataPath);

@@ -1,15 +1,19 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBRequest
     {
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool RequestAction(CDContext context, nseRequestAction.eRequestAction action, ref string errorMessage)
         {
-            return global::Module1.CBRequest_RequestAction_ctx_eRequestAction_refstr(NativeContext.Of(context), (int) action, ref errorMessage);
+            return global::Module1.CBRequest_RequestAction(NativeContext.Of(context), (int) action, ref errorMessage);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool RequestAction(CDContext context, nseRequestAction.eRequestAction action, string name, ref string errorMessage)
         {
-            return global::Module1.CBRequest_RequestAction_ctx_eRequestAction_str_refstr(NativeContext.Of(context), (int) action, name, ref errorMessage);
+            return global::Module1.CBRequest_RequestAction(NativeContext.Of(context), (int) action, name, ref errorMessage);
         }
 
         public static unsafe void RequestActionEnd(CDContext context, nseRequestAction.eRequestAction action)
@@ -17,6 +21,7 @@ namespace DalbeZa
             global::Module1.CBRequest_RequestActionEnd(NativeContext.Of(context), (int) action);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsUserLoggedIn(CDContext context, string logOnName)
         {
             return global::Module1.CBRequest_IsUserLoggedIn(NativeContext.Of(context), logOnName);

@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBRestore
     {
         /// <summary>
@@ -27,12 +29,14 @@ namespace DalbeZa
         // The size handed to new and to delete alike.
         private const uint SizeOfNative = 12u;
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsSageBackupFile(string fileName)
         {
             return global::Module1.CBRestore_IsSageBackupFile((global::CBRestore*) NativePtr, fileName);
         }
 
-        public unsafe bool CheckVersionRestore(string fileName, ref string errorText, bool bSilent)
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool CheckVersionRestore(string fileName, ref string errorText, [MarshalAs(UnmanagedType.U1)] bool bSilent)
         {
             return global::Module1.CBRestore_CheckVersionRestore((global::CBRestore*) NativePtr, fileName, ref errorText, bSilent);
         }
@@ -52,6 +56,7 @@ namespace DalbeZa
             return global::Module1.CBRestore_GetBackupCompanyName((global::CBRestore*) NativePtr, fileName);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsUpgrading(string fileName)
         {
             return global::Module1.CBRestore_IsUpgrading((global::CBRestore*) NativePtr, fileName);

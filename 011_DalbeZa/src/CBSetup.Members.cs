@@ -1,5 +1,7 @@
 namespace DalbeZa
 {
+    using System.Runtime.InteropServices;
+
     public unsafe partial class CBSetup
     {
         /// <summary>
@@ -67,11 +69,13 @@ namespace DalbeZa
             return global::Module1.CBSetup_GetBankingCloudCompanyId((global::CBSetup*) NativePtr);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ReadForUpdate()
         {
             return global::Module1.CBSetup_ReadForUpdate((global::CBSetup*) NativePtr);
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool Save()
         {
             return global::Module1.CBSetup_Save((global::CBSetup*) NativePtr);

@@ -1,8 +1,14 @@
 namespace DalbeZa
 {
-    public unsafe partial class CBVATNumberValidator
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Checks a VAT registration number against the rules of the country it is given for.
+    /// </summary>
+    public static unsafe class CBVATNumberValidator
     {
-        public static unsafe bool IsValidForCountry(CDContext context, string vatNumber, string countryCode, bool bAllowBlank)
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool IsValidForCountry(CDContext context, string vatNumber, string countryCode, [MarshalAs(UnmanagedType.U1)] bool bAllowBlank)
         {
             return global::Module1.CBVATNumberValidator_IsValidForCountry(NativeContext.Of(context), vatNumber, countryCode, bAllowBlank);
         }

@@ -125,7 +125,7 @@ namespace DalbeZa
     /// <summary>
     /// The company creation wizard's kinds and results; (int) of a kind is the wizard data's iType.
     /// </summary>
-    public interface ICompanyCreationWizard
+    public static class ICompanyCreationWizard
     {
         public enum ASWizardType
         {

@@ -21,8 +21,8 @@ internal unsafe partial class Module1
     public static bool CBASWizard_ValidatePath(global::CDContext* a0, string a1, ref string a2, ref string a3) { return default; }
     public static bool CBASWizard_ValidatePathLength(string a0, ref string a1) { return default; }
     public static bool CBASWizard_ValidateProgramVesionForConnectExistingCompany(global::CDContext* a0, string a1, ref int a2, ref string a3, ref bool a4) { return default; }
-    public static bool CBAccess_CanEditAccessRight_ctx_AccessRightModule(global::CDContext* a0, int a1) { return default; }
-    public static bool CBAccess_CanEditAccessRight_ctx_AccessRightModule_uint(global::CDContext* a0, int a1, uint a2) { return default; }
+    public static bool CBAccess_CanEditAccessRight(global::CDContext* a0, int a1) { return default; }
+    public static bool CBAccess_CanEditAccessRight(global::CDContext* a0, int a1, uint a2) { return default; }
     public static bool CBAccess_Delete(global::CBAccess* a0) { return default; }
     public static bool CBAccess_IsDialogAccesibleByVariant(global::CDContext* a0, int a1, uint a2) { return default; }
     public static bool CBAccess_IsDialogFeatureAvailable(global::CDContext* a0, int a1, uint a2) { return default; }
@@ -34,8 +34,8 @@ internal unsafe partial class Module1
     public static bool CBBusContext_CanResumeLiveSync(global::CBBusContext* a0, string a1) { return default; }
     public static bool CBBusContext_IsAdminOrManagerLoggedOn(global::CBBusContext* a0) { return default; }
     public static bool CBBusContext_IsDataServiceRunning(string a0) { return default; }
-    public static bool CBBusContext_IsLordeRexSecondarySite_bool(global::CBBusContext* a0, bool a1) { return default; }
-    public static bool CBBusContext_IsLordeRexSecondarySite_bool_str(global::CBBusContext* a0, bool a1, string a2) { return default; }
+    public static bool CBBusContext_IsLordeRexSecondarySite(global::CBBusContext* a0, bool a1) { return default; }
+    public static bool CBBusContext_IsLordeRexSecondarySite(global::CBBusContext* a0, bool a1, string a2) { return default; }
     public static bool CBBusContext_RemoveFromCompanyFile(global::CBBusContext* a0, string a1) { return default; }
     public static bool CBBusContext_ResumeLiveSync(global::CBBusContext* a0, global::System.IntPtr a1, string a2) { return default; }
     public static bool CBCompanyFolderHelper_GetCompanyDetailsForExistingCompany(string a0, ref string a1, ref string a2, ref int a3) { return default; }
@@ -43,8 +43,8 @@ internal unsafe partial class Module1
     public static bool CBConnectedCloud_IsConnectedCloudEnabled(global::CDContext* a0) { return default; }
     public static bool CBLordeRex_IsDatasetInDriveSleepModeAndPaused(global::CBLordeRex* a0, string a1) { return default; }
     public static bool CBRequest_IsUserLoggedIn(global::CDContext* a0, string a1) { return default; }
-    public static bool CBRequest_RequestAction_ctx_eRequestAction_refstr(global::CDContext* a0, int a1, ref string a2) { return default; }
-    public static bool CBRequest_RequestAction_ctx_eRequestAction_str_refstr(global::CDContext* a0, int a1, string a2, ref string a3) { return default; }
+    public static bool CBRequest_RequestAction(global::CDContext* a0, int a1, ref string a2) { return default; }
+    public static bool CBRequest_RequestAction(global::CDContext* a0, int a1, string a2, ref string a3) { return default; }
     public static bool CBRestore_CheckVersionRestore(global::CBRestore* a0, string a1, ref string a2, bool a3) { return default; }
     public static bool CBRestore_IsSageBackupFile(global::CBRestore* a0, string a1) { return default; }
     public static bool CBRestore_IsUpgrading(global::CBRestore* a0, string a1) { return default; }
