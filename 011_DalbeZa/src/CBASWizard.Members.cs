@@ -23,7 +23,7 @@ namespace DalbeZa
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool ValidateProgramVesionForConnectExistingCompany(CDContext context, string path, ref int oldVersion, ref string detailedError, ref bool isUpgrading)
+        public static unsafe bool ValidateProgramVesionForConnectExistingCompany(CDContext context, string path, ref string oldVersion, ref string detailedError, ref bool isUpgrading)
         {
             return global::Module1.CBASWizard_ValidateProgramVesionForConnectExistingCompany(NativeContext.Of(context), path, ref oldVersion, ref detailedError, ref isUpgrading);
         }
@@ -50,14 +50,14 @@ namespace DalbeZa
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public unsafe bool OnConnectDataConfirm(string path, string datasetId, string passphrase)
+        public unsafe bool OnConnectDataConfirm(string path, string datasetId, string passphrase, string companyName, [MarshalAs(UnmanagedType.U1)] bool downloadAsSleepMode)
         {
-            return global::Module1.CBASWizard_OnConnectDataConfirm((global::CBASWizard*) NativePtr, path, datasetId, passphrase);
+            return global::Module1.CBASWizard_OnConnectDataConfirm((global::CBASWizard*) NativePtr, path, datasetId, passphrase, companyName, downloadAsSleepMode);
         }
 
-        public unsafe void OnFinish_Cleanup()
+        public unsafe void OnFinish_Cleanup([MarshalAs(UnmanagedType.U1)] bool inReplaceMode, string dataPathToReplace, string pathToReplaceTempName, string companyPath, string dataPath)
         {
-            global::Module1.CBASWizard_OnFinish_Cleanup((global::CBASWizard*) NativePtr);
+            global::Module1.CBASWizard_OnFinish_Cleanup((global::CBASWizard*) NativePtr, inReplaceMode, dataPathToReplace, pathToReplaceTempName, companyPath, dataPath);
         }
 
         public static unsafe void SetRemoteFileSDKEnabled(ref string path, ref string newPath, [MarshalAs(UnmanagedType.U1)] bool bEnabled, [MarshalAs(UnmanagedType.U1)] bool bSilent, [MarshalAs(UnmanagedType.U1)] bool bForce)
@@ -111,9 +111,9 @@ namespace DalbeZa
             return global::Module1.CBASWizard_RestoreBackup((global::CBASWizard*) NativePtr, backupFile, path, progressHandler.__Instance);
         }
 
-        public unsafe void OnCancel()
+        public unsafe void OnCancel([MarshalAs(UnmanagedType.U1)] bool inReplaceMode, [MarshalAs(UnmanagedType.U1)] bool isLoggedInSolviVan, string dataPathToReplace, string pathToReplaceTempName, string companyPath)
         {
-            global::Module1.CBASWizard_OnCancel((global::CBASWizard*) NativePtr);
+            global::Module1.CBASWizard_OnCancel((global::CBASWizard*) NativePtr, inReplaceMode, isLoggedInSolviVan, dataPathToReplace, pathToReplaceTempName, companyPath);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -63,10 +63,10 @@ internal unsafe partial class Module1
     public static bool CBASWizard_CreateNewCompany(global::CBASWizard* a0, global::ASWizardData* a1, ref string a2, ref int a3) { return default; }
     public static string CBASWizard_GetQueuePath(global::CBASWizard* a0) { return default; }
     public static bool CBASWizard_IsPathNetworkedDevice(string a0) { return default; }
-    public static void CBASWizard_OnCancel(global::CBASWizard* a0) { }
-    public static bool CBASWizard_OnConnectDataConfirm(global::CBASWizard* a0, string a1, string a2, string a3) { return default; }
+    public static void CBASWizard_OnCancel(global::CBASWizard* a0, bool a1, bool a2, string a3, string a4, string a5) { }
+    public static bool CBASWizard_OnConnectDataConfirm(global::CBASWizard* a0, string a1, string a2, string a3, string a4, bool a5) { return default; }
     public static void CBASWizard_OnConnectDataConfirm_Destroy(bool a0, bool a1, bool a2, string a3) { }
-    public static void CBASWizard_OnFinish_Cleanup(global::CBASWizard* a0) { }
+    public static void CBASWizard_OnFinish_Cleanup(global::CBASWizard* a0, bool a1, string a2, string a3, string a4, string a5) { }
     public static bool CBASWizard_PostConversion(global::CBASWizard* a0, string a1, string a2, bool a3) { return default; }
     public static bool CBASWizard_PreConversion(global::CBASWizard* a0, string a1, string a2, bool a3) { return default; }
     public static void CBASWizard_RemoveAccData(ref string a0) { }
@@ -75,7 +75,7 @@ internal unsafe partial class Module1
     public static void CBASWizard_SetRemoteFileSDKEnabled(ref string a0, ref string a1, bool a2, bool a3, bool a4) { }
     public static bool CBASWizard_ValidatePath(global::CDContext* a0, string a1, ref string a2, ref string a3) { return default; }
     public static bool CBASWizard_ValidatePathLength(string a0, ref string a1) { return default; }
-    public static bool CBASWizard_ValidateProgramVesionForConnectExistingCompany(global::CDContext* a0, string a1, ref int a2, ref string a3, ref bool a4) { return default; }
+    public static bool CBASWizard_ValidateProgramVesionForConnectExistingCompany(global::CDContext* a0, string a1, ref string a2, ref string a3, ref bool a4) { return default; }
     public static global::NativeAccessEnumerator* CBAccessCollection_GetEnumerator(global::CBAccessCollection* a0) { return default; }
     public static bool CBAccess_CanEditAccessRight(global::CDContext* a0, int a1) { return default; }
     public static bool CBAccess_CanEditAccessRight(global::CDContext* a0, int a1, uint a2) { return default; }
