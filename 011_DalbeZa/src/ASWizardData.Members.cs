@@ -1,5 +1,9 @@
 namespace DalbeZa
 {
+    /// <summary>
+    /// The wizard's text fields are native strings, so each is read and written through the engine
+    /// rather than at an offset.
+    /// </summary>
     public unsafe partial class ASWizardData
     {
         public string strNewPath

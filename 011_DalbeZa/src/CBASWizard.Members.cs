@@ -7,6 +7,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool CheckForAccDataFolder(CDContext context, ref string path, string attemptedAction, ref string errorText)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBASWizard_CheckForAccDataFolder(NativeContext.Of(context), ref path, attemptedAction, ref errorText);
         }
 
@@ -19,12 +21,16 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool ValidatePath(CDContext context, string path, ref string detailedError, ref string errorText)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBASWizard_ValidatePath(NativeContext.Of(context), path, ref detailedError, ref errorText);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool ValidateProgramVesionForConnectExistingCompany(CDContext context, string path, ref string oldVersion, ref string detailedError, ref bool isUpgrading)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBASWizard_ValidateProgramVesionForConnectExistingCompany(NativeContext.Of(context), path, ref oldVersion, ref detailedError, ref isUpgrading);
         }
 
@@ -73,6 +79,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool CreateNewCompany(ASWizardData wizardData, ref string errorText, ref int result)
         {
+            if (object.ReferenceEquals(wizardData, null))
+                throw new global::System.ArgumentNullException("wizardData", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBASWizard_CreateNewCompany((global::CBASWizard*) NativePtr, wizardData.NativePtr, ref errorText, ref result);
         }
 
@@ -108,6 +116,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool RestoreBackup(string backupFile, string path, BackupRestoreProgressHandler progressHandler)
         {
+            if (object.ReferenceEquals(progressHandler, null))
+                throw new global::System.ArgumentNullException("progressHandler", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBASWizard_RestoreBackup((global::CBASWizard*) NativePtr, backupFile, path, progressHandler.__Instance);
         }
 

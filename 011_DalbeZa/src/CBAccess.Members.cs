@@ -9,6 +9,8 @@ namespace DalbeZa
         /// </summary>
         public static unsafe CBAccess FindAccesForUser(CDContext context, string logOnName)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             var __ret = global::Module1.CBAccess_FindAccesForUser(NativeContext.Of(context), logOnName);
             if (__ret == null) return null;
             return CBAccess.__CreateInstance(new global::System.IntPtr(__ret), true);
@@ -84,41 +86,55 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool CanEditAccessRight(CDContext context, nsAccessRightModule.AccessRightModule module)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_CanEditAccessRight(NativeContext.Of(context), (int) module);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool CanEditAccessRight(CDContext context, nsAccessRightModule.AccessRightModule module, uint option)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_CanEditAccessRight(NativeContext.Of(context), (int) module, option);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsModuleAccesibleByVariant(CDContext context, nsAccessRightModule.AccessRightModule module)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_IsModuleAccesibleByVariant(NativeContext.Of(context), (int) module);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsModuleFeatureAvailable(CDContext context, nsAccessRightModule.AccessRightModule module)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_IsModuleFeatureAvailable(NativeContext.Of(context), (int) module);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsDialogAccesibleByVariant(CDContext context, nsAccessRightModule.AccessRightModule module, uint option)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_IsDialogAccesibleByVariant(NativeContext.Of(context), (int) module, option);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsDialogFeatureAvailable(CDContext context, nsAccessRightModule.AccessRightModule module, uint option)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_IsDialogFeatureAvailable(NativeContext.Of(context), (int) module, option);
         }
 
         public static unsafe string GetOptionString(CDContext context, nsAccessRightModule.AccessRightModule module, uint iDialog)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBAccess_GetOptionString(NativeContext.Of(context), (int) module, iDialog);
         }
 

@@ -14,6 +14,8 @@ namespace DalbeZa
 
         private static global::CBConnectedCloud* __Construct(CDContext context)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             var __memory = (global::CBConnectedCloud*) global::Module1.@new(SizeOfNative);
             try
             {
@@ -32,6 +34,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool IsConnectedCloudEnabled(CDContext context)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             return global::Module1.CBConnectedCloud_IsConnectedCloudEnabled(NativeContext.Of(context));
         }
     }

@@ -12,6 +12,8 @@ namespace DalbeZa
 
         private static global::CBMigrationHelper* __Construct(CDContext context, int oldVersion, string oldPath, int newVersion, string newPath, string tempPath)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             var __memory = (global::CBMigrationHelper*) global::Module1.@new(SizeOfNative);
             try
             {

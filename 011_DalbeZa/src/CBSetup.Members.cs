@@ -14,6 +14,8 @@ namespace DalbeZa
 
         private static global::CBSetup* __Construct(CDContext context, int recordNumber)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             var __memory = (global::CBSetup*) global::Module1.@new(SizeOfNative);
             try
             {

@@ -12,6 +12,8 @@ namespace DalbeZa
 
         private static global::CDDataResourceManager* __Construct(CDContext context)
         {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
             var __memory = (global::CDDataResourceManager*) global::Module1.@new(SizeOfNative);
             try
             {
@@ -29,6 +31,8 @@ namespace DalbeZa
 
         public unsafe void Add(CDDataResources resources)
         {
+            if (object.ReferenceEquals(resources, null))
+                throw new global::System.ArgumentNullException("resources", "Cannot be null because it is a C++ reference (&).");
             global::Module1.CDDataResourceManager_Add((global::CDDataResourceManager*) NativePtr, resources.NativePtr);
         }
     }

@@ -29,6 +29,8 @@ namespace DalbeZa
 
         public unsafe void AddFromClassMetaData(MetaData.CDMetaData metaData, classAccessMode accessMode)
         {
+            if (object.ReferenceEquals(metaData, null))
+                throw new global::System.ArgumentNullException("metaData", "Cannot be null because it is a C++ reference (&).");
             global::Module1.CDDataResources_AddFromClassMetaData((global::CDDataResources*) NativePtr, metaData.NativePtr, (int) accessMode);
         }
     }

@@ -147,6 +147,8 @@ namespace DalbeZa
         /// </summary>
         public List<COMPANYFILLMAP> ReadCompanyFile(ref bool dataIsValid, string currentDataPath, AdditionalCompanyInfo additionalInfo, ulong additionalInfoCount)
         {
+            if (object.ReferenceEquals(additionalInfo, null))
+                throw new global::System.ArgumentNullException("additionalInfo", "Cannot be null because it is a C++ reference (&).");
             int __count;
             var __ret = global::Module1.BCompanyList_ReadCompanyFile(this.nativeInstance, ref dataIsValid, currentDataPath, additionalInfo.NativePtr, additionalInfoCount, out __count);
             return ToList(__ret, __count, new List<COMPANYFILLMAP>());
