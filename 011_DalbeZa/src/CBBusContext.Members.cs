@@ -4,9 +4,13 @@ namespace DalbeZa
 
     public unsafe partial class CBBusContext
     {
+        /// <summary>
+        /// The data path belongs to the context's DDataContext part, so this is the call
+        /// DDataContext makes, on the pointer kept for that part.
+        /// </summary>
         public unsafe string GetDataPath()
         {
-            return global::Module1.CBBusContext_GetDataPath(BusContextPtr);
+            return global::Module1.DDataContext_GetDataPath(NativePtr);
         }
 
         public unsafe int GetNoOfCompanies()
@@ -58,16 +62,19 @@ namespace DalbeZa
             return CBBusContext.GetDataModeResponse.__CreateInstance(new global::System.IntPtr(__ret), true);
         }
 
+        /// <summary>
+        /// Like GetDataPath, a DDataContext call on that part's pointer.
+        /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsLordeRexSecondarySite([MarshalAs(UnmanagedType.U1)] bool bCachingMode, string dataPath)
         {
-            return global::Module1.CBBusContext_IsLordeRexSecondarySite(BusContextPtr, bCachingMode, dataPath);
+            return global::Module1.DDataContext_IsLordeRexSecondarySite(NativePtr, bCachingMode, dataPath);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsLordeRexSecondarySite([MarshalAs(UnmanagedType.U1)] bool bCachingMode)
         {
-            return global::Module1.CBBusContext_IsLordeRexSecondarySite(BusContextPtr, bCachingMode);
+            return global::Module1.DDataContext_IsLordeRexSecondarySite(NativePtr, bCachingMode);
         }
 
         /// <summary>

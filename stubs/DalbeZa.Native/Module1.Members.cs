@@ -106,15 +106,12 @@ internal unsafe partial class Module1
     public static global::CBCountryCollection* CBBusContext_GetCountrys(global::CBBusContext* a0) { return default; }
     public static global::CBCurrencyCollection* CBBusContext_GetCurrencys(global::CBBusContext* a0) { return default; }
     public static global::CBBusContext.GetDataModeResponse* CBBusContext_GetDataMode(global::CBBusContext* a0, string a1) { return default; }
-    public static string CBBusContext_GetDataPath(global::CBBusContext* a0) { return default; }
     public static int CBBusContext_GetNoOfCompanies(global::CBBusContext* a0) { return default; }
     public static global::CBSetup* CBBusContext_GetSetup(global::CBBusContext* a0) { return default; }
     public static string CBBusContext_GetUserAccessLogOnName(global::CBBusContext* a0) { return default; }
     public static bool CBBusContext_IsAdminOrManagerLoggedOn(global::CBBusContext* a0) { return default; }
     public static int CBBusContext_IsAnyoneLoggedInAcrossNetwork(string a0) { return default; }
     public static bool CBBusContext_IsDataServiceRunning(string a0) { return default; }
-    public static bool CBBusContext_IsLordeRexSecondarySite(global::CBBusContext* a0, bool a1) { return default; }
-    public static bool CBBusContext_IsLordeRexSecondarySite(global::CBBusContext* a0, bool a1, string a2) { return default; }
     public static bool CBBusContext_RemoveFromCompanyFile(global::CBBusContext* a0, string a1) { return default; }
     public static void CBBusContext_ReplaceCompany(global::CBBusContext* a0, string a1, string a2) { }
     public static bool CBBusContext_ResumeLiveSync(global::CBBusContext* a0, global::System.IntPtr a1, string a2) { return default; }
@@ -182,6 +179,7 @@ internal unsafe partial class Module1
     public static string COMPANYFILLMAP_GetVat(global::COMPANYFILLMAP* a0) { return default; }
     public static string COMPANYFILLMAP_GetVersionString(global::COMPANYFILLMAP* a0) { return default; }
     public static string DDataContext_GetDataPath(global::DDataContext* a0) { return default; }
+    public static bool DDataContext_IsLordeRexSecondarySite(global::DDataContext* a0, bool a1) { return default; }
     public static bool DDataContext_IsLordeRexSecondarySite(global::DDataContext* a0, bool a1, string a2) { return default; }
     public static void DDataContext_SetDataPath(global::DDataContext* a0, string a1) { }
     public static string companysetup_GetAddressElement(global::companysetup* a0, int a1) { return default; }
