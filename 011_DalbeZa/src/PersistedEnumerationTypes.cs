@@ -1,5 +1,7 @@
 // The managed enumerations that the persisted-enumeration namespaces name. Each holds only the
 // members that callers name; values cross to and from the native engine by cast, unchanged.
+// Those that callers reach by `using DalbeZa;` alone (eVATScheme.eVATScheme, nsAccessLevel.AccessLevel)
+// stand in classes rather than namespaces.
 
 namespace DalbeZa.eAddressType
 {
@@ -15,9 +17,21 @@ namespace DalbeZa.eAttachmentFormat
     }
 }
 
-namespace DalbeZa.eBusinessType
+namespace DalbeZa
 {
-    public enum eBusinessType
+    /// <summary>
+    /// A class cannot declare a nested type of its own name, so the enumeration stands in this
+    /// base and eBusinessType.eBusinessType reaches it through the derived class.
+    /// </summary>
+    public abstract class eBusinessTypeValues
+    {
+        public enum eBusinessType
+        {
+            eSERVICE,
+        }
+    }
+
+    public abstract partial class eBusinessType : eBusinessTypeValues
     {
     }
 }
@@ -302,9 +316,21 @@ namespace DalbeZa.eVATReturnReceiptTypes
     }
 }
 
-namespace DalbeZa.eVATScheme
+namespace DalbeZa
 {
-    public enum eVATScheme
+    /// <summary>
+    /// A class cannot declare a nested type of its own name, so the enumeration stands in this
+    /// base and eVATScheme.eVATScheme reaches it through the derived class.
+    /// </summary>
+    public abstract class eVATSchemeValues
+    {
+        public enum eVATScheme
+        {
+            eSTANDARD,
+        }
+    }
+
+    public abstract partial class eVATScheme : eVATSchemeValues
     {
     }
 }
@@ -337,17 +363,23 @@ namespace DalbeZa.eVatTransferedStatus
     }
 }
 
-namespace DalbeZa.nsAccessLevel
+namespace DalbeZa
 {
-    public enum AccessLevel
+    public static partial class nsAccessLevel
     {
+        public enum AccessLevel
+        {
+        }
     }
 }
 
-namespace DalbeZa.nsAccessRightModule
+namespace DalbeZa
 {
-    public enum AccessRightModule
+    public static partial class nsAccessRightModule
     {
+        public enum AccessRightModule
+        {
+        }
     }
 }
 
@@ -532,5 +564,20 @@ namespace DalbeZa.nseWarningActionType
 {
     public enum eWarningActionType
     {
+    }
+}
+
+namespace DalbeZa
+{
+    public static partial class nseRequestAction
+    {
+        public enum eRequestAction
+        {
+            eRequestUserMaintenance,
+            eRequestCopyUser,
+            eRequestUserName,
+            eRequestNewUser,
+            eConnectedBridgeMatchmultipleUsers,
+        }
     }
 }
