@@ -15,8 +15,9 @@ namespace Host
       {
         case "support": return SupportCommand.Run(rest.Length > 0 ? rest[0] : null);
         case "guides": return IpdCommand.Run(rest);
+        case "company": return CompanyCommand.Run();
         default:
-          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module]");
+          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company");
           return 2;
       }
     }
