@@ -1,3 +1,4 @@
+using Sage.Accounts.Startup.UI.ViewModels;
 using Sage.ConnectedBridge.Integration;
 using Sage.WPF.Controls;
 using Sage.WPF.Controls.Helpers;

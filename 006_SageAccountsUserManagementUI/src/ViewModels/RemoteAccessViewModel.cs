@@ -1,4 +1,5 @@
 using Microsoft.Win32;
+using Sage.Accounts.Startup.UI.ViewModels;
 using Sage.Accounts.CloudConnection.UI;
 using Sage.Accounts.Startup.UI.Helpers;
 using Sage.Accounts.UserManagement.UI.Models;

@@ -1,3 +1,4 @@
+using Sage.Accounts.Startup.UI.ViewModels;
 using Sage.Accounts.UserManagement.UI.Models;
 using Sage.Accounts.UserManagement.UI.Pages;
 using Sage.Accounts.UserManagement.UI.Properties;

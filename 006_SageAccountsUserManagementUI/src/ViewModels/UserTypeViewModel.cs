@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Input;
+using Sage.Accounts.Startup.UI.ViewModels;
 using Sage.Accounts.UserManagement.UI.Models;
 using Sage.Accounts.UserManagement.UI.Properties;
 using Sage.WPF.Controls;

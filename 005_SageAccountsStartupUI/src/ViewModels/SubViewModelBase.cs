@@ -2,13 +2,13 @@ using Sage.WPF.Controls.ViewModel;
 using System;
 using static Sage.WPF.Controls.ViewModel.ObservableObject;
 
-namespace Sage.Accounts.UserManagement.UI.ViewModels
+namespace Sage.Accounts.Startup.UI.ViewModels
 {
     /// <summary>
-    /// Base for one page of the user editor: its title, its validity check, and a hook raised
+    /// Base for one page of a wizard (the company creation and user editors): its title, its validity check, and a hook raised
     /// whenever the page is shown.
     /// </summary>
-    public abstract class SubViewModelBase : ObservableObject
+    public abstract class SubViewModelBase : ObservableObject, ISubViewModelBase
     {
         private string _pageTitle;
 
@@ -35,6 +35,10 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
         }
 
         internal virtual void Refresh()
+        {
+        }
+
+        public virtual void ShowHelp()
         {
         }
     }
