@@ -8,6 +8,7 @@ using Sage.Dynamo.Client;
 using Sage.DALRONO.Utils.InternetConnection;
 using Sage.WPF.Controls;
 using LordeRex.Client.DTO;
+using LordeRex.Client.DTO.Enums;
 using LordeRex.Client.Web;
 using System;
 using System.Collections.Generic;
@@ -413,7 +414,7 @@ namespace Sage.Accounts.UserMapping.UI.Model
                 }
                 catch (DiagnosisException ex)
                 {
-                    MessageWindow.ShowMessage(FormatDiagnosisException(ex), "Error",
+                    MessageWindow.ShowMessage("Error", FormatDiagnosisException(ex),
                         MessageWindowIcon.Type.Error, MessageWindowType.Ok);
                 }
             }

@@ -1,3 +1,5 @@
+using LordeRex.Client.DTO.Enums;
+
 namespace Sage.Accounts.UserMapping.UI.Model
 {
     /// <summary>
