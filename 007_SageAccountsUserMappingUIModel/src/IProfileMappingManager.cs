@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Sage.Accounts.UserMapping.UI.Model;
 using Sage.Accounts.UserMapping.UI.Profiles.ViewModel;
@@ -21,7 +20,5 @@ namespace Sage.Accounts.UserMapping.UI
         void UpdateSageProfileAvailablity(ProfileMappingControlViewModel vm, SageProfile newSelection, SageProfile oldSelection);
 
         bool RemoveProfile(RemoteProfile remoteProfile);
-
-        List<ProfileMapping> GetProfileMappings();
     }
 }
