@@ -46,17 +46,17 @@ public static extern unsafe void* DecodePointer(void* _Ptr);
 [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 public static extern unsafe void* EncodePointer(void* _Ptr);
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void* @new(uint p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void _invalid_parameter_noinfo_noreturn();
@@ -65,7 +65,7 @@ internal static extern void _invalid_parameter_noinfo_noreturn();
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe void DeleteArray(void* p0, uint p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
@@ -74,109 +74,109 @@ internal static extern unsafe void __std_exception_destroy(__std_exception_data*
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe void delete(void* p0, uint p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void RaiseErrorMessage(sbyte* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void DataContextSetFlag(DDataContext* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool DataContextGetFlag(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void UIContextDestruct(CUIContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CUIContext* UIContextConstruct(CUIContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void RefCountObjectRelease(CRefCountObject* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool RefCountObjectIsAlive(CRefCountObject* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void DEDialogEnd(CDEDialog* p0, int p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int UpdateWindow(HWND__* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int GetClientRect(HWND__* p0, tagRECT* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int WndShow(CWnd* p0, int p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HWND__* DEDialogGetHandle(CDEDialog* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CWnd* WndFromHandle(HWND__* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int DEDialogRun(CDEDialog* p0, int p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void DEDialogDestruct(CDEDialog* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CDEDialog* DEDialogConstruct(CDEDialog* p0, HWND__* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, int p3);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe IRefCountObject* RefCountInterfaceConstruct(IRefCountObject* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HWND__* DEDialogGetOwnerHandle(CDEDialog* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void AfxEnableControlContainer(COccManager* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void MaintainStateDestruct(AFX_MAINTAIN_STATE2* p0);
@@ -185,137 +185,137 @@ internal static extern unsafe void MaintainStateDestruct(AFX_MAINTAIN_STATE2* p0
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe AFX_MODULE_STATE* AfxGetStaticModuleState();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe AFX_MAINTAIN_STATE2* MaintainStateConstruct(AFX_MAINTAIN_STATE2* p0, AFX_MODULE_STATE* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void delete(void* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void AfxThrowInvalidArgException();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern int __CxxQueryExceptionSize();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void RaiseError();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void RaiseErrorText(sbyte* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int DialogCreate(CDialog* p0, sbyte* p1, CWnd* p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int EnableWindow(HWND__* p0, int p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int WndGetState(CWnd* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe ATL.dl* WideStringConstruct(ATL.dl* p0, char* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe ATL.IAtlStringMgr* AfxGetStringManager();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe ATL.ed* StringConstruct(ATL.ed* p0, ATL.IAtlStringMgr* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int WndCreateControl(CWnd* p0, CControlCreationInfo* p1, uint p2, tagPOINT* p3, tagSIZE* p4, CWnd* p5, uint p6);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void AfxmEnsureManagedInitialization();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int CopyRect(tagRECT* p0, tagRECT* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void WndSetText(CWnd* p0, sbyte* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void StringDestruct(ATL.ed* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void WideStringDestruct(ATL.dl* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void WndScreenToClient(CWnd* p0, tagRECT* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int GetWindowRect(HWND__* p0, tagRECT* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int DialogOnInitDialog(CDialog* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CDialog* DialogConstruct(CDialog* p0, uint p1, CWnd* p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CWnd* WndConstruct(CWnd* p0);
@@ -324,102 +324,102 @@ internal static extern unsafe CWnd* WndConstruct(CWnd* p0);
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe void* AllocateMemory(uint p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void WndOnDestroy(CWnd* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int InvalidateRect(HWND__* p0, tagRECT* p1, int p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void WndMove(CWnd* p0, int p1, int p2, int p3, int p4, int p5);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int MoveWindow(HWND__* p0, int p1, int p2, int p3, int p4, int p5);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int LockWindowUpdate(HWND__* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HWND__* GetParent(HWND__* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void DialogDestruct(CDialog* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CRuntimeClass* GetBaseRuntimeClass();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe sbyte* StringGetBuffer(ATL.ed* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void* LocalFree(void* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void DeleteArray(void* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CControlCreationInfo* ControlCreationInfoConstruct(CControlCreationInfo* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void WndDestruct(CWnd* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe std.al* StdStringCreate(std.al* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int DataContextGetId(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe std.al* StdStringCombine(std.al* p0, std.al* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HINSTANCE__* DataContextGetInstance(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int PostMessageA(HWND__* p0, uint p1, uint p2, int p3);
@@ -428,32 +428,32 @@ internal static extern unsafe int PostMessageA(HWND__* p0, uint p1, uint p2, int
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe void AtlComModuleTerm(ATL.CAtlComModule* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void free(void* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void BusHelperDestruct(js* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CBAccessManager* BusHelperGetAccessManager(js* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe SageIPDProxy.IPDProxyWrapper* ProxyWrapperConstruct(SageIPDProxy.IPDProxyWrapper* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe Sage.DALRONO.Accounts.Analytics.AccountsAnalytics* GetAccountsAnalytics();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe Sage.Analytics.Integration.ConsentOptions* AnalyticsGetConsentOptions(Sage.DALRONO.Accounts.Analytics.AccountsAnalytics* p0, Sage.Analytics.Integration.ConsentOptions* p1);
@@ -466,233 +466,233 @@ internal static extern unsafe void RaiiObjectDestruct(UtilsLib.RaiiObject* p0);
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe UtilsLib.RaiiObject* RaiiObjectConstruct(UtilsLib.RaiiObject* p0, std.fs* p1, std.fs* p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe js* BusContextGetHelper(CBBusContext* p0, js* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool AccessManagerHasAccess(CBAccessManager* p0, nsAccessRightModule.AccessRightModule p1, int p2, OptionAccess.Desired p3);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool DataContextIsEnabled(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool DataContextIsAvailable(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int ShowMessageBox(HWND__* p0, sbyte* p1, sbyte* p2, sbyte* p3, uint p4);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState1(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CSGString* SGStringCopyConstruct(CSGString* p0, CSGString* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CSGString* SGStringConstruct(CSGString* p0, sbyte* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int SGStringGetLength(CSGString* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CSGString* SetupMapLookup(setupmap* p0, CSGString* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe setupmap* DataContextGetSetupMap(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CSGString* SetupMapGetValue(setupmap* p0, CSGString* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool StdStringCheck(std.al* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe sbyte* SGStringGetText(CSGString* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe std.al* BusContextGetText(std.al* p0, CBBusContext* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HINSTANCE__* ShellExecuteA(HWND__* p0, sbyte* p1, sbyte* p2, sbyte* p3, sbyte* p4, int p5);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState2(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState3(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState4(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState5(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int BusContextGetValue(CBBusContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState6(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState7(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState8(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState9(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void SelectBankAccountAndLaunchBankFeedsDialog(HWND__* p0, std.ct* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HWND__* DataContextGetMainWindow(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int MessageBoxA(HWND__* p0, sbyte* p1, sbyte* p2, uint p3);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int PersistentBankGetCount(CDPersistentBank* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool BankCheck(CBBank* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe jp* BusContextGetData(CBBusContext* p0, jp* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState10(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils.FeatureState GetFeatureState11(FeatureStateUtils* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe DContextCommandHandler* DataContextGetCommandHandler(DDataContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int CommandHandlerExecute(DContextCommandHandler* p0, HWND__* p1, uint p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe FeatureStateUtils* FeatureStateUtilsConstruct(FeatureStateUtils* p0, CDContext* p1, int p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 internal static extern unsafe bool DataContextCheckFlag(DDataContext* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CSGString* SGStringDefaultConstruct(CSGString* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void BusContextDestruct(CBBusContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CBBusContext* BusContextConstruct(CBBusContext* p0, CDContext* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CDContext* ContextCopyConstruct(CDContext* p0, CDContext* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void ContextDestruct(CDContext* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void SGStringDestruct(CSGString* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe CSGString* SGStringAssign(CSGString* p0, sbyte* p1);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern int AfxIsModuleDll();
@@ -701,7 +701,7 @@ internal static extern int AfxIsModuleDll();
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe int InternalDllMain(HINSTANCE__* p0, uint p1, void* p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe HINSTANCE__* AfxGetInstanceHandleHelper();
@@ -710,22 +710,22 @@ internal static extern unsafe HINSTANCE__* AfxGetInstanceHandleHelper();
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe int RawDllMain(HINSTANCE__* p0, uint p1, void* p2);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void** __current_exception_context();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void terminate();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern unsafe void** __current_exception();
@@ -734,17 +734,17 @@ internal static extern unsafe void** __current_exception();
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 internal static extern unsafe void* _getFiberPtrId();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void _cexit();
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void Sleep(uint p0);
 
-[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+[System.Runtime.InteropServices.DllImport("_", EntryPoint = "_", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 [System.Security.SuppressUnmanagedCodeSecurity]
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 internal static extern void abort();
