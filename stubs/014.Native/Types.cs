@@ -45,16 +45,17 @@
 [Microsoft.CodeAnalysis.Embedded] internal struct tagRECT { }
 [Microsoft.CodeAnalysis.Embedded] internal struct tagSIZE { }
 [Microsoft.CodeAnalysis.Embedded] internal struct OptionAccess { internal enum Desired { } }
-[Microsoft.CodeAnalysis.Embedded] internal struct db { }
-[Microsoft.CodeAnalysis.Embedded] internal struct di { }
 [Microsoft.CodeAnalysis.Embedded] internal struct jm { }
 [Microsoft.CodeAnalysis.Embedded] internal struct jp { }
 [Microsoft.CodeAnalysis.Embedded] internal struct jq { }
 [Microsoft.CodeAnalysis.Embedded] internal struct js { }
 [Microsoft.CodeAnalysis.Embedded] internal struct lb { }
-// The support page's handle in the support host (read by the host stand-in, so not Embedded).
+// The handles of the hosts' managed parts (support page, hub control, event proxy; the proxy's in the delegate
+// map, cz), which the host stand-in and the tests set as the native hosts do, so not Embedded.
 internal struct fi { }
-// The feature states that GetTileState maps to tiles.
+internal struct di { }
+internal struct db { }
+// The feature states that GetTileState maps to tiles (named by the tests, so not Embedded).
 internal struct FeatureStateUtils { internal enum FeatureState { STATUS_ACTIVE, STATUS_SETUP } }
 
 namespace nsAccessRightModule { [Microsoft.CodeAnalysis.Embedded] internal enum AccessRightModule { } }
@@ -81,7 +82,7 @@ namespace Microsoft.VisualC.MFC
     [Microsoft.CodeAnalysis.Embedded] internal struct fe { }
 }
 
-namespace msclr.delegate_map.@internal { [Microsoft.CodeAnalysis.Embedded] internal struct cz { } }
+namespace msclr.delegate_map.@internal { internal struct cz { } }
 namespace msclr.interop.details
 {
     [Microsoft.CodeAnalysis.Embedded] internal struct ff { }
