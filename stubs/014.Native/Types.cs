@@ -1,9 +1,10 @@
 // Stand-in for the native types of 014's absent native half (the C++ part of its mixed assembly): the C++
 // standard library, MFC/ATL window and dialog types, the program's native classes (CSGString, data context,
 // business context) and the hub's own native classes (ConnectedServicesHub). Each is a plain struct; 014 reads
-// no field by name, only through offsets, so they are empty, and the enumerations hold the values 014 names. They are internal to 014, as a
-// mixed assembly's native types are; those marked Embedded are not seen even where 014's internals are (the
-// host stand-in, the tests), so they hide no managed type of the same name (011's CBBusContext, ...).
+// no field by name, only through offsets, so they are empty, and the enumerations hold the values 014 names.
+// They are internal to 014, as a mixed assembly's native types are; those marked Embedded are not seen even
+// where 014's internals are (the host stand-in, the tests), so they hide no managed type of the same name
+// (011's CBBusContext, ...).
 #pragma warning disable
 
 [Microsoft.CodeAnalysis.Embedded] internal struct AFX_MAINTAIN_STATE2 { }
