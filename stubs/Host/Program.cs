@@ -16,8 +16,9 @@ namespace Host
         case "support": return SupportCommand.Run(rest.Length > 0 ? rest[0] : null);
         case "guides": return IpdCommand.Run(rest);
         case "company": return CompanyCommand.Run();
+        case "hub": return HubCommand.Run(rest.Length > 0 && rest[0] == "close");
         default:
-          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company");
+          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company | hub [close]");
           return 2;
       }
     }
