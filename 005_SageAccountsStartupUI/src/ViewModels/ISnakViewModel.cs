@@ -6,6 +6,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
     public enum ActivatePageType
     {
         DataService,
+        SageAccountsApp = DataService,
         Local,
         None
     }

@@ -1,3 +1,4 @@
+using Sage.Accounts.Startup.UI.Models;
 using Sage.WPF.Controls.ViewModel;
 using System;
 using static Sage.WPF.Controls.ViewModel.ObservableObject;
@@ -11,6 +12,20 @@ namespace Sage.Accounts.Startup.UI.ViewModels
     public abstract class SubViewModelBase : ObservableObject, ISubViewModelBase
     {
         private string _pageTitle;
+
+        protected SubViewModelBase()
+        {
+        }
+
+        /// <summary>
+        /// A page of the company creation wizard keeps the model that the whole wizard shares.
+        /// </summary>
+        protected SubViewModelBase(ICompanyCreationModel companyCreationModel)
+        {
+            CompanyCreationModel = companyCreationModel;
+        }
+
+        protected ICompanyCreationModel CompanyCreationModel { get; }
 
         public virtual bool Valid { get; }
 

@@ -1,0 +1,6 @@
+namespace Sage.Accounts.Startup.UI.ViewModels
+{
+    public interface IBusinessTypeViewModel : ISubViewModelBase
+    {
+    }
+}
