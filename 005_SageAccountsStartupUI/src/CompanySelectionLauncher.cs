@@ -32,6 +32,7 @@ namespace Sage.Accounts.Startup.UI
             var viewModel = new CompanySelectionViewModel(model, new MessageBoxMessageDisplay(), commonDialogServices);
             var window = new CompanySelectionWindow(viewModel);
             viewModel.ListViewState = new CompanySelectionListViewState(window.CompanyList);
+            window.Loaded += (sender, e) => viewModel.LoadedCommand.Execute(null);
 
             _companySelectionWindow = window;
             _companySelectionViewModel = viewModel;
