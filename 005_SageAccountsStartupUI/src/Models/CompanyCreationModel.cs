@@ -481,11 +481,11 @@ namespace Sage.Accounts.Startup.UI.Models
                 if (CreationType == CreationType.Restore)
                 {
                     // RemoveAccData trims the data-folder part of the chosen path. The data path
-                    // set on the context is that trimmed folder with the path separator appended,
+                    // set on the context is that trimmed folder with the directory separator appended,
                     // so the new company is created in the folder the user picked.
                     var path = CompanyPath;
                     CBASWizard.RemoveAccData(ref path);
-                    ((DDataContext)busCOntetx).SetDataPath(path + Path.PathSeparator.ToString());
+                    ((DDataContext)busCOntetx).SetDataPath(path + Path.DirectorySeparatorChar.ToString());
                     success = CreateCompany(ref errorText);
                     success = success && RestoreDataset(ref errorText);
                 }
@@ -494,7 +494,7 @@ namespace Sage.Accounts.Startup.UI.Models
                     IsCloudCompany = true;
                     string path = CompanyPath;
                     CBASWizard.RemoveAccData(ref path);
-                    ((DDataContext)busCOntetx).SetDataPath(path + Path.PathSeparator.ToString());
+                    ((DDataContext)busCOntetx).SetDataPath(path + Path.DirectorySeparatorChar.ToString());
                     success = CreateCompany(ref errorText);
                     // This is always true here. The dataset is connected in remote mode first
                     // rather than being downloaded locally.

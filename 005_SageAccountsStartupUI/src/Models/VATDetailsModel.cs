@@ -20,7 +20,6 @@ namespace Sage.Accounts.Startup.UI.Models
             VatSchemas = Enum.GetValues(typeof(eVATScheme.eVATScheme)).Cast<eVATScheme.eVATScheme>().ToList();
             VATScheme = eVATScheme.eVATScheme.eSTANDARD;
             VATNo = string.Empty;
-            VATRate = 20m;
         }
 
         public bool IsVATRegistered { get; set; }
