@@ -47,7 +47,7 @@ namespace Sage.Accounts.Startup.UI.Models
                 }
                 RemoteUser = client.name;
                 // The engine names the signed-in user only; it lists no datasets shared with them.
-                throw new NotSupportedException(Resources.FailedFetchCompanies);
+                throw new NotSupportedException(Resources.CompanyListNotAvailable);
             }
         }
 
