@@ -1,7 +1,7 @@
 // Stand-in for the absent native engine behind 011 (the native half of its C++/CLI assembly).
 // Generated from 011's call sites: each function returns its type's default (null, 0, false) and does
 // nothing else, apart from new/@new (and operator_new, New), which return zeroed native memory of the size asked,
-// and delete, which frees it.
+// and delete, which frees it; in this file, the setup's field metadata is a zeroed object rather than null.
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
@@ -167,9 +167,12 @@ internal unsafe partial class Module1
     public static global::MetaData.CDMetaData* CDPersistentCountry_GetStaticMetaData() { return default; }
     public static global::MetaData.CDMetaData* CDPersistentCurrency_GetStaticMetaData() { return default; }
     public static global::MetaData.CDMetaData* CDPersistentQueue_GetStaticMetaData() { return default; }
-    public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldEMail() { return default; }
-    public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldTaxId() { return default; }
-    public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldTelephone() { return default; }
+    // The engine describes each setup field with a static metadata object, never null; here one zeroed object
+    // stands for all three, so their sizes read as 0.
+    private static readonly global::MetaData.CDFieldMetaData* SetupFieldMetaData = (global::MetaData.CDFieldMetaData*) NativeHeap.New(16);
+    public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldEMail() { return SetupFieldMetaData; }
+    public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldTaxId() { return SetupFieldMetaData; }
+    public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldTelephone() { return SetupFieldMetaData; }
     public static string COMPANYFILLMAP_GetCompanyName(global::COMPANYFILLMAP* a0) { return default; }
     public static string COMPANYFILLMAP_GetDataPath(global::COMPANYFILLMAP* a0) { return default; }
     public static string COMPANYFILLMAP_GetFinancialYear(global::COMPANYFILLMAP* a0) { return default; }
