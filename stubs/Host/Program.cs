@@ -16,9 +16,11 @@ namespace Host
         case "support": return SupportCommand.Run(rest.Length > 0 ? rest[0] : null);
         case "guides": return IpdCommand.Run(rest);
         case "company": return CompanyCommand.Run();
+        case "companies": return CompaniesCommand.Run();
+        case "onboarding": return OnboardingCommand.Run();
         case "hub": return HubCommand.Run(rest.Length > 0 && rest[0] == "close");
         default:
-          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company | hub [close]");
+          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company | companies | onboarding | hub [close]");
           return 2;
       }
     }
