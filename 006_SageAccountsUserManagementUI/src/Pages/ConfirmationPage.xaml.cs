@@ -1,4 +1,4 @@
-using Sage.Accounts.UserManagement.UI.Resources;
+using Sage.Accounts.UserManagement.UI.Properties;
 using Sage.Accounts.UserManagement.UI.ViewModels;
 using Sage.WPF.Controls.Enums;
 using Sage.WPF.Controls.Progress;
