@@ -73,7 +73,7 @@ namespace Sage.Accounts.UserManagement.UI.Pages
 
     private void PasswordTextBox_LostFocus(object sender, RoutedEventArgs e)
     {
-      // Ensures the ViewModels CreateUserPassword is up to date
+      // Ensures the ViewModels Password and ConfirmedPassword are up to date
       (sender as Control).GetBindingExpression(PasswordControl.TextProperty).UpdateSource();
     }
   }
