@@ -223,6 +223,9 @@ namespace Sage.Accounts.UserManagement.UI.Models
             }
         }
 
+        /// <summary>
+        /// The company whose data is connected to the remote site.
+        /// </summary>
         public string SolviVan => CompanyName;
 
         public bool EmailUsedToConnectToRemoteSite => IsConnectedToRemoteSite && !string.IsNullOrEmpty(_savedEmail) && _savedEmail == EmailUsedToConnectViaDrive;
@@ -374,10 +377,6 @@ namespace Sage.Accounts.UserManagement.UI.Models
             _user.SetUserType((DalbeZa.nseUserType.eUserType)(int)UserType);
             _user.SetHasRemoteAccess((short)(RemoteAccess ? 1 : 0));
             _user.SetCanManageOtherUsers((short)(RemoteAccess && ManageOtherUsers ? 1 : 0));
-            if (!RemoteAccess)
-            {
-                _remoteAccessSettings.Clear();
-            }
             _accessLevels.SaveTo(new BusinessObjectUserAccess(_user));
         }
 

@@ -74,7 +74,7 @@ namespace Sage.Accounts.UserManagement.UI.Properties {
         }
 
         /// <summary>
-        /// Looks up a localized string similar to The user type of this user can't be changed, because this company is connected to {0} using their email address..
+        /// Looks up a localized string similar to The user type of this user can't be changed, because {0} is connected to the remote site using their email address..
         /// </summary>
         internal static string CannotChangeUserTypeOfRemoteSiteID {
             get {
