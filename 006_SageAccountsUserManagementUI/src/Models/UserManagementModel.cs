@@ -129,6 +129,8 @@ namespace Sage.Accounts.UserManagement.UI.Models
 
         public string UserName { get; set; }
 
+        // The access record's text fields hold 33 (log-on name), 128 (password), 61 (first and last
+        // name) and 256 (e-mail) bytes, a terminator included.
         public uint UserNameMaxLength => 32;
 
         public string UserNameValidationResult { get; private set; }
