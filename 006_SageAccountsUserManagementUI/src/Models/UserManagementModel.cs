@@ -25,6 +25,7 @@ namespace Sage.Accounts.UserManagement.UI.Models
         private readonly AccessLevelsContainer _accessLevels;
         private readonly RemoteAccessUserSettings _remoteAccessSettings;
         private readonly string _loggedInUserName;
+        private readonly string _originalUserName;
         private string _password;
         private bool _passwordChanged;
         private bool _savedRemoteAccess;
@@ -116,8 +117,6 @@ namespace Sage.Accounts.UserManagement.UI.Models
                 _remoteAccessSettings.Clear();
             }
         }
-
-        private readonly string _originalUserName;
 
         public UserManagementMode Mode { get; }
 
