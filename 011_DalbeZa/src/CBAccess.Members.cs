@@ -5,6 +5,32 @@ namespace DalbeZa
     public unsafe partial class CBAccess
     {
         /// <summary>
+        /// A new, unsaved access record of the context; this wrapper owns it, and disposing it frees it.
+        /// </summary>
+        public CBAccess(CDContext context)
+            : this(__Construct(context), true)
+        {
+        }
+
+        private static global::CBAccess* __Construct(CDContext context)
+        {
+            if (object.ReferenceEquals(context, null))
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
+            var __memory = (global::CBAccess*) global::Module1.@new(SizeOfNative);
+            try
+            {
+                return __memory != null ? global::Module1.CBAccess_Construct(__memory, NativeContext.Of(context)) : null;
+            }
+            catch
+            {
+                global::Module1.delete((void*) __memory, SizeOfNative);
+                throw;
+            }
+        }
+
+        private const uint SizeOfNative = 12u;
+
+        /// <summary>
         /// The caller owns the returned object and disposes it. A null from the native side gives null.
         /// </summary>
         public static unsafe CBAccess FindAccesForUser(CDContext context, string logOnName)

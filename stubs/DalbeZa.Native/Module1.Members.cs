@@ -79,6 +79,7 @@ internal unsafe partial class Module1
     public static global::NativeAccessEnumerator* CBAccessCollection_GetEnumerator(global::CBAccessCollection* a0) { return default; }
     public static bool CBAccess_CanEditAccessRight(global::CDContext* a0, int a1) { return default; }
     public static bool CBAccess_CanEditAccessRight(global::CDContext* a0, int a1, uint a2) { return default; }
+    public static global::CBAccess* CBAccess_Construct(global::CBAccess* a0, global::CDContext* a1) { return default; }
     public static bool CBAccess_Delete(global::CBAccess* a0) { return default; }
     public static global::CBAccess* CBAccess_FindAccesForUser(global::CDContext* a0, string a1) { return default; }
     public static global::CBBusContext* CBAccess_GetBusContext(global::CBAccess* a0) { return default; }
