@@ -1,7 +1,7 @@
 // Stand-in for the absent native engine behind 011 (the native half of its C++/CLI assembly).
 // Generated from 011's call sites: each function returns its type's default (null, 0, false) and does
 // nothing else, apart from new/@new (and operator_new, New), which return zeroed native memory of the size asked,
-// and delete, which frees it; in this file, the setup's field metadata is a zeroed object rather than null.
+// and delete, which frees it; in this file, the setup's and the access record's field metadata is a zeroed object rather than null.
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
@@ -162,14 +162,14 @@ internal unsafe partial class Module1
     public static global::CDDataResourceManager* CDDataResourceManager_Construct(global::CDDataResourceManager* a0, global::CDContext* a1) { return default; }
     public static void CDDataResources_AddFromClassMetaData(global::CDDataResources* a0, global::MetaData.CDMetaData* a1, int a2) { }
     public static global::CDDataResources* CDDataResources_Construct(global::CDDataResources* a0) { return default; }
-    public static global::MetaData.CDFieldMetaData* CDPersistentAccess_FieldFirstName() { return default; }
-    public static global::MetaData.CDFieldMetaData* CDPersistentAccess_FieldLastName() { return default; }
+    public static global::MetaData.CDFieldMetaData* CDPersistentAccess_FieldFirstName() { return SetupFieldMetaData; }
+    public static global::MetaData.CDFieldMetaData* CDPersistentAccess_FieldLastName() { return SetupFieldMetaData; }
     public static global::MetaData.CDMetaData* CDPersistentAccess_GetStaticMetaData() { return default; }
     public static global::MetaData.CDMetaData* CDPersistentCountry_GetStaticMetaData() { return default; }
     public static global::MetaData.CDMetaData* CDPersistentCurrency_GetStaticMetaData() { return default; }
     public static global::MetaData.CDMetaData* CDPersistentQueue_GetStaticMetaData() { return default; }
-    // The engine describes each setup field with a static metadata object, never null; here one zeroed object
-    // stands for all three, so their sizes read as 0.
+    // The engine describes each setup and access field with a static metadata object, never null; here one zeroed
+    // object stands for them all, so their sizes read as 0.
     private static readonly global::MetaData.CDFieldMetaData* SetupFieldMetaData = (global::MetaData.CDFieldMetaData*) NativeHeap.New(16);
     public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldEMail() { return SetupFieldMetaData; }
     public static global::MetaData.CDFieldMetaData* CDPersistentSetup_FieldTaxId() { return SetupFieldMetaData; }
