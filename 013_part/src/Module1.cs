@@ -59,42 +59,42 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void *EncodePointer(void *_Ptr);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void DestroyBankCloudConfiguration(BankCloud.Configuration.BankCloudConfiguration* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.v* GetConfigurationStringA(BankCloud.Configuration.BankCloudConfiguration* p0, std.v* p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.v* GetConfigurationStringB(BankCloud.Configuration.BankCloudConfiguration* p0, std.v* p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.v* GetConfigurationStringC(BankCloud.Configuration.BankCloudConfiguration* p0, std.v* p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern std.v* GetConfigurationStringD(BankCloud.Configuration.BankCloudConfiguration* p0, std.v* p1);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern BankCloud.Configuration.BankCloudConfiguration* ConstructBankCloudConfiguration(BankCloud.Configuration.BankCloudConfiguration* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void RaiseError(sbyte* p0);
 
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void _invalid_parameter_noinfo_noreturn();
@@ -103,7 +103,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *@new(uint p0);
 
-    [DllImport("", EntryPoint = "_CxxThrowException", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_CxxThrowException", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void _CxxThrowException(void *p0, _s__ThrowInfo *p1);
@@ -116,12 +116,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void @delete(void *p0, uint p1);
 
-    [DllImport("", EntryPoint = "?_Destroy@_Exception_ptr@std@@IAEXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?_Destroy@_Exception_ptr@std@@IAEXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void __std_exception_destroy(__std_exception_data *p0);
 
-    [DllImport("", EntryPoint = "?_Copy_from@_Exception_ptr@std@@IAEXABV12@@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?_Copy_from@_Exception_ptr@std@@IAEXABV12@@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void __std_exception_copy(__std_exception_data *p0, __std_exception_data *p1);
@@ -130,7 +130,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *AllocateArray(uint p0);
 
-    [DllImport("", EntryPoint = "??0exception@std@@AAE@PBD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "??0exception@std@@AAE@PBD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern sbyte* GetSystemErrorText(int p0);
@@ -139,143 +139,143 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void DeleteBlock(void *p0);
 
-    [DllImport("", EntryPoint = "MultiByteToWideChar", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "MultiByteToWideChar", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);
 
-    [DllImport("", EntryPoint = "WideCharToMultiByte", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "WideCharToMultiByte", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
-    [DllImport("", EntryPoint = "??1exception@std@@UAE@XZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "??1exception@std@@UAE@XZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void RaiseRuntimeError(sbyte* p0);
 
-    [DllImport("", EntryPoint = "?terminate@@YAXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?terminate@@YAXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void terminate();
 
-    [DllImport("", EntryPoint = "memmove", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "memmove", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *memmove(void *p0, void *p1, uint p2);
 
-    [DllImport("", EntryPoint = "?append@_CSTRING_NS@ATL@@QAEAAV12@PBD@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?append@_CSTRING_NS@ATL@@QAEAAV12@PBD@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int AppendToCSGString(CSGString* p0, sbyte* p1);
 
-    [DllImport("", EntryPoint = "?Format@CSGString@@QAEXPBDZZ", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?Format@CSGString@@QAEXPBDZZ", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* FormatCSGString(CSGString* p0, sbyte* p1);
 
-    [DllImport("", EntryPoint = "?FormatV@CSGString@@QAEXPBDPAD@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?FormatV@CSGString@@QAEXPBDPAD@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void DestroyCSGString(CSGString* p0);
 
-    [DllImport("", EntryPoint = "?GetBuffer@CSGString@@QAEPADXZ", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?GetBuffer@CSGString@@QAEPADXZ", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern sbyte* GetCSGStringBuffer(CSGString* p0);
 
-    [DllImport("", EntryPoint = "__CxxUnregisterExceptionObject", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "__CxxUnregisterExceptionObject", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void __CxxUnregisterExceptionObject(void *p0, int p1);
 
-    [DllImport("", EntryPoint = "__CxxQueryExceptionSize", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "__CxxQueryExceptionSize", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern int __CxxQueryExceptionSize();
 
-    [DllImport("", EntryPoint = "__CxxDetectRethrow", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "__CxxDetectRethrow", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int __CxxDetectRethrow(void *p0);
 
-    [DllImport("", EntryPoint = "__CxxRegisterExceptionObject", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "__CxxRegisterExceptionObject", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int __CxxRegisterExceptionObject(void *p0, void *p1);
 
-    [DllImport("", EntryPoint = "__CxxExceptionFilter", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "__CxxExceptionFilter", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int __CxxExceptionFilter(void *p0, void *p1, int p2, void *p3);
 
-    [DllImport("", EntryPoint = "?Format@CSGString@@QAEXH@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?Format@CSGString@@QAEXH@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* FormatCSGString(CSGString* p0);
 
-    [DllImport("", EntryPoint = "?Compare@CSGStringT@@QBEHPB_W@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?Compare@CSGStringT@@QBEHPB_W@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static extern bool CompareCSGStrings(CSGString *p0, CSGString *p1);
 
-    [DllImport("", EntryPoint = "?Format@CSGString@@QAEXVEResourceExt@@@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?Format@CSGString@@QAEXVEResourceExt@@@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* FormatCSGString(CSGString* p0, CSGString* p1);
 
-    [DllImport("", EntryPoint = "?Remove@CSGString@@QAEHD@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?Remove@CSGString@@QAEHD@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* RemoveFromCSGString(CSGString* p0, CSGString* p1);
 
-    [DllImport("", EntryPoint = "CoRegisterMessageFilter", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "CoRegisterMessageFilter", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int CoRegisterMessageFilter(IMessageFilter *p0, IMessageFilter **p1);
 
-    [DllImport("", EntryPoint = "?Append@CSGString@@QAEXH@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?Append@CSGString@@QAEXH@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void AppendIntToCSGString(CSGString* p0, int p1);
 
-    [DllImport("", EntryPoint = "?AppendFormat@CSGString@@QAEPADH@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?AppendFormat@CSGString@@QAEPADH@Z", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern sbyte* AppendFormatToCSGString(CSGString* p0, int p1);
 
-    [DllImport("", EntryPoint = "OutputDebugStringA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "OutputDebugStringA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void OutputDebugStringA(sbyte* p0);
 
-    [DllImport("", EntryPoint = "BringWindowToTop", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "BringWindowToTop", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int BringWindowToTop(HWND__ *p0);
 
-    [DllImport("", EntryPoint = "ShowWindow", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "ShowWindow", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int ShowWindow(HWND__ *p0, int p1);
 
-    [DllImport("", EntryPoint = "IsIconic", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "IsIconic", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int IsIconic(HWND__ *p0);
 
-    [DllImport("", EntryPoint = "IsWindow", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "IsWindow", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int IsWindow(HWND__ *p0);
 
-    [DllImport("", EntryPoint = "tolower", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "tolower", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern int tolower(int p0);
 
-    [DllImport("", EntryPoint = "?GetLength@CSGStringT@@QBEHXZ", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?GetLength@CSGStringT@@QBEHXZ", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int GetCSGStringLength(CSGString* p0);
@@ -296,27 +296,27 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void TermAtlComModule(ATL.CAtlComModule *p0);
 
-    [DllImport("", EntryPoint = "VariantTimeToSystemTime", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "VariantTimeToSystemTime", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int VariantTimeToSystemTime(double p0, _SYSTEMTIME *p1);
 
-    [DllImport("", EntryPoint = "SystemTimeToVariantTime", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "SystemTimeToVariantTime", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int SystemTimeToVariantTime(_SYSTEMTIME *p0, double *p1);
 
-    [DllImport("", EntryPoint = "GetLastError", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetLastError", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern uint GetLastError();
 
-    [DllImport("", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "free", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void free(void *p0);
 
-    [DllImport("", EntryPoint = "InternetGetConnectedState", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "InternetGetConnectedState", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int InternetGetConnectedState(uint *p0, uint p1);
@@ -325,137 +325,137 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void @delete(void *p0);
 
-    [DllImport("", EntryPoint = "?SetAt@CSGString@@QAEPADHD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?SetAt@CSGString@@QAEPADHD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* ConcatCSGStrings(CSGString* p0, sbyte* p1, CSGString* p2);
 
-    [DllImport("", EntryPoint = "?SetAt@CSGString@@QAEPADHD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?SetAt@CSGString@@QAEPADHD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* ConcatCSGStrings(CSGString* p0, CSGString* p1, sbyte* p2);
 
-    [DllImport("", EntryPoint = "?SetAt@CSGString@@QAEPADHD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?SetAt@CSGString@@QAEPADHD@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CSGString* ConcatCSGStrings(CSGString* p0, CSGString* p1, CSGString* p2);
 
-    [DllImport("", EntryPoint = "GetModuleFileNameA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetModuleFileNameA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern uint GetModuleFileNameA(HINSTANCE__ *p0, sbyte* p1, uint p2);
 
-    [DllImport("", EntryPoint = "VirtualQuery", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "VirtualQuery", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern uint VirtualQuery(void *p0, _MEMORY_BASIC_INFORMATION *p1, uint p2);
 
-    [DllImport("", EntryPoint = "MapViewOfFile", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "MapViewOfFile", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *MapViewOfFile(void *p0, uint p1, uint p2, uint p3, uint p4);
 
-    [DllImport("", EntryPoint = "OpenFileMappingA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "OpenFileMappingA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *OpenFileMappingA(uint p0, int p1, sbyte* p2);
 
-    [DllImport("", EntryPoint = "strnlen", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "strnlen", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern uint strnlen(sbyte* p0, uint p1);
 
-    [DllImport("", EntryPoint = "WriteFile", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "WriteFile", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int WriteFile(void *p0, void *p1, uint p2, uint *p3, _OVERLAPPED *p4);
 
-    [DllImport("", EntryPoint = "SetFilePointer", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "SetFilePointer", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern uint SetFilePointer(void *p0, int p1, int *p2, uint p3);
 
-    [DllImport("", EntryPoint = "CloseHandle", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "CloseHandle", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int CloseHandle(void *p0);
 
-    [DllImport("", EntryPoint = "GetFileInformationByHandle", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetFileInformationByHandle", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int GetFileInformationByHandle(void *p0, _BY_HANDLE_FILE_INFORMATION *p1);
 
-    [DllImport("", EntryPoint = "GetCurrentThreadId", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetCurrentThreadId", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern uint GetCurrentThreadId();
 
-    [DllImport("", EntryPoint = "GetCurrentProcessId", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetCurrentProcessId", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern uint GetCurrentProcessId();
 
-    [DllImport("", EntryPoint = "GetTickCount", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetTickCount", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern uint GetTickCount();
 
-    [DllImport("", EntryPoint = "GetTimeFormatA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetTimeFormatA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int GetTimeFormatA(uint p0, uint p1, _SYSTEMTIME *p2, sbyte* p3, sbyte* p4, int p5);
 
-    [DllImport("", EntryPoint = "GetDateFormatA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetDateFormatA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int GetDateFormatA(uint p0, uint p1, _SYSTEMTIME *p2, sbyte* p3, sbyte* p4, int p5);
 
-    [DllImport("", EntryPoint = "GetLocalTime", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "GetLocalTime", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void GetLocalTime(_SYSTEMTIME *p0);
 
-    [DllImport("", EntryPoint = "CreateFileA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "CreateFileA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *CreateFileA(sbyte* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES *p3, uint p4, uint p5, void *p6);
 
-    [DllImport("", EntryPoint = "FindClose", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "FindClose", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int FindClose(void *p0);
 
-    [DllImport("", EntryPoint = "FindNextFileA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "FindNextFileA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int FindNextFileA(void *p0, _WIN32_FIND_DATAA *p1);
 
-    [DllImport("", EntryPoint = "FindFirstFileA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "FindFirstFileA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *FindFirstFileA(sbyte* p0, _WIN32_FIND_DATAA *p1);
 
-    [DllImport("", EntryPoint = "atoi", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "atoi", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int atoi(sbyte* p0);
 
-    [DllImport("", EntryPoint = "ReleaseMutex", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "ReleaseMutex", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int ReleaseMutex(void *p0);
 
-    [DllImport("", EntryPoint = "WaitForSingleObject", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "WaitForSingleObject", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern uint WaitForSingleObject(void *p0, uint p1);
 
-    [DllImport("", EntryPoint = "CreateMutexA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "CreateMutexA", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *CreateMutexA(_SECURITY_ATTRIBUTES *p0, int p1, sbyte* p2);
 
-    [DllImport("", EntryPoint = "?__security_check_cookie@@YIXI@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?__security_check_cookie@@YIXI@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void CheckSecurityCookie();
@@ -464,17 +464,17 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void *_getFiberPtrId();
 
-    [DllImport("", EntryPoint = "_cexit", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "_cexit", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void _cexit();
 
-    [DllImport("", EntryPoint = "Sleep", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("_", EntryPoint = "Sleep", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void Sleep(uint p0);
 
-    [DllImport("", EntryPoint = "abort", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "abort", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void abort();
@@ -483,17 +483,17 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern void __security_init_cookie();
 
-    [DllImport("", EntryPoint = "?__FrameUnwindFilter@@YAHPAU_EXCEPTION_POINTERS@@@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?__FrameUnwindFilter@@YAHPAU_EXCEPTION_POINTERS@@@Z", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS *p0);
 
-    [DllImport("", EntryPoint = "?__current_exception_context@@YAPAPAXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?__current_exception_context@@YAPAPAXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void **__current_exception_context();
 
-    [DllImport("", EntryPoint = "?__current_exception@@YAPAPAXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("_", EntryPoint = "?__current_exception@@YAPAPAXXZ", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void **__current_exception();
