@@ -48,7 +48,7 @@ namespace std
     internal struct ad { }
     internal struct ae { }
     internal struct af { }
-    internal unsafe struct ag
+    internal struct ag
     {
         internal struct _Bxty { }
     }
@@ -168,7 +168,7 @@ namespace eBankAccountType
 namespace BankCloud
 {
     internal struct BankEntity { }
-    internal unsafe struct BankTransaction
+    internal struct BankTransaction
     {
         public double Amount;
     }
@@ -191,15 +191,15 @@ namespace BankCloud.Configuration
 namespace Sage.Accounts
 {
     internal struct BankCloudMigrationKeyFileWrapper { }
-    internal unsafe struct BankCloudRulesWrapper
+    internal struct BankCloudRulesWrapper
     {
         internal struct BankCloudRulesImpl { }
     }
-    internal unsafe struct BankCloudTransactionApprovalWrapper
+    internal struct BankCloudTransactionApprovalWrapper
     {
         internal struct BankCloudTransactionApprovalImpl { }
     }
-    internal unsafe struct BankCloudWrapper
+    internal struct BankCloudWrapper
     {
         internal struct BankCloudImpl { }
         internal struct IBankCloudClient { }
@@ -208,7 +208,7 @@ namespace Sage.Accounts
     internal struct CompanySelectionLauncher { }
     internal struct ConnectedServicesSettingsLauncher { }
     internal struct CreateCompanyWizardLauncher { }
-    internal unsafe struct HelpCentre
+    internal struct HelpCentre
     {
         internal struct HelpCentreCommandInterface { }
         internal struct HelpCentreImpl { }
@@ -229,7 +229,7 @@ namespace Sage.Broker.Integration
 namespace Sage.EvtaTra
 {
     internal struct COMMessageFilterRemover { }
-    internal unsafe struct LocalAssemblyResolver
+    internal struct LocalAssemblyResolver
     {
         internal struct LocalAssemblyResolverImpl { }
     }
@@ -248,7 +248,7 @@ namespace Sage.NetSecurity
 
 namespace Sage.TokenService.UI
 {
-    internal unsafe struct CaptchaFormWrapper
+    internal struct CaptchaFormWrapper
     {
         internal struct CaptchaFormImpl { }
     }
