@@ -22,8 +22,6 @@ internal unsafe partial class Module1
     public static void _app_exit_callback() { }
     public static void _atexit_m(delegate*<void> a0) { }
     public static void _exit_callback() { }
-    public static void aar(int a0, global::std.v* a1, global::std.v* a2) { }
-    public static void aas(int a0, global::std.v* a1, global::std.v* a2, global::std.v* a3, global::std.v* a4) { }
     public static void abj(global::std.v* a0, sbyte* a1, uint a2) { }
     public static void abk(global::std.v* a0, uint a1, sbyte a2) { }
     public static global::std.v* abk(global::std.v* a0, sbyte* a1, uint a2) { return default; }
