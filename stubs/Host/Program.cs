@@ -18,9 +18,21 @@ namespace Host
         case "company": return CompanyCommand.Run();
         case "companies": return CompaniesCommand.Run();
         case "onboarding": return OnboardingCommand.Run();
+        case "users":
+        case "cloud-connect":
+        case "bank-feeds":
+        case "invoice-payments":
+        case "connection-settings":
+        case "access-restricted":
+        case "company-selection": return BridgeCommand.Run(args[0], rest);
+        case "help-centre": return HelpCentreCommand.Run(rest);
+        case "bank-setup":
+        case "bank-reauth": return BankCloudCommand.Run(args[0]);
         case "hub": return HubCommand.Run(rest.Length > 0 && rest[0] == "close");
         default:
-          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company | companies | onboarding | hub [close]");
+          Console.Error.WriteLine("usage: Host.exe support [save-path] | guides [user] [module] | company | companies | onboarding"
+            + " | users | cloud-connect [nolinks] | bank-feeds | invoice-payments | connection-settings | access-restricted"
+            + " | company-selection [close] | help-centre [url] | bank-setup | bank-reauth | hub [close]");
           return 2;
       }
     }
