@@ -1,7 +1,8 @@
 // Stand-in for the absent native engine behind 011 (the native half of its C++/CLI assembly).
 // Generated from 011's call sites: each function returns its type's default (null, 0, false) and does
 // nothing else, apart from new/@new (and operator_new, New), which return zeroed native memory of the size asked,
-// and delete, which frees it; in this file, the setup's and the access record's field metadata is a zeroed object rather than null.
+// and delete, which frees it; in this file, the setup's and the access record's field metadata, the country and currency
+// records' class metadata and the company's (empty) country and currency lists are zeroed objects rather than null.
 // Each native type holds just the fields that 011 reads by name.
 #pragma warning disable
 
@@ -104,8 +105,9 @@ internal unsafe partial class Module1
     public static global::CBAccess* CBBusContext_GetAccess(global::CBBusContext* a0) { return default; }
     public static global::CBAccessCollection* CBBusContext_GetAccesss(global::CBBusContext* a0) { return default; }
     public static int CBBusContext_GetCompanyDataMode(global::CBBusContext* a0) { return default; }
-    public static global::CBCountryCollection* CBBusContext_GetCountrys(global::CBBusContext* a0) { return default; }
-    public static global::CBCurrencyCollection* CBBusContext_GetCurrencys(global::CBBusContext* a0) { return default; }
+    // The company's country and currency lists: new, empty collections, which the wrapper that receives one owns and frees.
+    public static global::CBCountryCollection* CBBusContext_GetCountrys(global::CBBusContext* a0) { return (global::CBCountryCollection*) NativeHeap.New(16); }
+    public static global::CBCurrencyCollection* CBBusContext_GetCurrencys(global::CBBusContext* a0) { return (global::CBCurrencyCollection*) NativeHeap.New(16); }
     public static global::CBBusContext.GetDataModeResponse* CBBusContext_GetDataMode(global::CBBusContext* a0, string a1) { return default; }
     public static int CBBusContext_GetNoOfCompanies(global::CBBusContext* a0) { return default; }
     public static global::CBSetup* CBBusContext_GetSetup(global::CBBusContext* a0) { return default; }
@@ -165,8 +167,10 @@ internal unsafe partial class Module1
     public static global::MetaData.CDFieldMetaData* CDPersistentAccess_FieldFirstName() { return SetupFieldMetaData; }
     public static global::MetaData.CDFieldMetaData* CDPersistentAccess_FieldLastName() { return SetupFieldMetaData; }
     public static global::MetaData.CDMetaData* CDPersistentAccess_GetStaticMetaData() { return default; }
-    public static global::MetaData.CDMetaData* CDPersistentCountry_GetStaticMetaData() { return default; }
-    public static global::MetaData.CDMetaData* CDPersistentCurrency_GetStaticMetaData() { return default; }
+    // The country and currency records' static class metadata, never null in the engine: one zeroed object here.
+    private static readonly global::MetaData.CDMetaData* ClassMetaData = (global::MetaData.CDMetaData*) NativeHeap.New(16);
+    public static global::MetaData.CDMetaData* CDPersistentCountry_GetStaticMetaData() { return ClassMetaData; }
+    public static global::MetaData.CDMetaData* CDPersistentCurrency_GetStaticMetaData() { return ClassMetaData; }
     public static global::MetaData.CDMetaData* CDPersistentQueue_GetStaticMetaData() { return default; }
     // The engine describes each setup and access field with a static metadata object, never null; here one zeroed
     // object stands for them all, so their sizes read as 0.

@@ -65,7 +65,7 @@ namespace Sage.Accounts.Startup.UI.Tests
             }
         }
 
-        private sealed class UICallbacks : ICompanySelectionUICallbackHandler
+        internal sealed class UICallbacks : ICompanySelectionUICallbackHandler
         {
             public IntPtr GetCompanyCreationHWND() => IntPtr.Zero;
             public IntPtr GetCompanySelectionHWND() => ListWindow;
@@ -80,7 +80,7 @@ namespace Sage.Accounts.Startup.UI.Tests
             public bool ReplaceCompany(string dataPath, string companyName) => false;
         }
 
-        private sealed class NativeCallbacks : ISelectCompanyNativeCallbackHandler
+        internal sealed class NativeCallbacks : ISelectCompanyNativeCallbackHandler
         {
             public bool Hide { get; private set; }
             public IntPtr ExportWindow { get; private set; }
