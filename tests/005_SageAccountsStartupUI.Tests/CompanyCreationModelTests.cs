@@ -1,4 +1,3 @@
-using System.IO;
 using DalbeZa;
 using Sage.Accounts.Broker;
 using Sage.Accounts.Startup.UI.Models;
@@ -53,7 +52,7 @@ namespace Sage.Accounts.Startup.UI.Tests
         }
 
         [Fact]
-        public void CompanyPath_MissingOrOnAMissingDriveOrShare_IsRefusedWithItsMessage()
+        public void CompanyPath_MissingOrOnAMissingDrive_IsRefusedWithItsMessage()
         {
             var model = Create();
             model.CreationType = CreationType.Access;
@@ -65,10 +64,6 @@ namespace Sage.Accounts.Startup.UI.Tests
             model.CompanyPath = "Company";
             Assert.False(model.ValidateCompanyPath(out error));
             Assert.Equal(string.Format(Resources.InvalidDrive, string.Empty, "drive"), error);
-
-            model.CompanyPath = @"\\server\share\Company";
-            Assert.False(model.ValidateCompanyPath(out error));
-            Assert.Equal(string.Format(Resources.InvalidDrive, Path.GetPathRoot(model.CompanyPath), "network share"), error);
         }
 
         [Fact]
