@@ -24,7 +24,7 @@ namespace Sage.Accounts.Startup.UI.Tests
         [Fact]
         public void CompanyDetails_PostcodeBlankOrUpToElevenCharacters_AndACountryCodeIsNeeded()
         {
-            var details = new CountryListFreeDetails();
+            var details = new CompanyDetailsModel(new BusContextFactory());
 
             details.Postcode = string.Empty;
             Assert.True(details.IsPostcodeValid());
@@ -37,17 +37,6 @@ namespace Sage.Accounts.Startup.UI.Tests
             Assert.False(details.IsCountryValid());
             details.CountryCode = "GB";
             Assert.True(details.IsCountryValid());
-        }
-
-        /// <summary>
-        /// The company details model without its country list, which the model leaves open to be
-        /// replaced in a test.
-        /// </summary>
-        private sealed class CountryListFreeDetails : CompanyDetailsModel
-        {
-            public CountryListFreeDetails() : base(new BusContextFactory()) { }
-
-            public override void InitialiseCountries() { }
         }
     }
 }
