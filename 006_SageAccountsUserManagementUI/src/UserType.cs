@@ -44,22 +44,19 @@ namespace Sage.Accounts.UserManagement.UI
         }
 
         /// <summary>
-        /// The type as the wizard's title and cards name it.
+        /// The type as the wizard's title and cards name it: the list's name, but for the accountant and
+        /// remote access types.
         /// </summary>
         public static string ToFullString(this UserType userType)
         {
             switch (userType)
             {
-                case UserType.Standard:
-                    return "Standard";
-                case UserType.Administrator:
-                    return "Administrator";
                 case UserType.Accountant:
                     return "Accountant or Bookkeeper";
                 case UserType.RemoteAccess:
                     return "Remote Data Access";
                 default:
-                    return string.Empty;
+                    return userType.ToShortString();
             }
         }
     }
