@@ -14,7 +14,7 @@ namespace DalbeZa
         /// </summary>
         private unsafe CBDocumentLinkCollection_Internal* __nativePtr;
         /// <summary>
-        /// Ownership flag that this class never sets.
+        /// Set by the constructors; when true, disposing frees the native collection.
         /// </summary>
         protected bool __ownsNativeInstance;
         

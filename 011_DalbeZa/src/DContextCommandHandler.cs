@@ -103,7 +103,7 @@ namespace DalbeZa
             set { NativePtr = (global::DContextCommandHandler*) value; }
         }
 
-        public DContextCommandHandler(DalbeZa.CDContext dataContext)
+        public DContextCommandHandler(DalbeZa.DDataContext dataContext)
         {
             // Ownership is set before allocation. If the allocation yields null, __DisposeNative
             // still sees a null pointer and frees nothing.
