@@ -1,12 +1,10 @@
 // Stand-in for the Simple MAPI mail wrapper (MapiWrapper), which hands a message to the user's mail
-// client through MAPISendMail with its compose dialog. There is no MAPI here: the message is written
-// as an unsent draft (.eml, MIME, attachments copied in) to the "mail-drafts" folder under the temp
-// folder, and the draft is handed to the desktop's opener (Process.Start), which shows it in the mail
-// client for the user to address and send. If the opener cannot be started, SendMailPopup throws, as
-// MAPI fails when there is no mail client.
+// client through MAPISendMail with its compose dialog, where the user addresses and sends it. There is
+// no MAPI or mail client here: the message is written as a draft (.eml, MIME, attachments copied in) to
+// the "mail-drafts" folder under the temp folder and reported sent, as MAPISendMail returns success once
+// the user sends; the draft is not opened.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
 
@@ -26,7 +24,7 @@ public class MapiWrapper
     }
 
     /// <summary>
-    /// Writes the draft and opens it.
+    /// Writes the draft and returns, as a sent message does.
     /// </summary>
     public void SendMailPopup(string subject, string body)
     {
@@ -58,7 +56,5 @@ public class MapiWrapper
         }
         mail.Append("--" + boundary + "--\r\n");
         File.WriteAllText(draft, mail.ToString());
-
-        Process.Start(draft);
     }
 }
