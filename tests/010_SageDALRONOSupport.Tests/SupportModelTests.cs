@@ -1,10 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Sage.DALRONO.Support.Model;
 using Sage.DALRONO.Support.Properties;
+using Sage.DALRONO.Support.UI.Presenter;
 using Xunit;
 
 namespace Sage.DALRONO.Support.Tests
@@ -143,6 +145,25 @@ namespace Sage.DALRONO.Support.Tests
             {
                 Directory.Delete(folder, true);
             }
+        }
+
+        [Fact]
+        public void SendToSupportWritesTheDraftWithBothAttachments()
+        {
+            var model = new SupportModel();
+            model.GetHTMLPage(ApplicationXml);
+            string drafts = Path.Combine(Path.GetTempPath(), "mail-drafts");
+            Directory.CreateDirectory(drafts);
+            string[] before = Directory.GetFiles(drafts);
+
+            Assert.True(new MainFormPresenter(null, model).SendEmail().Success);
+
+            string draft = Assert.Single(Directory.GetFiles(drafts).Except(before));
+            string mail = File.ReadAllText(draft);
+            File.Delete(draft);
+            Assert.Contains("Subject: SN-42,Acme Ltd - ", mail);
+            Assert.Contains("filename=\"HTML Version-", mail);
+            Assert.Contains("filename=\"XML Version-", mail);
         }
 
         [Fact]
