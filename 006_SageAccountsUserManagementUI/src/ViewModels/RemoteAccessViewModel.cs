@@ -520,6 +520,7 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
 
             RaisePropertyChangedEvent(nameof(AllowRemoteAccess));
             RaisePropertyChangedEvent(nameof(HideCloudConnectedMessage));
+            RaisePropertyChangedEvent(nameof(ManagerHasRemoteAccess));
             RaisePropertyChangedEvent(nameof(RemoteAccessPossible));
             RaisePropertyChangedEvent(nameof(RemoteAccessFormVisible));
             RaisePropertyChangedEvent(nameof(ShowNoRemoteAccessMessagePanel));
