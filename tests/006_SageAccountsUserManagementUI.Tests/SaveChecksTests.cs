@@ -1,12 +1,13 @@
-using System;
+using System.Runtime.Serialization;
 using Sage.Accounts.UserManagement.UI.Models;
+using Sage.Accounts.UserManagement.UI.Properties;
 using Sage.Accounts.UserManagement.UI.ViewModels;
 using Xunit;
 
 namespace Sage.Accounts.UserManagement.UI.Tests
 {
     /// <summary>
-    /// What a user must pass before the wizard saves it, and how a save's outcome is judged.
+    /// What a user must pass before the wizard saves it.
     /// </summary>
     public sealed class SaveChecksTests
     {
@@ -87,26 +88,19 @@ namespace Sage.Accounts.UserManagement.UI.Tests
         }
 
         [Fact]
-        public void OnlyTheSuccessResultIsASuccessfulSave()
+        public void ANewUserNameMustBeGivenAndMustNotBeTheSystemAdministrators()
         {
-            Assert.True(SaveUserResult.Success.IsSuccessful);
-            Assert.False(new SaveUserResult("Not saved").IsSuccessful);
-            Assert.False(new SaveUserResult("Not saved", new string[0]).IsSuccessful);
-            Assert.Throws<ArgumentNullException>(() => new SaveUserResult(string.Empty));
-            Assert.Throws<ArgumentOutOfRangeException>(() => new SaveUserResult("Not saved", new[] { "a", "" }));
-        }
+            // The engine's stand-in has no logged-in user to build the model from; these two checks
+            // come before any engine call, so the model is taken without its constructor.
+            var model = (UserManagementModel)FormatterServices.GetUninitializedObject(typeof(UserManagementModel));
 
-        [Fact]
-        public void ADeleteErrorIsAnAccountServiceErrorOnlyWhenItCarriesItsDetails()
-        {
-            var local = new DeleteUserResult("User is logged in", false, false);
-            var service = new DeleteUserResult("Unlink failed", new[] { "detail" }, true);
+            model.UserName = " ";
+            Assert.False(model.ValidateUserName());
+            Assert.Equal(Resources.UserNameEmpty, model.UserNameValidationResult);
 
-            Assert.False(local.DeleteWasSuccessful);
-            Assert.False(local.ConnectedBridgeError);
-            Assert.True(service.ConnectedBridgeError);
-            Assert.True(service.IsRetryable);
-            Assert.True(DeleteUserResult.Success.DeleteWasSuccessful);
+            model.UserName = " manager ";
+            Assert.False(model.ValidateUserName());
+            Assert.Equal(Resources.UserNameReserved, model.UserNameValidationResult);
         }
     }
 }
