@@ -13,6 +13,7 @@ namespace Sage.Accounts.CloudConnection.UI
         /// </summary>
         public static bool Launch(IntPtr? owner)
         {
+            Resource.InitialiseApplicationResources();
             var window = new MessageWindow(new MessageWindowConfiguration
             {
                 Caption = Properties.Resources.AccessRestrictedCaption,

@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Interop;
 using Sage.Accounts.CloudConnection.UI.Views;
+using Sage.WPF.Controls;
 using Sage.WPF.Controls.Helpers;
 
 namespace Sage.Accounts.CloudConnection.UI
@@ -20,6 +21,7 @@ namespace Sage.Accounts.CloudConnection.UI
         /// <param name="noLinks">true to show the success page without its links.</param>
         public static DalbeZa.CloudConnectionResult LaunchCloudConnectionDialog(IntPtr? owner, ICommonDialogServices commonDialogServices, bool noLinks)
         {
+            Resource.InitialiseApplicationResources();
             var dialog = new CloudConnectionDialog(commonDialogServices) { DisplaySuccessWithoutLinks = noLinks };
             ShowDialog(dialog, owner);
             return dialog.GetCloudConnectionResult();
@@ -30,6 +32,7 @@ namespace Sage.Accounts.CloudConnection.UI
         /// </summary>
         public static bool LaunchBankFeedsGetStartedDialog(IntPtr? owner)
         {
+            Resource.InitialiseApplicationResources();
             return ShowDialog(new GetStartedDialog(Properties.Resources.BankFeedsGetStartedTitle, Properties.Resources.BankFeedsGetStartedContent), owner);
         }
 
@@ -38,6 +41,7 @@ namespace Sage.Accounts.CloudConnection.UI
         /// </summary>
         public static bool LaunchInvoicePaymentsGetStartedDialog(IntPtr? owner)
         {
+            Resource.InitialiseApplicationResources();
             return ShowDialog(new GetStartedDialog(Properties.Resources.InvoicePaymentsGetStartedTitle, Properties.Resources.InvoicePaymentsGetStartedContent), owner);
         }
 
@@ -47,6 +51,7 @@ namespace Sage.Accounts.CloudConnection.UI
         /// </summary>
         public static bool LaunchUserManagementGetStartedDialog(IntPtr owner)
         {
+            Resource.InitialiseApplicationResources();
             return ShowDialog(new GetStartedDialog(Properties.Resources.UserManagementGetStartedTitle, Properties.Resources.UserManagementGetStartedContent), owner);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using Sage.Accounts.CloudConnection.UI.Views;
+using Sage.WPF.Controls;
 using Sage.WPF.Controls.Helpers;
 
 namespace Sage.Accounts.CloudConnection.UI
@@ -15,6 +16,7 @@ namespace Sage.Accounts.CloudConnection.UI
         /// </summary>
         public static bool Launch(IntPtr? owner, ICommonDialogServices dialogServices)
         {
+            Resource.InitialiseApplicationResources();
             return CloudConnectionLauncher.ShowDialog(new CompanyConnectionSettings(dialogServices), owner);
         }
     }
