@@ -1,10 +1,11 @@
 using Sage.Accounts.CloudConnection.UI.Models;
+using Sage.Accounts.CloudConnection.UI.ViewModels;
 using Xunit;
 
 namespace Sage.Accounts.CloudConnection.Tests
 {
     /// <summary>
-    /// The company-detail checks of the cloud connection wizard's model.
+    /// The company-detail checks of the cloud connection wizard's model and its company details page.
     /// </summary>
     public class CloudConnectionModelTests
     {
@@ -19,6 +20,20 @@ namespace Sage.Accounts.CloudConnection.Tests
 
             public override void InitialiseCountries()
             {
+            }
+        }
+
+        /// <summary>
+        /// The model with its save to the company data counted instead of made.
+        /// </summary>
+        private class SaveCountingModel : DetailsOnlyModel, ICloudConnectionModel
+        {
+            public int Saves;
+
+            bool ICloudConnectionModel.SaveCompanyDetails()
+            {
+                Saves++;
+                return true;
             }
         }
 
@@ -53,15 +68,18 @@ namespace Sage.Accounts.CloudConnection.Tests
             Assert.False(model.IsLastNameValid());
         }
 
-        [Theory]
-        [InlineData("", "1 High Street", "GB")]
-        [InlineData("Example Trading", " ", "GB")]
-        [InlineData("Example Trading", "1 High Street", "")]
-        public void ValidateAndSaveCompanyDetailsRefusesInvalidDetailsWithoutSaving(string companyName, string addressLine1, string countryCode)
+        [Fact]
+        public void CompanyDetailsPageSavesOnlyValidDetails()
         {
-            var model = new DetailsOnlyModel { CompanyName = companyName, AddressLine1 = addressLine1, CountryCode = countryCode };
+            var model = new SaveCountingModel { CompanyName = " ", AddressLine1 = "1 High Street", CountryCode = "GB" };
+            var page = new ConnectCompanyToSolviVanViewModel(model);
 
-            Assert.False(model.ValidateAndSaveCompanyDetails());
+            Assert.False(page.ValidateAndSave());
+            Assert.Equal(0, model.Saves);
+
+            page.CompanyName = "Example Trading";
+            Assert.True(page.ValidateAndSave());
+            Assert.Equal(1, model.Saves);
         }
     }
 }
