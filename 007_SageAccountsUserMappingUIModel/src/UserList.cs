@@ -34,8 +34,8 @@ namespace Sage.Accounts.UserMapping.UI
                     };
                     _sageProfiles.Add(profile);
 
-                    // A user holds remote access through the cloud e-mail address stored on it.
-                    if (!access.IsManager() && !string.IsNullOrEmpty(profile.EmailAddress))
+                    // A user holds remote access through its access record's flag.
+                    if (!access.IsManager() && access.GetHasRemoteAccess() != 0)
                     {
                         _localRemoteAccessNonManagerProfiles.Add(profile);
                     }
