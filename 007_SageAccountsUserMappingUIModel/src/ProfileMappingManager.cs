@@ -378,6 +378,26 @@ namespace Sage.Accounts.UserMapping.UI.Model
         }
 
         /// <summary>
+        /// The cloud user whose e-mail and remote access each local user holds once the mappings
+        /// are saved: the one chosen for it, or null when it is no longer mapped (its e-mail is a
+        /// row's cloud user's but that row has not chosen it). Other local users are left out.
+        /// </summary>
+        public static Dictionary<SageProfile, RemoteProfile> GetRemoteAccessToSave(IEnumerable<SageProfile> sageUsers, List<ProfileMapping> mappings)
+        {
+            var remoteAccess = new Dictionary<SageProfile, RemoteProfile>();
+            foreach (var sageUser in sageUsers)
+            {
+                var mapping = mappings.FirstOrDefault(m => m.SageProfile == sageUser);
+                if (mapping != null || mappings.Any(m => string.Equals(m.RemoteProfile.EmailAddress, sageUser.EmailAddress, StringComparison.InvariantCultureIgnoreCase)))
+                {
+                    remoteAccess.Add(sageUser, mapping?.RemoteProfile);
+                }
+            }
+
+            return remoteAccess;
+        }
+
+        /// <summary>
         /// Returns false when the company data is not live or when the request fails with a
         /// DiagnosisException, which is shown to the user. Names are matched exactly, case
         /// included.

@@ -6,7 +6,8 @@ namespace Sage.Accounts.UserMapping.UI
 {
     /// <summary>
     /// The mapping screen: each cloud user connected to the company data, with the local user it
-    /// signs in as. Saving stores each cloud user's e-mail address on the local user chosen for it.
+    /// signs in as. Saving gives each local user chosen for a cloud user that user's e-mail address
+    /// and remote access, and takes both from a local user no longer chosen.
     /// </summary>
     public partial class ProfileMappingsWindow : Window
     {
@@ -34,18 +35,14 @@ namespace Sage.Accounts.UserMapping.UI
             {
                 using (var busContext = new ManagedWrapper.BusContextFactory().CreateBusContext())
                 {
-                    foreach (var mapping in _manager.GetProfileMappings())
+                    foreach (var user in ProfileMappingManager.GetRemoteAccessToSave(_manager.SageUsers, _manager.GetProfileMappings()))
                     {
-                        if (mapping.MappingState != MappingState.Mapped)
-                        {
-                            continue;
-                        }
-
-                        using (var access = ManagedWrapper.CBAccess.FindAccesForUser(busContext, mapping.SageProfile.UserName))
+                        using (var access = ManagedWrapper.CBAccess.FindAccesForUser(busContext, user.Key.UserName))
                         {
                             if (access != null && access.ReadForUpdate())
                             {
-                                access.SetEmail(mapping.RemoteProfile.EmailAddress);
+                                access.SetEmail(user.Value?.EmailAddress ?? string.Empty);
+                                access.SetHasRemoteAccess((short)(user.Value != null ? 1 : 0));
                                 access.Save();
                             }
                         }
