@@ -1,8 +1,10 @@
 // Stand-in for the Drive service's web client library (DriveContext): not the real library. A small
 // client that requests the service over HTTP at the configured base address, with the bearer token it
 // was given, and reads the JSON answers into the DTO classes; an error answer throws DiagnosisException.
-// Paths: GET datasets/{id} (a Dataset) and GET datasets/{id}/users (Users).
+// Paths: GET datasets (the caller's datasets, as the $resources of the answer), GET datasets/{id} (a
+// Dataset) and GET datasets/{id}/users (Users).
 using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
@@ -90,7 +92,7 @@ namespace LordeRex.Client.Web
     }
 
     /// <summary>
-    /// The datasets, read one by ID.
+    /// The datasets: those the caller can reach, or one read by ID.
     /// </summary>
     public class DatasetsEndpoint
     {
@@ -101,9 +103,21 @@ namespace LordeRex.Client.Web
             _context = context;
         }
 
+        public async Task<List<Dataset>> Get()
+        {
+            var feed = await _context.GetAsync<DatasetFeed>("datasets").ConfigureAwait(false);
+            return feed?.Resources ?? new List<Dataset>();
+        }
+
         public Task<Dataset> Get(string datasetId)
         {
             return _context.GetAsync<Dataset>("datasets/" + Uri.EscapeDataString(datasetId ?? ""));
+        }
+
+        private class DatasetFeed
+        {
+            [JsonProperty(PropertyName = "$resources")]
+            public List<Dataset> Resources { get; set; }
         }
     }
 }

@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DalbeZa;
+using LordeRex.Client.Web;
 using Sage.Accounts.Startup.UI.Helpers;
 using Sage.Accounts.Startup.UI.Properties;
+using Sage.CloudID.OAuthClient.Exceptions;
+using Sage.ConnectedBridge.Integration;
+using Sage.Dynamo.Client;
 
 namespace Sage.Accounts.Startup.UI.Models
 {
@@ -31,8 +36,9 @@ namespace Sage.Accounts.Startup.UI.Models
         }
 
         /// <summary>
-        /// Signs in to the online service through the engine. With no one signed in the sign-in
-        /// counts as cancelled (OperationCanceledException), which takes the user back.
+        /// Signs in to the online service through the engine and lists the signed-in user's datasets
+        /// of this application from the Drive service. With no one signed in the sign-in counts as
+        /// cancelled (OperationCanceledException), which takes the user back.
         /// </summary>
         public IList<CompanyDataModel> BuildCompanyList()
         {
@@ -46,8 +52,35 @@ namespace Sage.Accounts.Startup.UI.Models
                     throw new OperationCanceledException();
                 }
                 RemoteUser = client.name;
-                // The engine names the signed-in user only; it lists no datasets shared with them.
-                throw new NotSupportedException(Resources.CompanyListNotAvailable);
+
+                var config = new DriveContextConfig
+                {
+                    ApplicationName = DriveContextConfig.Sage50ApplicationName,
+                    ClientId = client.id,
+                    BaseMC_URL = new LordeRexUrlProvider().GetMCUrl()
+                };
+
+                string token;
+                try
+                {
+                    token = new ConnectedBridgeAuthenticationProvider(_busContextFactory).GetAuthorisationToken();
+                }
+                catch (OAuthCancelledException)
+                {
+                    throw new OperationCanceledException();
+                }
+
+                // A dataset names the application it belongs to as that application calls the service.
+                var datasets = new DriveContext(token, config).Datasets.Get().ConfigureAwait(false).GetAwaiter().GetResult();
+                _companies = datasets.Where(d => d.Application == DriveContextConfig.Sage50ApplicationName)
+                    .Select(d => new CompanyDataModel
+                    {
+                        DatasetId = d.Uuid,
+                        CompanyName = d.Title,
+                        Version = VersionHelper.ParseVersion(d.Version),
+                        InvitedBy = d.Owner
+                    }).ToList();
+                return _companies;
             }
         }
 

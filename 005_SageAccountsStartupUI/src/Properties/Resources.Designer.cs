@@ -458,15 +458,6 @@ namespace Sage.Accounts.Startup.UI.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The companies kept online can't be listed here..
-        /// </summary>
-        internal static string CompanyListNotAvailable {
-            get {
-                return ResourceManager.GetString("CompanyListNotAvailable", resourceCulture);
-            }
-        }
-        
-        /// <summary>
         ///   Looks up a localized string similar to {0} was saved by another version of the program and can't be downloaded..
         /// </summary>
         internal static string CompanyVersionNotSupported {
