@@ -39,9 +39,6 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			CommonDialogServices = commonDialogServices;
 			CompanyList = new ObservableCollection<CompanyListEntryViewModel>();
 			HideListOnStart = model.HideListOnStart;
-			// Runs before the commands are created, so entries built here get null command
-			// references; later refreshes pass the real commands.
-			UpdateCompanyList(false);
 
 			AddCompanyCommand = new RelayCommand(param => AddCompany());
 			PrintCommand = new RelayCommand(param => Print());
@@ -58,6 +55,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			ReplaceCompanyCommand = new RelayCommand(param => ReplaceCompany(), () => SelectedEntry?.CanReplaceCompany ?? false);
 			DeleteCompanyCommand = new RelayCommand(param => DeleteCompany(), () => SelectedEntry?.CanDeleteCompany ?? false);
 			ResolveCompanyCommand = new RelayCommand(param => ResolveCompany(), () => SelectedEntry?.CanResolveCompany ?? false);
+			UpdateCompanyList(false);
 		}
 
 		public bool CanEnableMTD => Model.CanEnableMTD;
