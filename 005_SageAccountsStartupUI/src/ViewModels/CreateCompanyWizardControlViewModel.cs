@@ -9,7 +9,8 @@ namespace Sage.Accounts.Startup.UI.ViewModels
     /// <summary>
     /// The wizard that creates a new company, connects to existing data or restores a backup: its
     /// pages come from the page provider, each page's view model works on the one creation model,
-    /// and moving on from the last page processes the creation.
+    /// and moving on from the last page processes the creation; a restore has run on its progress
+    /// page by then, and its result is taken.
     /// </summary>
     public class CreateCompanyWizardControlViewModel : WizardViewModel, ICreateCompanyWizardControlViewModel
     {
@@ -54,7 +55,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
         public override bool PerformWizardAction()
         {
             string errorText = string.Empty;
-            if (_model.ProcessCompanyCreation(ref errorText))
+            if (_model.CreationType == CreationType.Restore ? RestoreProgressViewModel.Restored(ref errorText) : _model.ProcessCompanyCreation(ref errorText))
             {
                 return true;
             }
