@@ -1,5 +1,7 @@
+using Sage.Accounts.Startup.UI.Controls;
 using Sage.Accounts.Startup.UI.ViewModels;
 using Sage.WPF.Controls.Progress;
+using System.Linq;
 using System.Windows.Controls;
 
 namespace Sage.Accounts.Startup.UI.Views.CompanyOnboarding.NewCompany.Pages
@@ -32,9 +34,31 @@ namespace Sage.Accounts.Startup.UI.Views.CompanyOnboarding.NewCompany.Pages
             return GetViewModel().Valid;
         }
 
+        /// <summary>
+        /// Each company is shown by its own CompanyDataControl. Clearing the list clears the
+        /// selection, so the company picked before is selected again afterwards.
+        /// </summary>
         public void Active()
         {
-            GetViewModel()?.Active();
+            var viewModel = GetViewModel();
+            if (viewModel == null)
+            {
+                return;
+            }
+            viewModel.Active();
+
+            var selected = viewModel.SelectedCompany;
+            CompanyList.Items.Clear();
+            foreach (var company in viewModel.Companies)
+            {
+                CompanyList.Items.Add(new CompanyDataControl(company));
+            }
+            CompanyList.SelectedItem = CompanyList.Items.Cast<CompanyDataControl>().FirstOrDefault(c => c.GetViewModel() == selected);
+        }
+
+        private void CompanyList_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            GetViewModel().SelectedCompany = (CompanyList.SelectedItem as CompanyDataControl)?.GetViewModel();
         }
 
         /// <summary>
