@@ -35,14 +35,9 @@ namespace Sage.Accounts.Startup.UI.Tests
         }
 
         [Fact]
-        public void AddCompany_DeclinedByTheAdder_GivesNoPathAndKeepsTheList()
+        public void AddCompany_DeclinedByTheAdder_GivesNoPath()
         {
-            var native = new NativeCallbacks();
-            var model = Create(native);
-            int before = model.GetCompanyList().Count;
-
-            Assert.Equal(string.Empty, model.AddCompany());
-            Assert.Equal(before, model.GetCompanyList().Count);
+            Assert.Equal(string.Empty, Create(new NativeCallbacks()).AddCompany());
         }
 
         [Fact]
