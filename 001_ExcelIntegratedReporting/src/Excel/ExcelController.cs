@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading.Tasks;
 using ExcelIntegratedReporting.RepDes;
 
 namespace ExcelIntegratedReporting.Excel
@@ -33,16 +32,16 @@ namespace ExcelIntegratedReporting.Excel
         }
 
         /// <summary>
-        /// Refreshes only the tables recognised as report tables. The tables are processed in
-        /// parallel, so the callback can run on several threads at once.
+        /// Refreshes only the tables recognised as report tables. The tables are processed one
+        /// at a time on the calling thread.
         /// </summary>
         public void Refresh(RepDesController controller, Func<bool,bool> noDataCallback)
         {
-            Parallel.ForEach(Worksheet.QueryTables.Cast<Excel.QueryTable>().Where(q => SageQueryTable.IsSageDataRange(q)), (qt) => 
+            foreach (var qt in Worksheet.QueryTables.Cast<Excel.QueryTable>().Where(q => SageQueryTable.IsSageDataRange(q)))
                 {
                     var sageQueryTable = new SageQueryTable(qt);
                     sageQueryTable.Refresh(controller, noDataCallback);
-                });
+                }
         }
     }
 }
