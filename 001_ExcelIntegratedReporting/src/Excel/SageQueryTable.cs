@@ -91,6 +91,7 @@ namespace ExcelIntegratedReporting.Excel
         {
             string processedfilePath = null;
             string originalConnectionString = null;
+            string storedConnectionString = _queryTable.Connection;
             var tempCriteriaFilePath = string.Empty;
 
             var reportName = GetReportNameFromRange(_queryTable.Name);
@@ -141,8 +142,10 @@ namespace ExcelIntegratedReporting.Excel
 
                 // Stores the encoded criteria, not the criteria file path, so IsSageDataRange
                 // still matches the table and the next refresh can rebuild the criteria file. When
-                // the report did not run, both parts are null.
-                _queryTable.Connection = GetFormattedConnectionString(processedfilePath, originalConnectionString);
+                // the report did not run, a saved report connection is kept as it was.
+                _queryTable.Connection = result == null && ConnetionStringMatch.IsMatch(storedConnectionString ?? string.Empty)
+                    ? storedConnectionString
+                    : GetFormattedConnectionString(processedfilePath, originalConnectionString);
                 _queryTable.BackgroundQuery = true;
                 // Disabled afterwards so Excel itself cannot refresh from a file that has been
                 // deleted.
