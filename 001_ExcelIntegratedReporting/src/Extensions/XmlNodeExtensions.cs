@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 
 namespace ExcelIntegratedReporting.Extensions
@@ -38,7 +39,7 @@ namespace ExcelIntegratedReporting.Extensions
           // because TryParse leaves the result at zero.
           value = value.Substring(0, value.IndexOf(XmlNodeExtensions.PtString));
           decimal result;
-          Decimal.TryParse(value, out result);
+          Decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out result);
           return result;
         }
 
