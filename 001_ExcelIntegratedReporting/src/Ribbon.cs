@@ -34,7 +34,7 @@ namespace ExcelIntegratedReporting
         {
             // The help file path is built from the add-in assembly's location, in a Help\Accounts
             // folder beside it.
-            System.Diagnostics.Process.Start(Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase), "Help", "Accounts", "EXCEL_FUNCTIONS.chm"));
+            System.Diagnostics.Process.Start(Path.Combine(Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath), "Help", "Accounts", "EXCEL_FUNCTIONS.chm"));
         }
 
         private void btnInsert_Click(object sender, RibbonControlEventArgs e)
@@ -98,15 +98,14 @@ namespace ExcelIntegratedReporting
         {
             SdoController sdoController = SdoController.Instance;
 
-            // logout then login again
-            if (sdoController.Connected) sdoController.Disconnect();
-
             // The active company is cleared only by log off or at load, so an active company whose
-            // name matches the box text is not logged in again. The disconnect above has already
-            // run either way, so that path returns false and the box falls back to the select
-            // prompt.
-            if (_repDesInfo?.ActiveCompany == null || _repDesInfo?.ActiveCompany?.CompanyName != cmbCompanySelect.Text)
+            // name matches the box text and is still connected is not logged in again. That path
+            // keeps the connection, returns false and the box falls back to the select prompt.
+            if (_repDesInfo?.ActiveCompany == null || _repDesInfo?.ActiveCompany?.CompanyName != cmbCompanySelect.Text || !sdoController.Connected)
             {
+                // logout then login again
+                if (sdoController.Connected) sdoController.Disconnect();
+
                 if (LogIn())
                 {
                     cmbCompanySelect.SuperTip = cmbCompanySelect.Text;
