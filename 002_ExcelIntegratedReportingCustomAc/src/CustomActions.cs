@@ -14,7 +14,7 @@ namespace ExcelIntegratedReporting.CustomActions
         private const string START_OF_EIR_ADDIN_NAME = "ExcelIntegratedReporting.";
         private const string DISABLED_ADDIN_VALUE = "1";
         private const string ENABLED_ADDIN_VALUE = "3";
-        private const string LOAD_BEHAVIOUR_KEY = "LoadBehaviour";
+        private const string LOAD_BEHAVIOUR_KEY = "LoadBehavior";
         private const string NEW_EIR_VERSION_SESSION_KEY = "NEWEIRVERSION";
         private const string ADD_INS_FOLDER_SESSION_KEY = "ADDINSFOLDER";
 
@@ -51,8 +51,8 @@ namespace ExcelIntegratedReporting.CustomActions
 
                 if (IsValidOldEir(addInKey, session.CustomActionData[NEW_EIR_VERSION_SESSION_KEY].ToString()))
                 {
-                    // LoadBehaviour is written as the string "1" rather than a number.
-                    eirSubKey.SetValue(LOAD_BEHAVIOUR_KEY, DISABLED_ADDIN_VALUE);
+                    // LoadBehaviour is written as the number 1.
+                    eirSubKey.SetValue(LOAD_BEHAVIOUR_KEY, int.Parse(DISABLED_ADDIN_VALUE), RegistryValueKind.DWord);
                     session.Log($"Changed {addInKey}'s LoadBehaviour to {DISABLED_ADDIN_VALUE}");
                 }
             }
@@ -92,7 +92,7 @@ namespace ExcelIntegratedReporting.CustomActions
             }
 
             var latestEirKey = addInsKey.OpenSubKey(latestEirKeyName, true);
-            latestEirKey.SetValue(LOAD_BEHAVIOUR_KEY, ENABLED_ADDIN_VALUE);
+            latestEirKey.SetValue(LOAD_BEHAVIOUR_KEY, int.Parse(ENABLED_ADDIN_VALUE), RegistryValueKind.DWord);
 
             session.Log($"Changed {latestEirKeyName}'s LoadBehaviour to {ENABLED_ADDIN_VALUE}");
 
