@@ -60,7 +60,7 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
                     {
                         // A data validation error only shows its message; retry stays CanNotRetry,
                         // so the loop ends and the wizard moves back.
-                        if (result.DataValidationError)
+                        if (result?.DataValidationError == true)
                         {
                             new ErrorMessages().ShowOKErrorMessage(Properties.Resources.Attention, result.DataValidationMessage);
                         }
@@ -137,7 +137,7 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
             // A failed service result offers Try again/Cancel only when retryable; otherwise it
             // shows OK and leaves CanNotRetry. A missing or successful service result, meaning the
             // data operation failed, gets a generic warning that always offers a retry.
-            if(result.ServiceResult != null && !result.ServiceResult.IsSuccessful)
+            if(result?.ServiceResult != null && !result.ServiceResult.IsSuccessful)
             {
                 // Get the error response
                 var errorResponse = result.ServiceResult;
@@ -145,7 +145,7 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
                 {
                     retry = messageDialog.ShowErrorMessageTryAgainCancel(Properties.Resources.CloudConnectionErrorCaption, Properties.Resources.CloudConnectionErrorMessage,
                         Properties.Resources.CloudConnectionErrorHyperlinkText, Properties.Resources.CloudConnectionErrorRetryArticleNumber,
-                        errorResponse.ErrorResponse.Details.Select(t => t.ErrorMessage).ToArray()) ? RetryType.RetryYesSelected : RetryType.RetryNoSelected;
+                        errorResponse.ErrorResponse.Details?.Select(t => t.ErrorMessage).ToArray()) ? RetryType.RetryYesSelected : RetryType.RetryNoSelected;
                 }
                 else
                 {
