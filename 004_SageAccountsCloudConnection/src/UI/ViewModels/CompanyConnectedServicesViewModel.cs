@@ -217,7 +217,7 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
                         Caption = ConnectedServices.Resources.Attention,
                         Content = ConnectedServices.Resources.NotDisconnectedFromSolviVan,
                         Icon = MessageWindowIcon.Type.Warning,
-                        MessageWindowType = MessageWindowType.OKCancel,
+                        MessageWindowType = MessageWindowType.YesNo,
                         YesButtonStyle = new ButtonStyle { Content = "Retry", ButtonStyleType = ButtonStyleType.Default },
                         NoButtonStyle = new ButtonStyle { Content = "Close", ButtonStyleType = ButtonStyleType.Cancel }
                     };
