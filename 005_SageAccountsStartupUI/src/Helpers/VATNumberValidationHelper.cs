@@ -18,9 +18,9 @@ namespace Sage.Accounts.Startup.UI.Helpers
 
         public bool ValidateVATNumber(string countryCode, string vATNo, bool allowBlank = false)
         {
-            // With allowBlank false, a blank number passes without any check. With allowBlank
-            // true, a blank number goes on to the country validator.
-            if (!allowBlank && string.IsNullOrEmpty(vATNo))
+            // With allowBlank true, a blank number passes without any check. With allowBlank
+            // false, a blank number goes on to the country validator.
+            if (allowBlank && string.IsNullOrEmpty(vATNo))
             {
                 return true;
             }
