@@ -32,7 +32,7 @@ namespace Sage.Accounts.Startup.UI.Tests
         {
             Assert.Equal(new Version(27, 1, 3), VersionHelper.ParseVersion("27.1.3"));
             Assert.Equal(new Version(27, 0), VersionHelper.ParseVersion("27"));
-            Assert.Null(VersionHelper.ParseVersion("version"));
+            Assert.Equal(new Version(0, 0), VersionHelper.ParseVersion("version"));
         }
 
         [Fact]

@@ -15,9 +15,13 @@ namespace Sage.Accounts.Startup.UI.Helpers
         public static Version ParseVersion(string versionString, int defaultMajorVersion = 0)
         {
             Version version = new Version(defaultMajorVersion, 0);
-            // TryParse sets version to null on failure, so the default set above never survives.
-            // Non-numeric text returns null, and a null string throws inside All.
-            if (!Version.TryParse(versionString, out version) &&
+            // Text that cannot be parsed, or a null string, gives the default major version.
+            Version parsedVersion;
+            if (Version.TryParse(versionString, out parsedVersion))
+            {
+                version = parsedVersion;
+            }
+            else if (versionString != null &&
                 versionString.All(char.IsDigit))
             {
                 int majorVersion = defaultMajorVersion;
