@@ -171,14 +171,26 @@ namespace Sage.Accounts.Startup.UI.Views
 
         /// <summary>
         /// Any close without a true DialogResult, whether cancel, the title-bar button or Cancel,
-        /// asks WizardControlViewModel whether to go ahead. Reading it here creates the New wizard
-        /// view model even when another path was used.
+        /// asks the shown wizard view model whether to go ahead, or asks the same here when no
+        /// wizard is shown. No wizard view model is created here, as that would fix its pages, and
+        /// the shared models it reads, to the current CreationType.
         /// </summary>
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             if (DialogResult != true)
             {
-                e.Cancel = !WizardControlViewModel.ShouldCancel();
+                if (CurrentViewModel is CreateCompanyWizardControlViewModel wizard)
+                {
+                    e.Cancel = !wizard.ShouldCancel();
+                }
+                else
+                {
+                    e.Cancel = MessageWindow.ShowMessage(Properties.Resources.Attention, Properties.Resources.CancelWizard, MessageWindowIcon.Type.Warning, MessageWindowType.YesNo) != MessageResult.Yes;
+                    if (!e.Cancel)
+                    {
+                        _company.OnCancel();
+                    }
+                }
             }
         }
 
