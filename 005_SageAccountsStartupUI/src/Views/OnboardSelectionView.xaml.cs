@@ -48,9 +48,12 @@ namespace Sage.Accounts.Startup.UI.Views
 
         private void CreateNewCompanyOption_RadioButtonChecked(object sender, EventArgs e)
         {
-            // ViewModel is dereferenced before the design-mode and null check below, so that check
+            // The active flag is set whenever a view model is assigned; the design-mode check below
             // only guards the CreationType update and button text.
-            ViewModel.IsCreateActive = true;
+            if (ViewModel != null)
+            {
+                ViewModel.IsCreateActive = true;
+            }
 
             if (!System.ComponentModel.DesignerProperties.GetIsInDesignMode(this) && ViewModel != null)
             {
