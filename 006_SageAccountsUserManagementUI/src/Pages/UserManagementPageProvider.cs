@@ -186,7 +186,12 @@ namespace Sage.Accounts.UserManagement.UI.Pages
             }
 
             // Pages is checked separately because it is built on first access and may not yet hold
-            // the new page.
+            // the new page. When it has not been built yet, it picks up the new page from
+            // ProgressItems on first access.
+            if (_pages == null)
+            {
+                return;
+            }
             if ((int) page < Pages.Count)
             {
                 Pages.Insert((int) page, newPage.Page as Control);
