@@ -206,6 +206,7 @@ namespace Sage.Accounts.UserManagement.UI.UserList.Model
           using (CDDataResourceManager manager = new CDDataResourceManager(busCtx))
           {
             manager.Add(accessAll);
+            manager.ObtainResources();
             using (CBAccess loggedInUser = busCtx.GetAccess())
             {
               LoggedInUserType = (UserType)loggedInUser.GetUserType();
