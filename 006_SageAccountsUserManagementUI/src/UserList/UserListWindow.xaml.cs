@@ -36,7 +36,7 @@ namespace Sage.Accounts.UserManagement.UI.UserList
         {
             // Checked only once; a button that is hidden at this point, or becomes visible later,
             // gets no Alt+M binding, and the binding stays in place if the button is later hidden.
-            if (EmailMatch.IsVisible)
+            if (EmailMatch.Visibility == Visibility.Visible)
             {
                 var matchEmailHotKey = new RoutedCommand();
                 matchEmailHotKey.InputGestures.Add(new KeyGesture(Key.M, ModifierKeys.Alt));
