@@ -184,7 +184,7 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
             }
             set
             {
-                if (value)
+                if (value && _model.PasswordNotRequired)
                 {
                     PasswordNotRequired = false;
                 }
