@@ -112,8 +112,8 @@ namespace Sage.Migration.Utils
         }
 
         /// <summary>
-        /// The plain key is encoded as UTF-8. Decrypt reads it back with StreamReader's default
-        /// encoding, which is UTF-8.
+        /// The plain key is encoded as UTF-8. Decrypt reads it back as UTF-8 and fails on bytes that
+        /// are not valid UTF-8, as a wrong password gives.
         /// </summary>
         private void Encrypt()
         {
@@ -150,7 +150,7 @@ namespace Sage.Migration.Utils
 
                 using (var ms = new MemoryStream(CypherText))
                 using (var cs = new CryptoStream(ms, dec, CryptoStreamMode.Read))
-                using (StreamReader reader = new StreamReader(cs))
+                using (StreamReader reader = new StreamReader(cs, new UTF8Encoding(false, true)))
                 {
                     output = reader.ReadToEnd();
                 }
