@@ -25,8 +25,8 @@ namespace Sage.DALRONO.Support.DataProvider
 
             for (int i = 0; i < keyNames.Length; ++i)
             {
-                // A missing key or a subkey without a DisplayName throws and ends the scan of that
-                // key. Names already collected are kept.
+                // A missing key throws and ends the scan of that key. Subkeys without a DisplayName
+                // are skipped. Names already collected are kept.
                 try
                 {
                     using (RegistryKey appKeys = Registry.LocalMachine.OpenSubKey(keyNames[i]))
@@ -35,7 +35,12 @@ namespace Sage.DALRONO.Support.DataProvider
                         {
                             using (RegistryKey appkey = Registry.LocalMachine.OpenSubKey(keyNames[i] + subKey))
                             {
-                                string sageApp = appkey.GetValue("DisplayName").ToString();
+                                object displayName = appkey.GetValue("DisplayName");
+                                if (displayName == null)
+                                {
+                                    continue;
+                                }
+                                string sageApp = displayName.ToString();
 
                                 // "Client" is removed before the duplicate check, so "X Client"
                                 // and "X" count as one entry.
