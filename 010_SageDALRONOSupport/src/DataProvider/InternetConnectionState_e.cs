@@ -175,16 +175,22 @@ namespace Sage.DALRONO.Support.DataProvider
                 }
 
 
-                // The older SecurityCenter namespace. If it is absent, the outer catch ends the
-                // whole scan, so SecurityCenter2 is not queried.
-                System.Management.ManagementObjectSearcher mm = new System.Management.ManagementObjectSearcher(nameSpace530,
-                         "SELECT displayName FROM FirewallProduct");
-                foreach (System.Management.ManagementObject firewall in mm.Get())
+                // The older SecurityCenter namespace. If it is absent, it is skipped and
+                // SecurityCenter2 is still queried.
+                try
                 {
-                    if (!String.IsNullOrEmpty(Convert.ToString(firewall["displayName"])))
+                    System.Management.ManagementObjectSearcher mm = new System.Management.ManagementObjectSearcher(nameSpace530,
+                             "SELECT displayName FROM FirewallProduct");
+                    foreach (System.Management.ManagementObject firewall in mm.Get())
                     {
-                        retVal = firewall["displayName"].ToString() + ", " + retVal;
+                        if (!String.IsNullOrEmpty(Convert.ToString(firewall["displayName"])))
+                        {
+                            retVal = firewall["displayName"].ToString() + ", " + retVal;
+                        }
                     }
+                }
+                catch
+                {
                 }
 
                 System.Management.ManagementObjectSearcher mm2 = new System.Management.ManagementObjectSearcher(nameSpace547,
