@@ -22,15 +22,15 @@ namespace Sage.DALRONO.Support.DataProvider
             string lpSubKey,
             uint ulOptions,
             int samDesired,
-            out int phkResult);
+            out IntPtr phkResult);
 
     [DllImport("Advapi32.dll")]
     static extern uint RegCloseKey(
-          int hKey);
+          IntPtr hKey);
 
     [DllImport("advapi32.dll")]
     public static extern uint RegQueryValueEx(
-        int hKey,
+        IntPtr hKey,
         string lpValueName,
         int lpReserved,
         ref uint lpType,
@@ -42,7 +42,7 @@ namespace Sage.DALRONO.Support.DataProvider
     /// </summary>
     [DllImport("advapi32.dll")]
     static extern uint RegEnumKeyEx(
-        int hkey,
+        IntPtr hkey,
         uint index,
         StringBuilder lpName,
         ref uint lpcbName,
@@ -59,7 +59,7 @@ namespace Sage.DALRONO.Support.DataProvider
     public IEnumerable<string> EnumRegKeys(UIntPtr inHive, string inKeyName, RegSAM in32or64key)
     {
 
-      int hKey = 0;
+      IntPtr hKey = IntPtr.Zero;
       try
       {
         uint ret0 = RegOpenKeyEx(RegHive.HKEY_LOCAL_MACHINE, inKeyName, 0/*reserved!*/, (int)RegSAM.EnumerateSubKeys | (int)in32or64key, out hKey);
@@ -88,7 +88,7 @@ namespace Sage.DALRONO.Support.DataProvider
       {
         // This runs when the caller finishes the foreach or leaves it early, because disposing the
         // iterator runs the finally block.
-        if (hKey != 0)
+        if (hKey != IntPtr.Zero)
           RegCloseKey(hKey);
       }
     }
@@ -101,7 +101,7 @@ namespace Sage.DALRONO.Support.DataProvider
     {
 
       const int BUFFER_SIZE = 2048;
-      int hKey = 0;
+      IntPtr hKey = IntPtr.Zero;
       try
       {
         uint ret0 = RegOpenKeyEx(inHive, inKeyName, 0/*reserved!*/, (int)RegSAM.QueryValue | (int)in32or64key, out hKey);
@@ -135,7 +135,7 @@ namespace Sage.DALRONO.Support.DataProvider
       }
       finally
       {
-        if (hKey != 0)
+        if (hKey != IntPtr.Zero)
           RegCloseKey(hKey);
       }
     }
