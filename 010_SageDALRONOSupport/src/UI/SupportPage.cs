@@ -135,7 +135,12 @@ namespace Sage.DALRONO.Support.UI
 		private void bgWorker_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
 		{
 			// Runs on the UI thread that started the worker. It runs even when Run failed, and
-			// then loads whatever page an earlier successful run left behind.
+			// then shows the error page instead of loading a page.
+			if (e.Error != null)
+			{
+				_mainFormPresenter?.SetErrorPage();
+				return;
+			}
 			_mainFormPresenter?.LoadSupportPage();
 		}
 
