@@ -92,7 +92,7 @@ namespace DalbeZa
                 // The footer starts right after the name and runs to the end of the 94-byte
                 // record.
                 var __ptr = (global::RecordFooter*)((sbyte*)NativePtr + 61);
-                var __ret = __ptr == null ? null : new RecordFooter(__ptr);
+                var __ret = NativePtr == null ? null : new RecordFooter(__ptr);
                 return __ret;
             }
         }
