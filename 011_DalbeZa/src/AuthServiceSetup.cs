@@ -89,7 +89,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = default(sbyte[]);
-                if ((sbyte*)NativePtr + 38 != null) {
+                if (NativePtr != null) {
                     // The email field is 256 bytes, starting at offset 38 right after the org ID.
                     __ret = new sbyte[256];
                     for (int i = 0; i < 256; ++i) {
@@ -118,7 +118,7 @@ namespace DalbeZa
             {
                 sbyte[] __ret = default(sbyte[]);
                 // The company ID follows the email: 38 + 256 = 294.
-                if ((sbyte*)NativePtr + 294 != null) {
+                if (NativePtr != null) {
                     __ret = new sbyte[38];
                     for (int i = 0; i < 38; ++i) {
                         __ret[i] = ((sbyte*)NativePtr + 294)[i];
