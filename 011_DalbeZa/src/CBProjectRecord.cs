@@ -132,7 +132,7 @@ namespace DalbeZa
         /// </summary>
         public override bool Equals(object obj)
         {
-            return op_Equality(this, (CBProjectRecord) obj);
+            return op_Equality(this, obj as CBProjectRecord);
         }
 
         // Method: Bool CanDelete()
