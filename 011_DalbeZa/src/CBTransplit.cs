@@ -65,8 +65,8 @@ namespace DalbeZa
         
         public override bool Equals(object obj)
         {
-            // The cast throws if obj is not a CBTransplit.
-            return this == (DalbeZa.CBTransplit) obj;
+            // An obj that is not a CBTransplit becomes null and compares as unequal.
+            return this == (obj as DalbeZa.CBTransplit);
         }
         
         public void ReverseFromProject()
