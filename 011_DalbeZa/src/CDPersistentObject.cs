@@ -143,9 +143,9 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is some other type, instead of
-            // returning false. No matching GetHashCode override is shown.
-            return op_Equality(this, (CDPersistentObject)obj);
+            // An object of some other type compares as unequal. No matching GetHashCode
+            // override is shown.
+            return op_Equality(this, obj as CDPersistentObject);
         }
 
         [HandleProcessCorruptedStateExceptions]
