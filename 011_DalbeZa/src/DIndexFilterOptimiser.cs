@@ -91,7 +91,7 @@ namespace DalbeZa
                 // Assignment goes through a native helper on the reference field 24 bytes into the
                 // object instead of a raw pointer store, so the native reference-assignment logic
                 // runs.
-                Internal.AssignIndexRef((global::NativeIndexRef*) ((byte*) NativePtr + 24), value.NativePtr);
+                Internal.AssignIndexRef((global::NativeIndexRef*) ((byte*) NativePtr + 24), ((object) value == null) ? null : value.NativePtr);
             }
         }
 
@@ -107,7 +107,7 @@ namespace DalbeZa
             {
                 // Same as m_pIndex, but through the metadata reference field 28 bytes into the
                 // object. The offsets must match the native layout.
-                Internal.AssignMetaDataRef((global::NativeMetaDataRef*) ((byte*) NativePtr + 28), value.NativePtr);
+                Internal.AssignMetaDataRef((global::NativeMetaDataRef*) ((byte*) NativePtr + 28), ((object) value == null) ? null : value.NativePtr);
             }
         }
 
