@@ -145,7 +145,7 @@ namespace DalbeZa
             {
                 global::ESubmissionContactDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 10 == IntPtr.Zero)
+                if (__native == null)
                     __result0 = null;
                 else
                 {
@@ -186,7 +186,7 @@ namespace DalbeZa
             {
                 global::ESubmissionContactDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 41 == IntPtr.Zero)
+                if (__native == null)
                     __result0 = null;
                 else
                 {
@@ -226,7 +226,7 @@ namespace DalbeZa
             {
                 global::ESubmissionContactDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 72 == IntPtr.Zero)
+                if (__native == null)
                     __result0 = null;
                 else
                 {
@@ -266,7 +266,7 @@ namespace DalbeZa
             {
                 global::ESubmissionContactDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 103 == IntPtr.Zero)
+                if (__native == null)
                     __result0 = null;
                 else
                 {
@@ -308,7 +308,7 @@ namespace DalbeZa
             {
                 global::ESubmissionContactDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 359 == IntPtr.Zero)
+                if (__native == null)
                     __result0 = null;
                 else
                 {
