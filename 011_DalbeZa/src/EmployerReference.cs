@@ -144,7 +144,7 @@ namespace DalbeZa
             {
                 global::EmployerReference* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 4 == IntPtr.Zero)
+                if (__native == null)
                     __result0 = null;
                 else
                 {
