@@ -106,7 +106,7 @@ namespace DalbeZa {
         public sbyte[] szDate {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 9 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[11];
                     for (uint index = 0; index < 11; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 9))[index];
@@ -137,7 +137,7 @@ namespace DalbeZa {
         public sbyte[] szInvRef {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 20 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[31];
                     for (uint index = 0; index < 31; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 20))[index];
@@ -168,7 +168,7 @@ namespace DalbeZa {
         public sbyte[] szExRef {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 51 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[31];
                     for (uint index = 0; index < 31; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 51))[index];
@@ -199,7 +199,7 @@ namespace DalbeZa {
         public sbyte[] szNominalCode {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 82 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[9];
                     for (uint index = 0; index < 9; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 82))[index];
@@ -230,7 +230,7 @@ namespace DalbeZa {
         public sbyte[] szDepartment {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 91 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[9];
                     for (uint index = 0; index < 9; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 91))[index];
@@ -261,7 +261,7 @@ namespace DalbeZa {
         public sbyte[] szFund {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 100 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[64];
                     for (uint index = 0; index < 64; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 100))[index];
@@ -292,7 +292,7 @@ namespace DalbeZa {
         public sbyte[] szProject {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0xa4 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[13];
                     for (uint index = 0; index < 13; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0xa4))[index];
@@ -323,7 +323,7 @@ namespace DalbeZa {
         public sbyte[] szCostCode {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0xb1 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[9];
                     for (uint index = 0; index < 9; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0xb1))[index];
@@ -354,7 +354,7 @@ namespace DalbeZa {
         public sbyte[] szDetails {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0xba != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[61];
                     for (uint index = 0; index < 61; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0xba))[index];
@@ -401,7 +401,7 @@ namespace DalbeZa {
         public sbyte[] szTaxCode {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0xff != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[4];
                     for (uint index = 0; index < 4; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0xff))[index];
@@ -447,7 +447,7 @@ namespace DalbeZa {
         public sbyte[] szBankName {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0x10b != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[61];
                     for (uint index = 0; index < 61; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0x10b))[index];
@@ -478,7 +478,7 @@ namespace DalbeZa {
         public sbyte[] szNominalName {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0x148 != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[61];
                     for (uint index = 0; index < 61; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0x148))[index];
