@@ -2842,7 +2842,7 @@ internal partial class Module1
         EHExceptionRecord* record = *(EHExceptionRecord **)pExPtrs;
         // Only native C++ exceptions, identified by their exception code, are handled. Any other
         // code returns 0 and continues the search.
-        if (*(uint *)record != 3764051347u)
+        if (*(uint *)record != 3765269347u)
         {
             return 0;
         }
@@ -3009,13 +3009,12 @@ internal partial class Module1
                         catch (OutOfMemoryException)
                         {
                             // If the large growth fails, this falls back to growing by just 8
-                            // bytes. The size is then bumped by 4 entries, not 2, so the recorded
-                            // count is more than the bytes allocated. Keep the two values in step
-                            // if this path is touched.
+                            // bytes. The size is then bumped by 2 entries, which matches the bytes
+                            // allocated. Keep the two values in step if this path is touched.
                             IntPtr newBlock = Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((int)(*__pexit_list_size * 4u + 8u)));
                             end = (delegate*<void>*)((byte *)newBlock.ToPointer() + usedBytes);
                             begin = (delegate*<void>*)newBlock.ToPointer();
-                            *__pexit_list_size = *__pexit_list_size + 4u;
+                            *__pexit_list_size = *__pexit_list_size + 2u;
                         }
                     }
                     *end = func;
