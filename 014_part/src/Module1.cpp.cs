@@ -2493,15 +2493,15 @@ internal static unsafe int _atexit_helper(delegate*<void> func, uint* __pexit_li
                     }
                     catch (OutOfMemoryException)
                     {
-                        // If the larger growth fails, this retries with room for just 4 more
-                        // entries: size * 4 + 8 bytes are allocated, while the recorded size still
-                        // goes up by 4 entries.
+                        // If the larger growth fails, this retries with room for just 2 more
+                        // entries: size * 4 + 8 bytes are allocated, and the recorded size goes
+                        // up by 2 entries.
                         var pointer = new IntPtr((int)(*__pexit_list_size * 4u + 8u));
                         var pointer2 = new IntPtr(ptr2);
                         var itPtr4 = Marshal.ReAllocHGlobal(pointer2, pointer);
                         ptr = (delegate*<void>*)((byte*)ptr + ((byte*)itPtr4.ToPointer() - (byte*)ptr2));
                         ptr2 = (delegate*<void>*)itPtr4.ToPointer();
-                        *__pexit_list_size += 4u;
+                        *__pexit_list_size += 2u;
                     }
                 }
                 *ptr = func;
