@@ -132,6 +132,10 @@ namespace vc_14_helper
             {
                 Console.WriteLine("StopService threw Win32Exception when stopping {0}. Detail: {1}", serviceName, we.Message);
             }
+            catch (System.ServiceProcess.TimeoutException te)
+            {
+                Console.WriteLine("StopService threw TimeoutException when stopping {0}. Detail: {1}", serviceName, te.Message);
+            }
 
             return stopped;
         }
