@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using ExcelHost;
 using ExcelIntegratedReporting.Excel;
 using ExcelIntegratedReporting.RepDes;
@@ -104,6 +106,76 @@ namespace ExcelIntegratedReporting.Tests
             var controller = new RepDesController(repDesInfo, new RepDesPostProcessor(new CustomisationOptions()));
 
             Assert.Throws<DataSourceNotFoundException>(() => new ExcelController().InsertData(controller, "Balances", firstRun => true));
+        }
+
+        [Fact]
+        public void ARefreshThatCannotRunKeepsTheTablesStoredCriteria()
+        {
+            Assert.True(SdoController.Instance.LogIn(Path.Combine(_companyDir, "ACCDATA"), "MANAGER", "pw"));
+            var repDesInfo = new RepDesInfo { ActiveCompany = new CompanyInfo { CompanyName = "Test Co", CompanyDir = _companyDir } };
+            var controller = new RepDesController(repDesInfo, new RepDesPostProcessor(new CustomisationOptions()));
+            new ExcelController().InsertData(controller, "Balances", firstRun => true);
+            var table = _excel.Sheet.Tables.Single();
+            string stored = table.Connection;
+
+            SdoController.Instance.Disconnect();
+            Assert.Throws<DataSourceNotFoundException>(() => new SageQueryTable(table).Refresh(controller, firstRun => true));
+
+            Assert.Equal(stored, table.Connection);
+        }
+
+        [Fact]
+        public void RefreshAsksAboutEachEmptyReportOnTheCallingThread()
+        {
+            Assert.True(SdoController.Instance.LogIn(Path.Combine(_companyDir, "ACCDATA"), "MANAGER", "pw"));
+            var repDesInfo = new RepDesInfo { ActiveCompany = new CompanyInfo { CompanyName = "Test Co", CompanyDir = _companyDir } };
+            var controller = new RepDesController(repDesInfo, new RepDesPostProcessor(new CustomisationOptions()));
+            new ExcelController().InsertData(controller, "Balances", firstRun => true);
+            _excel.Sheet.ActiveCell = new CellRange(1, 10);
+            new ExcelController().InsertData(controller, "Balances", firstRun => true);
+            WriteCustomers("A001,Alder,0");
+            var askedOn = new List<int>();
+
+            new ExcelController().Refresh(controller, firstRun =>
+            {
+                lock (askedOn) askedOn.Add(Thread.CurrentThread.ManagedThreadId);
+                Thread.Sleep(200);
+                return true;
+            });
+
+            int caller = Thread.CurrentThread.ManagedThreadId;
+            Assert.Equal(new[] { caller, caller }, askedOn);
+        }
+
+        [Fact]
+        public void ChoosingTheActiveCompanyAfterACancelledLogInToAnotherLogsInAgain()
+        {
+            var registry = new RegistryController();
+            var savedCompanies = registry.GetCompanies();
+            var repDesInfo = (RepDesInfo)typeof(Ribbon).GetField("_repDesInfo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_ribbon);
+            repDesInfo.AllCompanies.Add(new CompanyInfo { CompanyName = "Test Co", CompanyDir = _companyDir });
+            repDesInfo.AllCompanies.Add(new CompanyInfo { CompanyName = "Other Co", CompanyDir = _companyDir });
+            // The Excel stand-in's user types the inputs into the log-in form and presses OK, then
+            // Cancel if it stays open.
+            var driver = new DialogDriver();
+            try
+            {
+                driver.Inputs["txtUserName"] = "MANAGER";
+                driver.Inputs["txtPassword"] = "pw";
+                _ribbon.cmbCompanySelect.PerformTextChange("Test Co");
+                driver.Inputs["txtPassword"] = "wrong";
+                _ribbon.cmbCompanySelect.PerformTextChange("Other Co");
+                driver.Inputs["txtPassword"] = "pw";
+                _ribbon.cmbCompanySelect.PerformTextChange("Test Co");
+
+                Assert.True(SdoController.Instance.Connected);
+                Assert.Equal("Test Co", _ribbon.cmbCompanySelect.Text);
+            }
+            finally
+            {
+                driver.Dispose();
+                registry.SaveCompanies(savedCompanies);
+            }
         }
 
         public void Dispose()
