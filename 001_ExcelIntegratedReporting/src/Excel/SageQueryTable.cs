@@ -90,7 +90,7 @@ namespace ExcelIntegratedReporting.Excel
         public void Refresh(RepDesController controller, Func<bool,bool> noDataCallback)
         {
             string processedfilePath = null;
-            string originalConnectionString = null;
+            string encodedCriteria = null;
             string storedConnectionString = _queryTable.Connection;
             var tempCriteriaFilePath = string.Empty;
 
@@ -104,7 +104,7 @@ namespace ExcelIntegratedReporting.Excel
                tempCriteriaFilePath = CreateCriteriaFile(reportName,reportIndex);
 
                result = controller.RunReport(reportName, reportIndex, tempCriteriaFilePath);
-                originalConnectionString = result.EncodedCriteria;
+                encodedCriteria = result.EncodedCriteria;
                 if (!result.IsSuccessful)
                 {
                     // True when this table still has the placeholder connection, so no report data
@@ -145,7 +145,7 @@ namespace ExcelIntegratedReporting.Excel
                 // the report did not run, a saved report connection is kept as it was.
                 _queryTable.Connection = result == null && ConnetionStringMatch.IsMatch(storedConnectionString ?? string.Empty)
                     ? storedConnectionString
-                    : GetFormattedConnectionString(processedfilePath, originalConnectionString);
+                    : GetFormattedConnectionString(processedfilePath, encodedCriteria);
                 _queryTable.BackgroundQuery = true;
                 // Disabled afterwards so Excel itself cannot refresh from a file that has been
                 // deleted.
@@ -259,15 +259,11 @@ namespace ExcelIntegratedReporting.Excel
         private const string CRITERIA = "Criteria";
 
         /// <summary>
-        /// The second argument receives the encoded criteria string from Refresh, despite its name.
+        /// The second argument receives the encoded criteria string from Refresh.
         /// </summary>
-        private string GetFormattedConnectionString(string tempHtmlFileName, string tempCriteriaFilePath)
+        private string GetFormattedConnectionString(string tempHtmlFileName, string encodedCriteria)
         {
-            var criteriaPath = tempCriteriaFilePath;
-
-            var formattedConnectionString = $"URL;SAGE_DR:<(1,1){tempHtmlFileName}-SageDataset#SageApplication>{criteriaPath}";
-
-            return formattedConnectionString;
+            return $"URL;SAGE_DR:<(1,1){tempHtmlFileName}-SageDataset#SageApplication>{encodedCriteria}";
         }
     }
 }
