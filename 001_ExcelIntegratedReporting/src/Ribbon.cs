@@ -348,14 +348,14 @@ namespace ExcelIntegratedReporting
         {
             // Null-conditional calls let a button without an image, or a missing button, be
             // skipped quietly.
-            void Action(RibbonButton btn) =>
+            void MakeTransparent(RibbonButton btn) =>
                 ((Bitmap)btn?.Image)?.MakeTransparent();
 
-            Action(btnLogOff);
-            Action(btnHelp);
-            Action(btnRefresh);
-            Action(btnInsert);
-            Action(btnAbout);
+            MakeTransparent(btnLogOff);
+            MakeTransparent(btnHelp);
+            MakeTransparent(btnRefresh);
+            MakeTransparent(btnInsert);
+            MakeTransparent(btnAbout);
         }
     }
 }
