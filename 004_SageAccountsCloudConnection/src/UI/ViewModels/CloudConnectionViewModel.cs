@@ -226,8 +226,8 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
                 // proceed handler runs.
                 RaisePropertyChangedEvent("Title");
                 RaisePropertyChangedEvent("Strapline");
-                // Entering page 2 raises ProceedEvent straight away.
-                if (_activePageId == 2)
+                // Entering the confirmation page raises ProceedEvent straight away.
+                if (_activePageId == (int)CloudConnectionViews.Confirmation)
                 {
                     RaiseProceedEvent();
                 }
@@ -240,10 +240,10 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
             {
                 switch(ActivePageId)
                 {
-                    case 1:
+                    case (int)CloudConnectionViews.ConnectCompanyToSolviVan:
                         return Properties.Resources.CloudConnectionTitle;
-                    case 2:
-                        // Page 2 shows no title or strapline until registration has succeeded.
+                    case (int)CloudConnectionViews.Confirmation:
+                        // The confirmation page shows no title or strapline until registration has succeeded.
                         if(Registered)
                         {
                             return _model.IsRemoteAccessEnabled ? Properties.Resources.CloudConnectionLordeRexSuccessTitle : Properties.Resources.CloudConnectionSuccessTitle;
@@ -261,9 +261,9 @@ namespace Sage.Accounts.CloudConnection.UI.ViewModels
             {
                 switch (ActivePageId)
                 {
-                    case 1:
+                    case (int)CloudConnectionViews.ConnectCompanyToSolviVan:
                         return Properties.Resources.CloudConnectionCompanyInfoStrapLine;
-                    case 2:
+                    case (int)CloudConnectionViews.Confirmation:
                         if (Registered)
                         {
                             // Format arguments are the company name, then the connected user's
