@@ -36,6 +36,12 @@ namespace Sage.Accounts.Startup.UI.Tests
         }
 
         [Fact]
+        public void VersionHelper_GivesTheDefaultMajorVersionForNoText()
+        {
+            Assert.Equal(new Version(27, 0), VersionHelper.ParseVersion(null, 27));
+        }
+
+        [Fact]
         public void EnumHelper_GivesTheDescriptionOrTheName_AndNothingForANonEnum()
         {
             Assert.Equal("Described value", Sample.Described.GetDescription());
