@@ -713,7 +713,7 @@ namespace Sage.Accounts.Startup.UI.Models
                     // read-write.
                     int oldVersion = helper.CheckForOldData(path, 1);
                     bool needsToSwitchToSQL = oldVersion >= 21;
-                    bool updateDataModeToReadWrite = oldVersion != 27;
+                    bool updateDataModeToReadWrite = oldVersion != Constants.MajorVersion;
 
                     // The service check only matters for datasets that move to SQL. Older ones go
                     // on without it, and success stays true.
@@ -763,7 +763,7 @@ namespace Sage.Accounts.Startup.UI.Models
                             if (!isNetworked)
                             {
                                 // Import data from the existing V21+ files into SQL.
-                                using (var migratorHelper = new CBMigrationHelper(busCOntetx, oldVersion, path, 27, newPath, string.Empty))
+                                using (var migratorHelper = new CBMigrationHelper(busCOntetx, oldVersion, path, Constants.MajorVersion, newPath, string.Empty))
                                 {
                                     migratorHelper.Migrate();
                                 }
@@ -820,7 +820,7 @@ namespace Sage.Accounts.Startup.UI.Models
                 // The help string is only parsed as a full version for major version 27. For other
                 // versions, or when parsing fails, the version stays as major.0, for example 26
                 // gives 26.0.
-                if (version == 27)
+                if (version == Constants.MajorVersion)
                 {
                     // V27.1 MAW-5401 We want to know the more detailed version number not just the major version number
                     // It more than likely is in the version in the help, however if it's not then we'll use what we had before
@@ -879,7 +879,7 @@ namespace Sage.Accounts.Startup.UI.Models
                 {
                     var fileVersion = helper.CheckForOldData(CompanyPath, 1);
 
-                    using (var migratorHelper = new CBMigrationHelper(busCOntetx, fileVersion, CompanyPath, 27,
+                    using (var migratorHelper = new CBMigrationHelper(busCOntetx, fileVersion, CompanyPath, Constants.MajorVersion,
                         NewCompanyPath, string.Empty))
                     {
                         // Migration always runs, even for a current-version backup. Conversion
@@ -887,7 +887,7 @@ namespace Sage.Accounts.Startup.UI.Models
                         // restore succeeds.
                         migratorHelper.Migrate();
 
-                        if (fileVersion < 27)
+                        if (fileVersion < Constants.MajorVersion)
                         {
                             success = ConvertCompany(ref errorText, ref _companyPath);
                         }

@@ -26,7 +26,7 @@ namespace Sage.Accounts.Startup.UI.Models
         /// <summary>
         /// A property denoting if the company data is of the same major version as this program
         /// </summary>
-        public bool SameVersion { get => Version.Major == 27; }
+        public bool SameVersion { get => Version.Major == Constants.MajorVersion; }
         /// <summary>
         /// A property denoting if the company data was uploaded via Client Manager
         /// </summary>

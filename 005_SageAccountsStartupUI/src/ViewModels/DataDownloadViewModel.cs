@@ -141,7 +141,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 				switch (ActivePageId)
 				{
 					case 4:
-						return string.Format(Properties.Resources.DownloadNavigationSelectCompanyStrapline, "27");
+						return string.Format(Properties.Resources.DownloadNavigationSelectCompanyStrapline, Constants.MajorVersionString);
 					case 5:
 						return Properties.Resources.PassphraseStrapline;
 					case 6:
