@@ -44,7 +44,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 		{
 			// Cancels sign-in activation when the wizard returns to page 3 from page 4, so moving
 			// back does not start the sign-in again.
-			if (_activePageId == 3 && _previouseActivePageId == 4)
+			if (_activePageId == (int)DataDownloadPage.SolviVan && _previouseActivePageId == (int)DataDownloadPage.SelectCompany)
 			{
 				e.Cancel = true;
 			}
@@ -100,7 +100,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 		/// Page 3 runs sign-in and moves on through its own events, so navigation is turned off
 		/// there.
 		/// </summary>
-		public bool AllowNavigation => ActivePageId != 3;
+		public bool AllowNavigation => ActivePageId != (int)DataDownloadPage.SolviVan;
 
 		public int ActivePageId
 		{
@@ -126,9 +126,9 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			{
 				switch (ActivePageId)
 				{
-					case 4: return Properties.Resources.DownloadNavigationSelectCompanyTitle;
-					case 5: return Properties.Resources.PassphraseTitle;
-					case 6: return Properties.Resources.ConfirmDownloadTitle;
+					case (int)DataDownloadPage.SelectCompany: return Properties.Resources.DownloadNavigationSelectCompanyTitle;
+					case (int)DataDownloadPage.Passphrase: return Properties.Resources.PassphraseTitle;
+					case (int)DataDownloadPage.Confirm: return Properties.Resources.ConfirmDownloadTitle;
 					default: return Properties.Resources.DownloadNavigationTitle;
 				}
 			}
@@ -140,11 +140,11 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			{
 				switch (ActivePageId)
 				{
-					case 4:
+					case (int)DataDownloadPage.SelectCompany:
 						return string.Format(Properties.Resources.DownloadNavigationSelectCompanyStrapline, Constants.MajorVersionString);
-					case 5:
+					case (int)DataDownloadPage.Passphrase:
 						return Properties.Resources.PassphraseStrapline;
-					case 6:
+					case (int)DataDownloadPage.Confirm:
 						// Page 6 assumes a company has been selected; a null SelectedCompany
 						// throws here.
 						return string.Format(Properties.Resources.ConfirmDownloadStrapline, Model.DataDownloadModel.SelectedCompany.CompanyName, Model.DataDownloadModel.RemoteUser);
