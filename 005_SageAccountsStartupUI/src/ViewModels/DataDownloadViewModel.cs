@@ -19,7 +19,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 		private ICompanyCreationModel _model;
 
 		private int _activePageId;
-		private int _previouseActivePageId = 0;
+		private int _previousActivePageId = 0;
 
 		/// <summary>
 		/// Child view models are built once, from the first non-null model; later models are
@@ -44,7 +44,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 		{
 			// Cancels sign-in activation when the wizard returns to page 3 from page 4, so moving
 			// back does not start the sign-in again.
-			if (_activePageId == (int)DataDownloadPage.SolviVan && _previouseActivePageId == (int)DataDownloadPage.SelectCompany)
+			if (_activePageId == (int)DataDownloadPage.SolviVan && _previousActivePageId == (int)DataDownloadPage.SelectCompany)
 			{
 				e.Cancel = true;
 			}
@@ -113,7 +113,7 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			{
 				// The previous page is remembered so the page-3 activation check can tell which
 				// direction the wizard moved.
-				_previouseActivePageId = _activePageId;
+				_previousActivePageId = _activePageId;
 				_activePageId = value;
 				RaisePropertyChangedEvent(nameof(Title));
 				RaisePropertyChangedEvent(nameof(Strapline));
