@@ -118,9 +118,9 @@ namespace Sage.Accounts.Startup.UI.Models
 
         private bool InitialiseTempCompanyFiles()
         {
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBASWizard((CDContext)busCOntetx))
+            using (var helper = new CBASWizard((CDContext)busContext))
             {
                 return helper.InitialiseTempCompanyFiles();
             }
@@ -128,9 +128,9 @@ namespace Sage.Accounts.Startup.UI.Models
 
         private bool AddRequest()
         {
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBASWizard((CDContext)busCOntetx))
+            using (var helper = new CBASWizard((CDContext)busContext))
             {
                 return helper.AddRequest(WizardType != ICompanyCreationWizard.ASWizardType.ASWIZ_REPLACE /*should request */);
             }
@@ -184,9 +184,9 @@ namespace Sage.Accounts.Startup.UI.Models
 
         private void GetPaths(ref string path, ref string newPath)
         {
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBCompanyFolderHelper((CDContext)busCOntetx))
+            using (var helper = new CBCompanyFolderHelper((CDContext)busContext))
             {
                 // JIRA T4H-1709 Removed the shouldlog parameter for the SetDefaultPath function, we don't want to log the current company path as was previously the case.
                 helper.SetDefaultPath(WizardType == ICompanyCreationWizard.ASWizardType.ASWIZ_NEW_COMPANY ? 1 : 0, ref path, ref newPath);
@@ -287,12 +287,12 @@ namespace Sage.Accounts.Startup.UI.Models
                 return false;
             }
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
             {
                 // CheckForAccDataFolder can rewrite CompanyPath through the ref backing field, so
                 // checks after this point see the adjusted path.
-                if (!CBASWizard.CheckForAccDataFolder(busCOntetx, ref _companyPath, attemptedAction, ref errorText))
+                if (!CBASWizard.CheckForAccDataFolder(busContext, ref _companyPath, attemptedAction, ref errorText))
                 {
                     return false;
                 }
@@ -328,11 +328,11 @@ namespace Sage.Accounts.Startup.UI.Models
                 return false;
             }
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
             {
                 var validationDetailedError = string.Empty;
-                if (!CBASWizard.ValidatePath(busCOntetx, CompanyPath, ref validationDetailedError, ref errorText))
+                if (!CBASWizard.ValidatePath(busContext, CompanyPath, ref validationDetailedError, ref errorText))
                 {
                     if (!string.IsNullOrWhiteSpace(validationDetailedError))
                     {
@@ -349,7 +349,7 @@ namespace Sage.Accounts.Startup.UI.Models
                 // A failed version check only blocks the connection when it produced text, with
                 // the old version message taking priority over the detailed error. When both are
                 // empty, validation continues.
-                if (!CBASWizard.ValidateProgramVesionForConnectExistingCompany(busCOntetx, CompanyPath, ref oldVersion, ref detailedError, ref isUpgrading))
+                if (!CBASWizard.ValidateProgramVesionForConnectExistingCompany(busContext, CompanyPath, ref oldVersion, ref detailedError, ref isUpgrading))
                 {
                     if (!string.IsNullOrWhiteSpace(oldVersion))
                     {
@@ -406,10 +406,10 @@ namespace Sage.Accounts.Startup.UI.Models
         {
             errorText = string.Empty;
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
             {
-                using (CBRestore restore = new CBRestore(busCOntetx))
+                using (CBRestore restore = new CBRestore(busContext))
                 {
                     if (!restore.IsSageBackupFile(RestoreFilePath))
                     {
@@ -467,16 +467,16 @@ namespace Sage.Accounts.Startup.UI.Models
         private bool ProcessCompanyCreationPart1(ref string errorText)
         {
             bool success = true;
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBASWizard(busCOntetx))
+            using (var helper = new CBASWizard(busContext))
             {
 
                 // The queue path is captured before any work so it can be put back afterwards. On
                 // success the queue path produced by the creation is applied again; on failure the
                 // original one stays.
                 var queuePath = helper.GetQueuePath();
-                var dataPath = ((DDataContext)busCOntetx).GetDataPath();
+                var dataPath = ((DDataContext)busContext).GetDataPath();
 
                 if (CreationType == CreationType.Restore)
                 {
@@ -485,7 +485,7 @@ namespace Sage.Accounts.Startup.UI.Models
                     // so the new company is created in the folder the user picked.
                     var path = CompanyPath;
                     CBASWizard.RemoveAccData(ref path);
-                    ((DDataContext)busCOntetx).SetDataPath(path + Path.DirectorySeparatorChar.ToString());
+                    ((DDataContext)busContext).SetDataPath(path + Path.DirectorySeparatorChar.ToString());
                     success = CreateCompany(ref errorText);
                     success = success && RestoreDataset(ref errorText);
                 }
@@ -494,7 +494,7 @@ namespace Sage.Accounts.Startup.UI.Models
                     IsCloudCompany = true;
                     string path = CompanyPath;
                     CBASWizard.RemoveAccData(ref path);
-                    ((DDataContext)busCOntetx).SetDataPath(path + Path.DirectorySeparatorChar.ToString());
+                    ((DDataContext)busContext).SetDataPath(path + Path.DirectorySeparatorChar.ToString());
                     success = CreateCompany(ref errorText);
                     // This is always true here. The dataset is connected in remote mode first
                     // rather than being downloaded locally.
@@ -588,9 +588,9 @@ namespace Sage.Accounts.Startup.UI.Models
             var helper = 0;
             helper = (int)WizardResult;
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var businessType = new BBusinessType(busCOntetx))
+            using (var businessType = new BBusinessType(busContext))
             {
 
                 businessType.SetType(BusinessTypeModel.BusinessType);
@@ -645,9 +645,9 @@ namespace Sage.Accounts.Startup.UI.Models
                     // The context's data path is used when it has one, and otherwise the company
                     // path. For a Restore or Access run this is the trimmed folder that part 1 set
                     // on the context.
-                    wizardData.wizardGlobvarOldPath = (!string.IsNullOrWhiteSpace(((DDataContext)busCOntetx).GetDataPath()) ? ((DDataContext)busCOntetx).GetDataPath() : _companyPath);
+                    wizardData.wizardGlobvarOldPath = (!string.IsNullOrWhiteSpace(((DDataContext)busContext).GetDataPath()) ? ((DDataContext)busContext).GetDataPath() : _companyPath);
 
-                    using (var helper2 = new CBASWizard(busCOntetx))
+                    using (var helper2 = new CBASWizard(busContext))
                     {
                         success = helper2.CreateNewCompany(wizardData, ref errorText, ref helper);
                         WizardResult = (ICompanyCreationWizard.ASWizardResult)helper;
@@ -662,9 +662,9 @@ namespace Sage.Accounts.Startup.UI.Models
         {
             var success = true;
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBASWizard(busCOntetx))
+            using (var helper = new CBASWizard(busContext))
             {
                 var resultAsInt = (int)WizardResult;
                 // _newCompanyPath is passed by ref, so the conversion can change NewCompanyPath.
@@ -680,7 +680,7 @@ namespace Sage.Accounts.Startup.UI.Models
         {
             var success = true;
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
             {
                 // 'Connect to Existing Company can be used to connect through a network location to the files so I 
@@ -696,7 +696,7 @@ namespace Sage.Accounts.Startup.UI.Models
                 CBASWizard.RemoveAccData(ref newPath);
 
 
-                using (var helper = new CBASWizard(busCOntetx))
+                using (var helper = new CBASWizard(busContext))
                 {
 
                     // On a networked device the company is used in place: newPath becomes the
@@ -736,12 +736,12 @@ namespace Sage.Accounts.Startup.UI.Models
 
                     // This is evaluated before newPath is possibly replaced below. While it is
                     // true, ConvertCompany and PostConversion are skipped.
-                    var lordeRexEnabled = ((DDataContext)busCOntetx).IsLordeRexSecondarySite(false/*only required for caching mode */, newPath); // JIRA T4H-7007 Hide Remote File SDK (LordeRex SDK) button in Setup -> Settings -> Option -> Company -> Other
+                    var lordeRexEnabled = ((DDataContext)busContext).IsLordeRexSecondarySite(false/*only required for caching mode */, newPath); // JIRA T4H-7007 Hide Remote File SDK (LordeRex SDK) button in Setup -> Settings -> Option -> Company -> Other
                     if (success)
                     {
                         if (!updateDataModeToReadWrite)
                         {
-                            using (var dbHelper = new CBCompanyFolderHelper(busCOntetx))
+                            using (var dbHelper = new CBCompanyFolderHelper(busContext))
                             {
                                 // we are DAO, so handle it as v26 company so it creates a db in our chosen location
                                 WizardResult = (ICompanyCreationWizard.ASWizardResult)dbHelper.CopyCurrentVersionDataIntoNewCompany(path);
@@ -756,14 +756,14 @@ namespace Sage.Accounts.Startup.UI.Models
                             var dataPath = isNetworked ? path : newPath;
                             // Registering the path sets success, but migration and conversion
                             // below run whether or not it succeeded.
-                            success = busCOntetx.AddPathToCompanyFile(dataPath, 0, ref errorText);
-                            ((DDataContext)busCOntetx).SetDataPath(dataPath);
+                            success = busContext.AddPathToCompanyFile(dataPath, 0, ref errorText);
+                            ((DDataContext)busContext).SetDataPath(dataPath);
 
 
                             if (!isNetworked)
                             {
                                 // Import data from the existing V21+ files into SQL.
-                                using (var migratorHelper = new CBMigrationHelper(busCOntetx, oldVersion, path, Constants.MajorVersion, newPath, string.Empty))
+                                using (var migratorHelper = new CBMigrationHelper(busContext, oldVersion, path, Constants.MajorVersion, newPath, string.Empty))
                                 {
                                     migratorHelper.Migrate();
                                 }
@@ -795,7 +795,7 @@ namespace Sage.Accounts.Startup.UI.Models
 
                 // If the existing company is a LordeRex company and has other users accessing the company, the user that is
                 // connecting to the company should be prompted that the data will be re-synced.
-                OnCheckEnteringSleepingDriveCompany(busCOntetx, newPath); // if datapath has changed, use it
+                OnCheckEnteringSleepingDriveCompany(busContext, newPath); // if datapath has changed, use it
             }
 
             return success;
@@ -837,9 +837,9 @@ namespace Sage.Accounts.Startup.UI.Models
         {
             var success = false;
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBASWizard(busCOntetx))
+            using (var helper = new CBASWizard(busContext))
             using (var progressHandler = new BackupRestoreProgressHandler(this))
             {
                 // This object is passed as the progress sink, so restore callbacks update
@@ -857,13 +857,13 @@ namespace Sage.Accounts.Startup.UI.Models
         {
             var success = true;
 
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
             {
                 string oldVersion = string.Empty;
                 // In this call the detailed error is written into the variable named oldVersion.
                 // When it is not empty it takes precedence over errorText.
-                if (!CBASWizard.ValidatePath(busCOntetx,
+                if (!CBASWizard.ValidatePath(busContext,
                     CompanyPath,
                     ref oldVersion, ref errorText))
                 {
@@ -875,11 +875,11 @@ namespace Sage.Accounts.Startup.UI.Models
                 }
 
 
-                using (var helper = new CBASWizard(busCOntetx))
+                using (var helper = new CBASWizard(busContext))
                 {
                     var fileVersion = helper.CheckForOldData(CompanyPath, 1);
 
-                    using (var migratorHelper = new CBMigrationHelper(busCOntetx, fileVersion, CompanyPath, Constants.MajorVersion,
+                    using (var migratorHelper = new CBMigrationHelper(busContext, fileVersion, CompanyPath, Constants.MajorVersion,
                         NewCompanyPath, string.Empty))
                     {
                         // Migration always runs, even for a current-version backup. Conversion
@@ -919,9 +919,9 @@ namespace Sage.Accounts.Startup.UI.Models
 
         private void OnCancelInternal()
         {
-            using (var busCOntetx = BusContextFactory.CreateBusContext())
+            using (var busContext = BusContextFactory.CreateBusContext())
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
-            using (var helper = new CBASWizard(busCOntetx))
+            using (var helper = new CBASWizard(busContext))
             {
                 // Cancel removes the request without checking replace mode, unlike the success
                 // path. It also builds DataDownloadModel lazily if nothing has used it yet.
