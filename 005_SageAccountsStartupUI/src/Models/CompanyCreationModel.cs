@@ -81,7 +81,7 @@ namespace Sage.Accounts.Startup.UI.Models
             {
                 CompanyPath = DataPathToReplace;
 
-                // JIRA T4H-1749 Set company to be read only prior to creating immutable data for migration
+                // Set company to be read only prior to creating immutable data for migration
                 // Need to do it here because a newly created and 'connected' data set will not be flagged as read-only
                 CBCompanyFolderHelper.UpdateDataMode(DataPathToReplace, COMPANYDATAMODE.ASCD_SQL_READONLY);
             }
@@ -188,7 +188,7 @@ namespace Sage.Accounts.Startup.UI.Models
             // Using the using statement ensures BusContexts are clean up in a .NET Core/Standard Dispose manner.
             using (var helper = new CBCompanyFolderHelper((CDContext)busContext))
             {
-                // JIRA T4H-1709 Removed the shouldlog parameter for the SetDefaultPath function, we don't want to log the current company path as was previously the case.
+                // Removed the shouldlog parameter for the SetDefaultPath function, we don't want to log the current company path as was previously the case.
                 helper.SetDefaultPath(WizardType == ICompanyCreationWizard.ASWizardType.ASWIZ_NEW_COMPANY ? 1 : 0, ref path, ref newPath);
             }
         }
@@ -560,7 +560,7 @@ namespace Sage.Accounts.Startup.UI.Models
             if (CreationType == CreationType.New)
             {
                 success = CreateCompany(ref errorText);
-                // JIRA T4H-7007 We want to remove the LordeRex SDK button (Remote File SDK in Setup -> Settings -> Options -> Company -> Other) for the cloud only company
+                // We want to remove the LordeRex SDK button (Remote File SDK in Setup -> Settings -> Options -> Company -> Other) for the cloud only company
                 // This function just updates the _SDKRemoteFileEnabled key and the LordeRex tab will look for that key when loading the options
                 CBASWizard.SetRemoteFileSDKEnabled(ref _companyPath, ref _companyPath, true, false, false);
             }
@@ -736,7 +736,7 @@ namespace Sage.Accounts.Startup.UI.Models
 
                     // This is evaluated before newPath is possibly replaced below. While it is
                     // true, ConvertCompany and PostConversion are skipped.
-                    var lordeRexEnabled = ((DDataContext)busContext).IsLordeRexSecondarySite(false/*only required for caching mode */, newPath); // JIRA T4H-7007 Hide Remote File SDK (LordeRex SDK) button in Setup -> Settings -> Option -> Company -> Other
+                    var lordeRexEnabled = ((DDataContext)busContext).IsLordeRexSecondarySite(false/*only required for caching mode */, newPath); // Hide Remote File SDK (LordeRex SDK) button in Setup -> Settings -> Option -> Company -> Other
                     if (success)
                     {
                         if (!updateDataModeToReadWrite)
@@ -822,7 +822,7 @@ namespace Sage.Accounts.Startup.UI.Models
                 // gives 26.0.
                 if (version == Constants.MajorVersion)
                 {
-                    // V27.1 MAW-5401 We want to know the more detailed version number not just the major version number
+                    // We want to know the more detailed version number not just the major version number
                     // It more than likely is in the version in the help, however if it's not then we'll use what we had before
                     Version fullVersion = result;
                     result = Version.TryParse(help, out fullVersion) ? fullVersion : result;
