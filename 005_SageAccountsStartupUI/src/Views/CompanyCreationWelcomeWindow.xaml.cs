@@ -75,7 +75,7 @@ namespace Sage.Accounts.Startup.UI.Views
 
         public OnboardSelectionViewModel SelectionViewModel { get; set; }
 
-        public CreateCompanyWizardControlViewModel ConnecteWizardControlViewModel => _connectWizardControlViewModelLazy.Value;
+        public CreateCompanyWizardControlViewModel ConnectWizardControlViewModel => _connectWizardControlViewModelLazy.Value;
 
         public DataDownloadViewModel DataDownloadViewModel => _dataDownloadViewModelLazy.Value;
 
@@ -137,9 +137,9 @@ namespace Sage.Accounts.Startup.UI.Views
                     }
                     break;
                 case CreationType.Connect:
-                    if (CurrentViewModel != ConnecteWizardControlViewModel && ValidateFields())
+                    if (CurrentViewModel != ConnectWizardControlViewModel && ValidateFields())
                     {
-                        CurrentViewModel = ConnecteWizardControlViewModel;
+                        CurrentViewModel = ConnectWizardControlViewModel;
                     }
                     break;
                 case CreationType.New:
