@@ -66,6 +66,19 @@ namespace Sage.Accounts.UserManagement.UI.Tests
         }
 
         [Fact]
+        public void EditingAUserWhoMustChangeThePasswordKeepsTheStoredPassword()
+        {
+            var model = new ProfileModel { Mode = UserManagementMode.Edit, UserHasPassword = true, RequirePasswordNextLogin = true };
+            var view = new ProfileViewModel(model);
+            view.Active();
+
+            Assert.True(view.PasswordChangeRequired);
+            Assert.False(view.PasswordFieldsEnabled);
+            Assert.True(view.ChangePasswordEnabled);
+            Assert.True(view.Valid);
+        }
+
+        [Fact]
         public void RemoteAccessDetailsCountAsChangedOnlyWhenAValueChanges()
         {
             var user = new RemoteUser { FirstName = "Ann", LastName = "Lee", Email = "ann@example.com" };
