@@ -37,7 +37,7 @@ namespace Sage.Accounts.UserManagement.UI.Pages
         #region Properties
 
         /// <inheritdoc/>
-        public int PageNumber => 4;
+        public int PageNumber => (int)UserManagementPage.Confirmation;
 
         /// <summary>
         /// Gets or sets the data context for the user management process.

@@ -35,7 +35,7 @@ namespace Sage.Accounts.UserManagement.UI.Pages
         #region Properties
 
         /// <inheritdoc/>
-        public int PageNumber => 2;
+        public int PageNumber => (int)UserManagementPage.Level_Of_Access;
 
         /// <summary>
         /// Gets or sets the data context for the user management process.
