@@ -282,20 +282,20 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
     public override bool PerformWizardAction()
     {
       Saving = true;
-      bool flag;
+      bool saved;
       try
       {
         // Blocks the UI thread on the async Save; ConfigureAwait(false) keeps the continuation off
         // the captured context, and since Save has no real awaits before recursion, the work runs
         // synchronously.
-        flag = Save(SaveUserOptions.Default).ConfigureAwait(false).GetAwaiter().GetResult();
+        saved = Save(SaveUserOptions.Default).ConfigureAwait(false).GetAwaiter().GetResult();
       }
       catch (Sage.CloudID.OAuthClient.Exceptions.OAuthCancelledException)
       {
         if (MessageWindow.ShowErrorInfoQuestionMessage("Attention", Resources.SaveUserWithoutRemoteProfileMessage, DefaultMessageWindowButton.Yes, null) == MessageResult.Yes)
         {
           RemoteAccessViewModel.AllowRemoteAccess = false;
-          flag = Save(SaveUserOptions.Default).ConfigureAwait(false).GetAwaiter().GetResult();
+          saved = Save(SaveUserOptions.Default).ConfigureAwait(false).GetAwaiter().GetResult();
         }
         else
         {
@@ -310,7 +310,7 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
         // indicator is always cleared.
         Saving = false;
       }
-      if (flag)
+      if (saved)
       {
         WizardCompleteAction?.Invoke();
         return true;
@@ -336,11 +336,11 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
         {
           if (result.DisplayMessageOutputAs == SaveUserResult.OutputMessageType.Error_Message)
           {
-            int num = result.Errors.Count();
+            int errorCount = result.Errors.Count();
             // The detailed dialog with a help link is used only when there is more than one error,
             // or one error whose text differs from the main message; a single error equal to the
             // message would just repeat it.
-            if (num > 1 || result.Errors.Length != 0 && string.Compare(result.Message, result.Errors.FirstOrDefault()) != 0)
+            if (errorCount > 1 || result.Errors.Length != 0 && string.Compare(result.Message, result.Errors.FirstOrDefault()) != 0)
               showRetry = errorMessages.ShowErrorMessageTryAgainSaveUser(Resources.Attention, result.Message, Resources.ClickForMoreInfo, result.HyperlinkArticleNumber.ToString(), result.Errors);
             else
               showRetry = errorMessages.ShowErrorMessageTryAgainSaveUser(Resources.Attention, result.Message);
