@@ -208,9 +208,9 @@ namespace Sage.Accounts.UserManagement.UI.Pages
         /// <summary>
         /// Matches on the label, so an unknown label or an empty string removes nothing.
         /// </summary>
-        public void RemovePage(string v)
+        public void RemovePage(string label)
         {
-            var remove = ProgressItems.FirstOrDefault(item => item.Label == v);
+            var remove = ProgressItems.FirstOrDefault(item => item.Label == label);
             if (remove != null)
             {
                 ProgressItems.Remove(remove);
