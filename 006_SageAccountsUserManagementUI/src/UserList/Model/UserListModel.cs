@@ -133,7 +133,7 @@ namespace Sage.Accounts.UserManagement.UI.UserList.Model
     /// </summary>
     public IEnumerable<UserListEntry> GetUsers()
     {
-      var temp = new List<UserListEntry>();
+      var entries = new List<UserListEntry>();
 
       using (CBBusContext busCtx = ContextFactory.CreateBusContext())
       {
@@ -178,7 +178,7 @@ namespace Sage.Accounts.UserManagement.UI.UserList.Model
                 // entries.
                 if (LoggedInUserType != UserType.ACCOUNTANT || (int)access_Primary.GetUserType() == (int)LoggedInUserType)
                 {
-                  temp.Add(new UserListEntry(userName, userType, userLevel, email, lastLoginTime));
+                  entries.Add(new UserListEntry(userName, userType, userLevel, email, lastLoginTime));
                 }
 
                 // Each COM-backed entry is disposed inside the loop so it is freed even while the
@@ -190,7 +190,7 @@ namespace Sage.Accounts.UserManagement.UI.UserList.Model
         }
       }
 
-      return temp;
+      return entries;
     }
 
     /// <summary>
