@@ -83,9 +83,9 @@ namespace Sage.Accounts.UserManagement.UI.ViewModels
         /// </summary>
         private void OnSelectionUpdate()
         {
-            foreach (var i in Children)
+            foreach (var child in Children)
             {
-                i.Refresh();
+                child.Refresh();
             }
         }
 
