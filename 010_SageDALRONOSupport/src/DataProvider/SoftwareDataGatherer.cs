@@ -206,7 +206,7 @@ namespace Sage.DALRONO.Support.DataProvider
             continue;
           }
 
-          uint size = Convert.ToUInt32(regAccess.GetRegKey64REG_DWORD(RegHive.HKEY_LOCAL_MACHINE, SubKeyPath + keystr, in32or64key, "EstimatedSize"));
+          uint size = regAccess.GetRegKey64REG_DWORD(RegHive.HKEY_LOCAL_MACHINE, SubKeyPath + keystr, in32or64key, "EstimatedSize");
 
           if (!String.IsNullOrEmpty(name) && name.Contains("Microsoft Office") &&
               //Issue 78437
