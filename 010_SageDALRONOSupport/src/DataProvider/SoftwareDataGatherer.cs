@@ -209,7 +209,6 @@ namespace Sage.DALRONO.Support.DataProvider
           uint size = regAccess.GetRegKey64REG_DWORD(RegHive.HKEY_LOCAL_MACHINE, SubKeyPath + keystr, in32or64key, "EstimatedSize");
 
           if (!String.IsNullOrEmpty(name) && name.Contains("Microsoft Office") &&
-              //Issue 78437
               !name.Contains("Visual") && !name.Contains("Shared"))
           {
             // The 64-bit view is scanned second. It replaces a 32-bit entry of the same version
