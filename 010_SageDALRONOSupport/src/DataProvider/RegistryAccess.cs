@@ -154,7 +154,7 @@ namespace Sage.DALRONO.Support.DataProvider
         {
           // The final byte is dropped. For terminated string data, that byte is part of the
           // terminator.
-          return enc.GetString(val, 0, val.Length - 1); ;
+          return enc.GetString(val, 0, val.Length - 1);
         }
         catch (ArgumentException)
         {

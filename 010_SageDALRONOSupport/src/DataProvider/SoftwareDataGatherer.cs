@@ -112,7 +112,7 @@ namespace Sage.DALRONO.Support.DataProvider
       {
         using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Macromedia\FlashPlayer"))
         {
-          return key.GetValue("CurrentVersion").ToString().Replace(",", "."); ;
+          return key.GetValue("CurrentVersion").ToString().Replace(",", ".");
         }
       }
       catch
@@ -125,7 +125,7 @@ namespace Sage.DALRONO.Support.DataProvider
       {
         using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Macromedia\FlashPlayer"))
         {
-          return key.GetValue("FlashPlayerVersion").ToString().Replace(",", "."); ;
+          return key.GetValue("FlashPlayerVersion").ToString().Replace(",", ".");
         }
       }
       catch
