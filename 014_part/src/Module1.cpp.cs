@@ -2004,7 +2004,7 @@ internal static unsafe int TerminateExceptionFilter(_EXCEPTION_POINTERS* pExPtrs
     var ptr = *(EHExceptionRecord**)pExPtrs;
     // Only exceptions carrying this code are handled here. For any other code the filter returns
     // 0, so the exception search continues to outer handlers.
-    if (*(uint*)ptr != 3766941347u)
+    if (*(uint*)ptr != 3765269347u)
     {
         return 0;
     }
