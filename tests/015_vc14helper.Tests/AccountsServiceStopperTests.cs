@@ -27,6 +27,21 @@ namespace vc_14_helper.Tests
             }
         }
 
+        private class StuckController : IServiceController
+        {
+            public string ServiceName { get; set; }
+            public ServiceControllerStatus Status => ServiceControllerStatus.StopPending;
+
+            public void Stop()
+            {
+            }
+
+            public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
+            {
+                throw new System.ServiceProcess.TimeoutException("Time out has expired and the operation has not been completed.");
+            }
+        }
+
         private class FakeFactory : IServiceControllerFactory
         {
             public IServiceController[] Services = new IServiceController[0];
@@ -66,6 +81,16 @@ namespace vc_14_helper.Tests
 
                 Assert.False(new AccountsServiceStopper(factory, 26, 27).StopServicesParallel().Result);
             }
+        }
+
+        [Fact]
+        public void ServiceThatDoesNotStopInTimeGivesFalse()
+        {
+            var factory = new FakeFactory();
+            var name = new AccountsServiceStopper(factory, 26, 27).SageServiceNames[0];
+            factory.Services = new IServiceController[] { new StuckController { ServiceName = name } };
+
+            Assert.False(new AccountsServiceStopper(factory, 26, 27).StopServicesParallel().Result);
         }
 
         [Fact]
