@@ -5,7 +5,7 @@ internal partial class Module1
     /// wrapper's MigrationKeyFile, whose organisation ID and migration key then hold what was read.
     /// keyFile is the wrapper's handle to that MigrationKeyFile.
     /// </summary>
-    internal static unsafe void aar(int keyFile, std.v* fileName, std.v* password)
+    internal static unsafe void ImportMigrationKeyFile(int keyFile, std.v* fileName, std.v* password)
     {
         GetMigrationKeyFile((ce*)keyFile).Import(ToManagedString(fileName), ToManagedString(password));
     }
@@ -14,7 +14,7 @@ internal partial class Module1
     /// The migration key file wrapper's write: the organisation ID and migration key are exported,
     /// encrypted with the password, to the file.
     /// </summary>
-    internal static unsafe void aas(int keyFile, std.v* fileName, std.v* password, std.v* organisationID, std.v* migrationKey)
+    internal static unsafe void ExportMigrationKeyFile(int keyFile, std.v* fileName, std.v* password, std.v* organisationID, std.v* migrationKey)
     {
         GetMigrationKeyFile((ce*)keyFile).Export(ToManagedString(fileName), ToManagedString(password), ToManagedString(organisationID), ToManagedString(migrationKey));
     }

@@ -872,12 +872,12 @@ internal partial class Module1
 
     internal static unsafe void ReadMigrationKeyFile(Sage.Accounts.BankCloudMigrationKeyFileWrapper *self, std.v *fileName, std.v *password)
     {
-        aar(*(int *)((byte *)self + 4), fileName, password);
+        ImportMigrationKeyFile(*(int *)((byte *)self + 4), fileName, password);
     }
 
     internal static unsafe void WriteMigrationKeyFile(Sage.Accounts.BankCloudMigrationKeyFileWrapper *self, std.v *fileName, std.v *password, std.v *organisationID, std.v *migrationKey)
     {
-        aas(*(int *)((byte *)self + 4), fileName, password, organisationID, migrationKey);
+        ExportMigrationKeyFile(*(int *)((byte *)self + 4), fileName, password, organisationID, migrationKey);
     }
 
     internal static unsafe void SetMigrationOrganisationId(Sage.Accounts.BankCloudMigrationKeyFileWrapper *self, std.v *organisationID)
