@@ -4,7 +4,7 @@
 /// </summary>
 internal partial class Module1
 {
-    internal static unsafe string azw(sbyte* _from, uint _count)
+    internal static unsafe string AnsiToManagedString(sbyte* _from, uint _count)
     {
         var size = GetWideCharLength(_from, _count);
         var buffer = new char[size];

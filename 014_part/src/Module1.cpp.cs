@@ -1261,7 +1261,7 @@ internal static unsafe string ToManagedString(std.al* _from_obj)
     {
         sbytePtr = *(sbyte**)_from_obj;
     }
-    return azw(sbytePtr, num);
+    return AnsiToManagedString(sbytePtr, num);
 }
 
 internal static unsafe void FreeBuffer(msclr.interop.details.fg* e) => DeleteArray(*(void**)e);
