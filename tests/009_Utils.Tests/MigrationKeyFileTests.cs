@@ -24,8 +24,8 @@ namespace Sage.Migration.Utils.Tests
             Assert.Equal("the-migration-key", read.MigrationKey);
         }
 
-        // A key file written by Export with the password "pa55word". The padding check alone decides
-        // whether a wrong password is noticed, so a fixed file keeps the outcome the same on every run.
+        // A key file written by Export with the password "pa55word". Whether the padding check notices a
+        // wrong password depends on the file, so a fixed file keeps the outcome the same on every run.
         private const string KeyFileJson =
             "{\"OrganisationId\":\"org-42\",\"IV\":\"sGuXM3hnW7i8a/rYEkM6OQ==\",\"Salt\":\"d9k2M3csDUhGRYozfFAG/w==\"," +
             "\"EncryptedMigrationKey\":\"aBcd+mVTkMqUzxK9Fp2Ea8OVTs2N5/Fy1HkdN5Hp4HU=\"}";
@@ -39,6 +39,8 @@ namespace Sage.Migration.Utils.Tests
             right.Import(path, "pa55word");
             Assert.Equal("the-migration-key", right.MigrationKey);
             Assert.Throws<MigrationKeyFileException>(() => new MigrationKeyFile().Import(path, "wrong"));
+            // This wrong password passes the padding check and decrypts to bytes that are not UTF-8.
+            Assert.Throws<MigrationKeyFileException>(() => new MigrationKeyFile().Import(path, "pa55Word"));
 
             var other = TempFile();
             File.WriteAllText(other, "this is not a key file");
