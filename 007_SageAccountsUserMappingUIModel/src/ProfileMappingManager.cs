@@ -153,17 +153,16 @@ namespace Sage.Accounts.UserMapping.UI.Model
                         // Profiles are appended to RemoteProfiles without clearing it first.
                         foreach (var user in users.Resources)
                         {
-                            var remoteProfile = new RemoteProfile();
                             // The cloud role number is cast straight to RemoteUserRole, so an
                             // unknown value gives an enum value with no Display attribute and
                             // GetDescription then throws.
-                            remoteProfile.UserType = (RemoteUserRole)user.Role;
+                            var userType = (RemoteUserRole)user.Role;
                             RemoteProfiles.Add(new RemoteProfile
                             {
-                                UserType = remoteProfile.UserType,
+                                UserType = userType,
                                 EmailAddress = user.Email,
                                 UserName = user.Name,
-                                Label = remoteProfile.UserType.GetDescription(),
+                                Label = userType.GetDescription(),
                                 Uuid = user.Uuid
                             });
                         }
@@ -197,8 +196,7 @@ namespace Sage.Accounts.UserMapping.UI.Model
         {
             var context = new DriveContext(authProvider.GetAuthorisationToken(), config);
             // Blocks until the async request completes.
-            var users = context.Users.Get(driveID.GetCloudGuid()).ConfigureAwait(false).GetAwaiter().GetResult();
-            return users;
+            return context.Users.Get(driveID.GetCloudGuid()).ConfigureAwait(false).GetAwaiter().GetResult();
         }
 
         async private Task GetDatasetOwnerEmail(ManagedWrapper.CBBusContext busContext)
