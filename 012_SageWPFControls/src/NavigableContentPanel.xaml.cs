@@ -196,7 +196,7 @@ namespace Sage.WPF.Controls
 			public PanelPageProvider(ObservableCollection<Control> pages)
 			{
 				Pages = pages;
-				ProgressItems = new ObservableCollection<IProgressViewModel>(pages.Select(page => (IProgressViewModel)new ProgressViewModel
+				ProgressItems = new ObservableCollection<IProgressViewModel>(pages.Select(page => new ProgressViewModel
 				{
 					Label = GetLabel(page),
 					Page = page as IBasePage,
