@@ -113,7 +113,7 @@ namespace DalbeZa
             get
             {
                 global::AnalyticsStatistics* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 2) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
@@ -589,7 +589,7 @@ namespace DalbeZa
             get
             {
                 global::AnalyticsStatistics* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 1062) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
