@@ -141,9 +141,7 @@ namespace DalbeZa
                 sbyte[] __ret = null;
                 {
                     var ___ptr = (sbyte*) this.__native + 4;
-                    // The pointer is base plus 4 and is never null here, so the getter always
-                    // returns 31 bytes.
-                    if (___ptr != null)
+                    if (this.__native != null)
                     {
                         var __array = new sbyte[31];
                         for (int i = 0; i < 31; i++)
@@ -182,7 +180,7 @@ namespace DalbeZa
                 sbyte[] __ret = null;
                 {
                     var ___ptr = (sbyte*) this.__native + 35;
-                    if (___ptr != null)
+                    if (this.__native != null)
                     {
                         var __array = new sbyte[61];
                         for (int i = 0; i < 61; i++)
@@ -218,7 +216,7 @@ namespace DalbeZa
                 sbyte[] __ret = null;
                 {
                     var ___ptr = (sbyte*) this.__native + 96;
-                    if (___ptr != null)
+                    if (this.__native != null)
                     {
                         var __array = new sbyte[9];
                         for (int i = 0; i < 9; i++)
