@@ -88,9 +88,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                // This check adds 200 to the base pointer, so it passes even when the instance is
-                // null.
-                if (((System.IntPtr)this.__instance + 200) != null)
+                if (this.__instance != null)
                 {
                     ret = new sbyte[31];
                     for (int i = 0; i < 31; ++i)
@@ -121,7 +119,7 @@ namespace DalbeZa
             {
                 double[] ret = null;
                 var __basePtr = ((global::BOMTree*) ((byte*)this.NativePtr + 231));
-                if (((System.IntPtr)__basePtr) != null)
+                if (this.NativePtr != null)
                 {
                     ret = new double[50];
                     for (int i = 0; i < 50; ++i)
