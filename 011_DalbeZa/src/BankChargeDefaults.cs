@@ -88,7 +88,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = default(sbyte[]);
-                if ((sbyte*)NativePtr + 9 != null) {
+                if ((sbyte*)NativePtr != null) {
                     __ret = new sbyte[9];
                     for (int i = 0; i < 9; ++i) {
                         // The nominal code starts right after the 9-byte bank reference.
