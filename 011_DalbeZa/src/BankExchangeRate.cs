@@ -153,7 +153,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::BankExchangeRate*)NativePtr;
-                var __ret = (IntPtr) __ptr + 23 == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((IntPtr) __ptr + 23));
+                var __ret = (IntPtr) __ptr == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((IntPtr) __ptr + 23));
                 return __ret;
             }
         }
