@@ -142,7 +142,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 38 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[38];
                     for (i = 0; i < 38; ++i)
@@ -180,7 +180,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 76 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[31];
                     for (i = 0; i < 31; ++i)
@@ -218,7 +218,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 107 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[33];
                     for (i = 0; i < 33; ++i)
@@ -289,7 +289,7 @@ namespace DalbeZa
             {
                 int j, i;
                 BankFeedPostingEntity[] __ret = null;
-                if ((nint)NativePtr + 156 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new BankFeedPostingEntity[12];
 
@@ -315,7 +315,7 @@ namespace DalbeZa
             {
                 int i;
                 byte[] __ret = null;
-                if ((nint)NativePtr + 312 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new byte[128];
                     for (i = 0; i < 128; ++i)
@@ -354,7 +354,7 @@ namespace DalbeZa
                 global::BankFeedPosting* p = NativePtr;
                 RecordFooter __ret;
 
-                if ((nint)p + 440 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
