@@ -434,9 +434,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] value = null;
-                // NativePtr plus 4 cannot be zero for a valid pointer, so in practice this getter
-                // always returns a new 31-element array.
-                if ((IntPtr)NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr)NativePtr != IntPtr.Zero)
                 {
                     value = new sbyte[31];
                     for (var i = 0; i < 31; i++)
@@ -643,7 +641,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] value = null;
-                if ((IntPtr)NativePtr + 12 != IntPtr.Zero)
+                if ((IntPtr)NativePtr != IntPtr.Zero)
                 {
                     value = new sbyte[61];
                     for (var i = 0; i < 61; i++)
