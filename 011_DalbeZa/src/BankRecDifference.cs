@@ -84,7 +84,7 @@ namespace DalbeZa
                 // Each read returns a fresh 9-byte copy. Editing the array leaves the record
                 // unchanged until it is assigned back through the setter.
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 4 != null)
+                if ((byte*) NativePtr != null)
                 {
                     ret = new sbyte[9];
                     for (uint i = 0; i < 9; ++i)
@@ -121,7 +121,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 17 != null)
+                if ((byte*) NativePtr != null)
                 {
                     // This copies all 33 bytes as stored, with no trimming or terminator handling.
                     ret = new sbyte[33];
@@ -155,7 +155,7 @@ namespace DalbeZa
             get
             {
                 byte[] ret = null;
-                if ((byte*) NativePtr + 52 != null)
+                if ((byte*) NativePtr != null)
                 {
                     // Reserved bytes run from 52 to 180 (52 + 128), which is exactly where the
                     // footer begins.
@@ -186,7 +186,7 @@ namespace DalbeZa
                 // The footer wrapper points into this record's own memory and is only usable while
                 // that memory lives. A new wrapper is made on each read.
                 var __ptr = (byte*) NativePtr + 180;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
