@@ -84,7 +84,7 @@ namespace DalbeZa
                 // A read copies the 9 bytes into a new array each time, so changes to that array
                 // are not seen by the record.
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 4 != null)
+                if ((byte*) NativePtr != null)
                 {
                     ret = new sbyte[9];
                     for (uint i = 0; i < 9; ++i)
@@ -141,7 +141,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 33 != null)
+                if ((byte*) NativePtr != null)
                 {
                     ret = new sbyte[33];
                     for (uint i = 0; i < 33; ++i)
@@ -168,7 +168,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 66 != null)
+                if ((byte*) NativePtr != null)
                 {
                     // The statement reference is 31 bytes, from 66 to 97, where bIsEReconciled
                     // starts.
@@ -206,7 +206,7 @@ namespace DalbeZa
             {
                 sbyte[] ret = null;
                 // szEditedBy begins at 101 (97 + 4) and takes 33 bytes, so iEditedOn sits at 134.
-                if ((byte*) NativePtr + 101 != null)
+                if ((byte*) NativePtr != null)
                 {
                     ret = new sbyte[33];
                     for (uint i = 0; i < 33; ++i)
@@ -245,7 +245,7 @@ namespace DalbeZa
             get
             {
                 byte[] ret = null;
-                if ((byte*) NativePtr + 138 != null)
+                if ((byte*) NativePtr != null)
                 {
                     // The reserved block is 254 bytes, from 138 to 392, and the footer starts
                     // straight after it.
@@ -276,7 +276,7 @@ namespace DalbeZa
                 // This wraps memory inside this record, so the result must not outlive it. Each
                 // read builds a new wrapper.
                 var __ptr = (byte*) NativePtr + 392;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
