@@ -129,11 +129,10 @@ namespace DalbeZa
         /// </value>
         public unsafe CDFieldValue m_fieldValue
         {
-            // The check tests the field address, which is nonzero whenever _native is set, so a
-            // wrapper is always returned; the result points into this object and does not own it.
+            // The result points into this object and does not own it.
             get
             {
-                return ((IntPtr)_native + 8) == IntPtr.Zero ? null : new CDFieldValue((global::CDFieldValue*) ((IntPtr)_native + 8));
+                return (IntPtr)_native == IntPtr.Zero ? null : new CDFieldValue((global::CDFieldValue*) ((IntPtr)_native + 8));
             }
 
             set
