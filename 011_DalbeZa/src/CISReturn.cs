@@ -124,7 +124,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 4 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[11];
                     for (i = 0; i < 11; ++i)
@@ -172,7 +172,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 15 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[14];
                     for (i = 0; i < 14; ++i)
@@ -295,7 +295,7 @@ namespace DalbeZa
                 int i;
                 byte[] return_;
 
-                if ((byte*)this.nativeInstance + 41 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new byte[256];
                     for (i = 0; i < 256; ++i)
@@ -340,7 +340,7 @@ namespace DalbeZa
             {
                 global::CISReturn* value = this.nativeInstance;
                 RecordFooter return_;
-                if ((byte*)value + 297 == null)
+                if ((byte*)value == null)
                     return_ = null;
                 else
                     return_ = new RecordFooter((global::RecordFooter*)((byte*)value + 297));
