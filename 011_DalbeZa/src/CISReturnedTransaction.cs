@@ -128,7 +128,7 @@ namespace DalbeZa
             {
                 global::CISReturnedTransaction* value = this.nativeInstance;
                 RecordFooter return_;
-                if ((byte*)value + 8 == null)
+                if ((byte*)value == null)
                     return_ = null;
                 else
                     return_ = new RecordFooter((global::RecordFooter*)((byte*)value + 8));
