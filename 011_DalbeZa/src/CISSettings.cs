@@ -133,7 +133,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 4 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[11];
                     for (i = 0; i < 11; ++i)
@@ -181,7 +181,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 15 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[14];
                     for (i = 0; i < 14; ++i)
@@ -226,7 +226,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 29 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -271,7 +271,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 38 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[10];
                     for (i = 0; i < 10; ++i)
@@ -381,7 +381,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 70 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -423,7 +423,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 79 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -465,7 +465,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 88 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -507,7 +507,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 97 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -549,7 +549,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 106 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -591,7 +591,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 115 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -654,7 +654,7 @@ namespace DalbeZa
                 int i;
                 sbyte[] return_;
 
-                if ((byte*)this.nativeInstance + 126 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -699,7 +699,7 @@ namespace DalbeZa
                 int i;
                 byte[] return_;
 
-                if ((byte*)this.nativeInstance + 135 != null)
+                if ((byte*)this.nativeInstance != null)
                 {
                     return_ = new byte[512];
                     for (i = 0; i < 512; ++i)
@@ -744,7 +744,7 @@ namespace DalbeZa
             {
                 global::CISSettings* value = this.nativeInstance;
                 RecordFooter return_;
-                if ((byte*)value + 647 == null)
+                if ((byte*)value == null)
                     return_ = null;
                 else
                     return_ = new RecordFooter((global::RecordFooter*)((byte*)value + 647));
