@@ -158,10 +158,9 @@ namespace DalbeZa
             get
             {
                 sbyte[] array = null;
-                // Bytes 10 to 20 hold the taxpayer reference. The null test below checks pointer
-                // plus 10, so it cannot detect a null record.
+                // Bytes 10 to 20 hold the taxpayer reference.
                 var source = (sbyte*) NativePtr + 10;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[11];
                     for (var index = 0; index < 11; index++)
@@ -199,7 +198,7 @@ namespace DalbeZa
                 sbyte[] array = null;
                 // Trading name is bytes 21 to 77; legal name follows straight on at 78.
                 var source = (sbyte*) NativePtr + 21;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[57];
                     for (var index = 0; index < 57; index++)
@@ -236,7 +235,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 78;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[57];
                     for (var index = 0; index < 57; index++)
@@ -286,7 +285,7 @@ namespace DalbeZa
                 // The three 36-byte personal name fields run at 139, 175 and 211, ending at byte
                 // 246.
                 var source = (sbyte*) NativePtr + 139;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[36];
                     for (var index = 0; index < 36; index++)
@@ -323,7 +322,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 175;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[36];
                     for (var index = 0; index < 36; index++)
@@ -360,7 +359,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 211;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[36];
                     for (var index = 0; index < 36; index++)
@@ -401,7 +400,7 @@ namespace DalbeZa
                 // Partnership UTR is bytes 247 to 257, then the 57-byte partnership name at 258 to
                 // 314.
                 var source = (sbyte*) NativePtr + 247;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[11];
                     for (var index = 0; index < 11; index++)
@@ -438,7 +437,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 258;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[57];
                     for (var index = 0; index < 57; index++)
@@ -477,7 +476,7 @@ namespace DalbeZa
                 // Registration number is bytes 315 to 323, the National Insurance number 324 to
                 // 333, and the verification reference 334 to 347.
                 var source = (sbyte*) NativePtr + 315;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[9];
                     for (var index = 0; index < 9; index++)
@@ -514,7 +513,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 324;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[10];
                     for (var index = 0; index < 10; index++)
@@ -551,7 +550,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 334;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[14];
                     for (var index = 0; index < 14; index++)
@@ -647,7 +646,7 @@ namespace DalbeZa
             {
                 sbyte[] array = null;
                 var source = (sbyte*) NativePtr + 360;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[9];
                     for (var index = 0; index < 9; index++)
@@ -708,7 +707,7 @@ namespace DalbeZa
                 // The reserved block is bytes 371 to 498; anything written here is copied into the
                 // record unchanged.
                 var source = (byte*) NativePtr + 371;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new byte[128];
                     for (var index = 0; index < 128; index++)
@@ -746,11 +745,10 @@ namespace DalbeZa
         {
             get
             {
-                // The footer starts at 499 and runs to the 532-byte total. The null test cannot
-                // fail for a null record, and the returned wrapper borrows memory owned by this
-                // record.
+                // The footer starts at 499 and runs to the 532-byte total. The returned wrapper
+                // borrows memory owned by this record.
                 var footer = (byte*) NativePtr + 499;
-                if (footer == null)
+                if (NativePtr == null)
                 {
                     return null;
                 }
