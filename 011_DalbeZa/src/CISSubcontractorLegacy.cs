@@ -133,7 +133,7 @@ namespace DalbeZa
                 sbyte[] array = null;
                 // The CIS number takes bytes 10 to 23, followed by the card type byte at 24.
                 var source = (sbyte*) NativePtr + 10;
-                if (source != null)
+                if (NativePtr != null)
                 {
                     array = new sbyte[14];
                     for (var index = 0; index < 14; index++)
@@ -206,11 +206,10 @@ namespace DalbeZa
         {
             get
             {
-                // The footer begins at 29 and fills the rest of the 62-byte record. The null test
-                // cannot catch a null record, and the returned wrapper borrows this record's
-                // memory.
+                // The footer begins at 29 and fills the rest of the 62-byte record. The returned
+                // wrapper borrows this record's memory.
                 var footer = (byte*) NativePtr + 29;
-                if (footer == null)
+                if (NativePtr == null)
                 {
                     return null;
                 }
