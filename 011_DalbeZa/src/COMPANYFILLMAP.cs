@@ -135,7 +135,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 61 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[17];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 61);
@@ -164,7 +164,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 78 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[256];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 78);
@@ -193,7 +193,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 334 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[21];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 334);
@@ -222,7 +222,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 355 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[61];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 355);
@@ -251,7 +251,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 416 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[4];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 416);
@@ -280,7 +280,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 420 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[61];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 420);
@@ -309,7 +309,7 @@ return __ptr;
             
         
                     sbyte[] ret = null;
-            if ((global::System.IntPtr) this.nativeInstance + 481 != global::System.IntPtr.Zero)
+            if ((global::System.IntPtr) this.nativeInstance != global::System.IntPtr.Zero)
             {
                 ret = new sbyte[512];
                 var __p = (sbyte*) ((global::System.IntPtr) this.nativeInstance + 481);
