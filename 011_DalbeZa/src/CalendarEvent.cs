@@ -349,11 +349,10 @@ namespace DalbeZa
         {
             get
             {
-                // The pointer is the record address plus 87. It is non-null even when the record
-                // pointer is null, so the check below does not guard against a disposed wrapper.
+                // The pointer is the record address plus 87.
                 var __ptr = (sbyte*)((IntPtr)this.__native + 87);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (this.__native != null)
                 {
                     // All 256 bytes are copied, including any bytes past the terminator. No string
                     // conversion is done here.
@@ -397,7 +396,7 @@ namespace DalbeZa
                 // A 61-byte buffer at 343–403. The user name follows at 404.
                 var __ptr = (sbyte*)((IntPtr)this.__native + 343);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (this.__native != null)
                 {
                     __ret = new sbyte[61];
                     int i0;
@@ -436,7 +435,7 @@ namespace DalbeZa
                 // A 33-byte buffer at 404–436. The 4-byte offset field follows at 437.
                 var __ptr = (sbyte*)((IntPtr)this.__native + 404);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (this.__native != null)
                 {
                     __ret = new sbyte[33];
                     int i0;
@@ -489,7 +488,7 @@ namespace DalbeZa
                 // 9 = 450.
                 var __ptr = (sbyte*)((IntPtr)this.__native + 441);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (this.__native != null)
                 {
                     __ret = new sbyte[9];
                     int i0;
@@ -541,7 +540,7 @@ namespace DalbeZa
                 // A 31-byte buffer at 452–482. The completed flag follows at 483.
                 var __ptr = (sbyte*)((IntPtr)this.__native + 452);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (this.__native != null)
                 {
                     __ret = new sbyte[31];
                     int i0;
@@ -596,8 +595,7 @@ namespace DalbeZa
             {
                 global::CalendarEvent* native = this.__native;
                 var __ptr = (global::RecordFooter*)((IntPtr)native + 487);
-                // This is never null in practice, because it is the base pointer plus 487.
-                var __ret = __ptr == null
+                var __ret = native == null
                     ? null
                     : new global::DalbeZa.RecordFooter(__ptr);
                 return __ret;
