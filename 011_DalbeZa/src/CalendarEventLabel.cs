@@ -115,7 +115,7 @@ namespace DalbeZa
                 // terminator.
                 var __ptr = (sbyte*)((IntPtr)this.__native + 4);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (this.__native != null)
                 {
                     __ret = new sbyte[31];
                     int i0;
@@ -185,7 +185,7 @@ namespace DalbeZa
             {
                 global::CalendarEventLabel* native = this.__native;
                 var __ptr = (global::RecordFooter*)((IntPtr)native + 43);
-                var __ret = __ptr == null
+                var __ret = native == null
                     ? null
                     : new global::DalbeZa.RecordFooter(__ptr);
                 return __ret;
