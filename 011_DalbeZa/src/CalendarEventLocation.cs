@@ -160,7 +160,7 @@ namespace DalbeZa
             {
                 global::CalendarEventLocation* native = this.__native;
                 var __ptr = (global::RecordFooter*)((IntPtr)native + 65);
-                var __ret = __ptr == null
+                var __ret = native == null
                     ? null
                     : new global::DalbeZa.RecordFooter(__ptr);
                 return __ret;
