@@ -166,7 +166,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 1;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[9];
                     for (int i = 0; i < 9; i++)
                         __value[i] = __ptr[i];
@@ -243,7 +243,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (byte*)this.NativePtr + 20;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return this.NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
