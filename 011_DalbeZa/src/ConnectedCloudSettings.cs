@@ -158,7 +158,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 256;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[38];
                     for (int i = 0; i < 38; i++)
                         __value[i] = __ptr[i];
@@ -188,7 +188,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 294;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[38];
                     for (int i = 0; i < 38; i++)
                         __value[i] = __ptr[i];
@@ -216,7 +216,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 332;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[38];
                     for (int i = 0; i < 38; i++)
                         __value[i] = __ptr[i];
@@ -244,7 +244,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 370;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[38];
                     for (int i = 0; i < 38; i++)
                         __value[i] = __ptr[i];
@@ -272,7 +272,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 408;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[38];
                     for (int i = 0; i < 38; i++)
                         __value[i] = __ptr[i];
@@ -321,7 +321,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 450;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[256];
                     for (int i = 0; i < 256; i++)
                         __value[i] = __ptr[i];
