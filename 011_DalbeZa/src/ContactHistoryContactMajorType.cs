@@ -84,7 +84,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 5 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     // Each read returns a fresh copy, so editing the returned array does not write
                     // back.
@@ -126,7 +126,7 @@ namespace DalbeZa {
             get
             {
                 var __ptr = new IntPtr((void*)((IntPtr)(NativePtr) + 36));
-                if (__ptr == IntPtr.Zero)
+                if (NativePtr == null)
                     return null;
                 return new RecordFooter((global::RecordFooter*)__ptr);
 
