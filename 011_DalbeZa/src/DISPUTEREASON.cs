@@ -126,7 +126,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)__Instance + 61;
-                var __ret = __ptr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                var __ret = __Instance == IntPtr.Zero ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
