@@ -160,7 +160,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 9 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -204,7 +204,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 18 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -248,7 +248,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 27 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -326,7 +326,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 42 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[3];
 					int num = 0;
@@ -382,7 +382,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 47 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -429,7 +429,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 56 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[61];
 					int num = 0;
@@ -476,7 +476,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 117 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[4];
 					int num = 0;
@@ -922,7 +922,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 9 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -966,7 +966,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 18 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -1010,7 +1010,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 27 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[9];
 					int num = 0;
@@ -1058,7 +1058,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 36 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[31];
 					int num = 0;
@@ -1131,7 +1131,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 73 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[3];
 					int num = 0;
@@ -1190,7 +1190,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 78 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[31];
 					int num = 0;
@@ -1234,7 +1234,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 109 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[61];
 					int num = 0;
@@ -1278,7 +1278,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 170 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[4];
 					int num = 0;
@@ -1437,7 +1437,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 222 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[61];
 					int num = 0;
@@ -1485,7 +1485,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 588 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[31];
 					int num = 0;
@@ -1529,7 +1529,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 619 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[31];
 					int num = 0;
@@ -1573,7 +1573,7 @@ namespace DalbeZa
 			get
 			{
 				sbyte[] result;
-				if ((byte*)this.nativePtr + 650 != null)
+				if ((byte*)this.nativePtr != null)
 				{
 					sbyte[] array = new sbyte[61];
 					int num = 0;
@@ -1638,7 +1638,7 @@ namespace DalbeZa
 			{
 				global::tagREMITTANCELINE* ptr = this.nativePtr;
 				RecordFooter result;
-				if ((byte*)ptr + 712 == null)
+				if ((byte*)ptr == null)
 				{
 					result = null;
 				}
