@@ -383,7 +383,7 @@ namespace DalbeZa
                 // 72 plus the footer's size gives the 105 bytes freed in __Dispose, so the footer
                 // spans bytes 72 to 104.
                 var __field = (global::RecordFooter*) ((byte*) __ptr + 72);
-                var __ret = __field != null ? new RecordFooter(__field) : null;
+                var __ret = __ptr != null ? new RecordFooter(__field) : null;
                 return __ret;
             }
         }
