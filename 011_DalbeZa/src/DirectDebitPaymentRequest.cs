@@ -103,7 +103,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 4 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     // Returns a copy taken from offset 4, right after the 4-byte transaction ID.
                     __ret = new sbyte[38];
@@ -167,7 +167,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 45 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     // Every read copies all 256 bytes, from offset 45 up to 300.
                     __ret = new sbyte[256];
@@ -281,7 +281,7 @@ namespace DalbeZa
             get
             {
                 byte[] __ret = null;
-                if ((byte*)__instancePtr + 319 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     __ret = new byte[128];
                     for (int index = 0; index < 128; ++index)
@@ -316,7 +316,7 @@ namespace DalbeZa
                 // The footer is a view into the final 33 bytes of this block, so it is usable only
                 // while this record's memory is.
                 var __ptr = (byte*)__instancePtr + 447;
-                RecordFooter __ret = __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                RecordFooter __ret = __instancePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
