@@ -127,7 +127,7 @@ namespace DalbeZa
                 // record's memory.
                 global::RecordFooter* __ret = (global::RecordFooter*)((byte*) __ptr + 1028);
                 RecordFooter __result0;
-                if (__ret == null) __result0 = null;
+                if (__ptr == null) __result0 = null;
                 else __result0 = new RecordFooter((global::RecordFooter*) __ret);
                 return __result0;
             }
