@@ -125,7 +125,7 @@ namespace DalbeZa
                 // usable while this record's memory is.
                 global::RecordFooter* __ret = (global::RecordFooter*)((byte*) __ptr + 65);
                 RecordFooter __result0;
-                if (__ret == null) __result0 = null;
+                if (__ptr == null) __result0 = null;
                 else __result0 = new RecordFooter((global::RecordFooter*) __ret);
                 return __result0;
             }
