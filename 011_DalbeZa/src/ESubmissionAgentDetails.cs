@@ -147,7 +147,7 @@ namespace DalbeZa
             {
                 global::ESubmissionAgentDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 61 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
@@ -188,7 +188,7 @@ namespace DalbeZa
             {
                 global::ESubmissionAgentDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 92 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
@@ -228,7 +228,7 @@ namespace DalbeZa
             {
                 global::ESubmissionAgentDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 367 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
@@ -268,7 +268,7 @@ namespace DalbeZa
             {
                 global::ESubmissionAgentDetails* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 428 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
