@@ -121,7 +121,7 @@ namespace DalbeZa
             {
                 global::EmailSettingsArtefact* __native = NativePtr;
                 global::DalbeZa.EmailExpression __result0;
-                if ((IntPtr) __native + 257 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else __result0 = new global::DalbeZa.EmailExpression((global::EmailExpression*) ((IntPtr) __native + 257));
                 return __result0;
@@ -137,7 +137,7 @@ namespace DalbeZa
             {
                 global::EmailSettingsArtefact* __native = NativePtr;
                 global::DalbeZa.EmailExpression __result0;
-                if ((IntPtr) __native + 514 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else __result0 = new global::DalbeZa.EmailExpression((global::EmailExpression*) ((IntPtr) __native + 514));
                 return __result0;
@@ -154,7 +154,7 @@ namespace DalbeZa
             {
                 global::EmailSettingsArtefact* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 771 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
@@ -198,7 +198,7 @@ namespace DalbeZa
             {
                 global::EmailSettingsArtefact* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 1027 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
@@ -290,7 +290,7 @@ namespace DalbeZa
             {
                 global::EmailSettingsArtefact* __native = NativePtr;
                 sbyte[] __result0;
-                if ((IntPtr) __native + 1289 == IntPtr.Zero)
+                if ((IntPtr) __native == IntPtr.Zero)
                     __result0 = null;
                 else
                 {
