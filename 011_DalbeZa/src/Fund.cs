@@ -130,7 +130,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 8;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[64];
                     for (int i = 0; i < 64; i++)
@@ -169,7 +169,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 72;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[31];
                     for (int i = 0; i < 31; i++)
@@ -204,7 +204,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 103;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[63];
                     for (int i = 0; i < 63; i++)
@@ -239,7 +239,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 166;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[9];
                     for (int i = 0; i < 9; i++)
@@ -304,7 +304,7 @@ namespace DalbeZa
             {
                 byte[] _ret = null;
                 byte* __ptr = (byte*)this.__nativeInstance + 191;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new byte[128];
                     for (int i = 0; i < 128; i++)
@@ -341,7 +341,7 @@ namespace DalbeZa
             {
                 RecordFooter _ret = null;
                 byte* __ptr = (byte*)this.__nativeInstance + 319;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new RecordFooter((global::RecordFooter*)__ptr);
                 }
