@@ -117,7 +117,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 4;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[64];
                     for (int i = 0; i < 64; i++)
@@ -153,7 +153,7 @@ namespace DalbeZa
             {
                 RecordFooter _ret = null;
                 byte* __ptr = (byte*)this.__nativeInstance + 68;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new RecordFooter((global::RecordFooter*)__ptr);
                 }
