@@ -111,7 +111,7 @@ namespace DalbeZa
                 // The footer wrapper points into this record's own memory at offset 260, so it is
                 // usable only while this record's memory is.
                 var __ptr = (byte*) NativePtr + 260;
-                var __ret = __ptr == null ? null : new DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                var __ret = NativePtr == null ? null : new DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
