@@ -95,7 +95,7 @@ namespace DalbeZa
                     // record only by assigning it back.
                     sbyte* __ptr = (sbyte*) NativePtr + 5;
                     sbyte[] __ret = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __ret = new sbyte[31];
                         for (int i = 0; i < 31; ++i)
@@ -151,7 +151,7 @@ namespace DalbeZa
             {
                 // The footer lives inside this record at offset 44 and shares its lifetime.
                 var __ptr = (byte*) NativePtr + 44;
-                var __ret = __ptr == null ? null : new DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                var __ret = NativePtr == null ? null : new DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
