@@ -160,9 +160,7 @@ namespace DalbeZa.MetaData
             {
                 var instance = _native;
                 CDFieldExpression result;
-                // This tests the address at offset 63, not a stored pointer, so it is null only
-                // when _native itself is null.
-                if ((IntPtr) instance + 63 == IntPtr.Zero)
+                if ((IntPtr) instance == IntPtr.Zero)
                 {
                     result = default(CDFieldExpression);
                 }
