@@ -185,7 +185,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 17);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -264,7 +264,7 @@ namespace DalbeZa
 				// szDescription spans 86 to 341 (256 bytes), which places szCustomerRefn at 342.
 				var __value = (global::System.IntPtr) (__ptr + 86);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[256];
@@ -294,7 +294,7 @@ namespace DalbeZa
 				// szCustomerRefn is 9 bytes, 342-350, so szOrderNumber begins at 351.
 				var __value = (global::System.IntPtr) (__ptr + 342);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[9];
@@ -323,7 +323,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 351);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -354,7 +354,7 @@ namespace DalbeZa
 				// ending at 504.
 				var __value = (global::System.IntPtr) (__ptr + 412);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[31];
@@ -383,7 +383,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 443);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[31];
@@ -412,7 +412,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 474);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[31];
@@ -443,7 +443,7 @@ namespace DalbeZa
 				// at 809 just before szContact.
 				var __value = (global::System.IntPtr) (__ptr + 505);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -472,7 +472,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 566);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -501,7 +501,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 627);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -530,7 +530,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 688);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -559,7 +559,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 749);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[61];
@@ -588,7 +588,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 810);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[31];
@@ -617,7 +617,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 841);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[31];
@@ -646,7 +646,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 872);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[31];
@@ -677,7 +677,7 @@ namespace DalbeZa
 				// 1159-1161.
 				var __value = (global::System.IntPtr) (__ptr + 903);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[256];
@@ -706,7 +706,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __value = (global::System.IntPtr) (__ptr + 1159);
 				sbyte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new sbyte[3];
@@ -981,7 +981,7 @@ namespace DalbeZa
 				// cReserved is 128 raw bytes from 1266, so the footer starts at 1266 + 128 = 1394.
 				var __value = (global::System.IntPtr) (__ptr + 1266);
 				byte[] __result0;
-				if (__value == global::System.IntPtr.Zero) __result0 = null;
+				if (__ptr == null) __result0 = null;
 				else
 				{
 					__result0 = new byte[128];
@@ -1014,7 +1014,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __retVal = (global::System.IntPtr) (__ptr + 1394);
 				RecordFooter __result0;
-				if (__retVal == global::System.IntPtr.Zero)
+				if (__ptr == null)
 					__result0 = null;
 				else __result0 = new RecordFooter((global::RecordFooter*) (__ptr + 1394));
 				return __result0;
