@@ -165,7 +165,7 @@ namespace DalbeZa
 				var __ptr = (byte*)NativePtr;
 				var __retVal = (global::System.IntPtr) (__ptr + 12);
 				RecordFooter __result0;
-				if (__retVal == global::System.IntPtr.Zero)
+				if (__ptr == null)
 					__result0 = null;
 				else __result0 = new RecordFooter((global::RecordFooter*) (__ptr + 12));
 				return __result0;
