@@ -78,7 +78,7 @@ namespace DalbeZa
 
         public unsafe sbyte[] TraderAccountName
         {
-            get { if (((byte*)NativePtr + 9) == null) { return default; }; var __ret = new sbyte[61]; { var __p = (sbyte*)((byte*)NativePtr + 9); for (int i = 0; i < 61; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[61]; { var __p = (sbyte*)((byte*)NativePtr + 9); for (int i = 0; i < 61; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 61) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 9); for (int i = 0; i < 61; ++i) __to[i] = value[i]; } }
         }
 
@@ -93,25 +93,25 @@ namespace DalbeZa
 
         public unsafe sbyte[] Reference
         {
-            get { if (((byte*)NativePtr + 78) == null) { return default; }; var __ret = new sbyte[31]; { var __p = (sbyte*)((byte*)NativePtr + 78); for (int i = 0; i < 31; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[31]; { var __p = (sbyte*)((byte*)NativePtr + 78); for (int i = 0; i < 31; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 31) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 78); for (int i = 0; i < 31; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] ExRef
         {
-            get { if (((byte*)NativePtr + 109) == null) { return default; }; var __ret = new sbyte[31]; { var __p = (sbyte*)((byte*)NativePtr + 109); for (int i = 0; i < 31; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[31]; { var __p = (sbyte*)((byte*)NativePtr + 109); for (int i = 0; i < 31; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 31) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 109); for (int i = 0; i < 31; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] Department
         {
-            get { if (((byte*)NativePtr + 140) == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 140); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 140); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 9) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 140); for (int i = 0; i < 9; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] Type
         {
-            get { if (((byte*)NativePtr + 149) == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 149); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 149); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 9) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 149); for (int i = 0; i < 9; ++i) __to[i] = value[i]; } }
         }
 
@@ -126,19 +126,19 @@ namespace DalbeZa
 
         public unsafe sbyte[] TaxCode
         {
-            get { if (((byte*)NativePtr + 162) == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 162); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 162); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 9) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 162); for (int i = 0; i < 9; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] SuspenseAccount
         {
-            get { if (((byte*)NativePtr + 171) == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 171); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 171); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 9) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 171); for (int i = 0; i < 9; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] Nom
         {
-            get { if (((byte*)NativePtr + 180) == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 180); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 180); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 9) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 180); for (int i = 0; i < 9; ++i) __to[i] = value[i]; } }
         }
 
@@ -154,7 +154,7 @@ namespace DalbeZa
 
         public unsafe sbyte[] TaxNom
         {
-            get { if (((byte*)NativePtr + 197) == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 197); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[9]; { var __p = (sbyte*)((byte*)NativePtr + 197); for (int i = 0; i < 9; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 9) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 197); for (int i = 0; i < 9; ++i) __to[i] = value[i]; } }
         }
 
@@ -176,7 +176,7 @@ namespace DalbeZa
         {
             // The footer object points into this record's own memory at offset 218. It stays valid
             // only while this record is alive and not deleted.
-            get => (((byte*)NativePtr + 218) == null) ? null : new RecordFooter((global::RecordFooter*)((byte*)NativePtr + 218));
+            get => ((byte*)NativePtr == null) ? null : new RecordFooter((global::RecordFooter*)((byte*)NativePtr + 218));
         }
 
         /// <summary>
