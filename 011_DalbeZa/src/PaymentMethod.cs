@@ -113,7 +113,7 @@ namespace DalbeZa
                 {
                     var __ptr = (sbyte*)((byte*)NativePtr + 4);
                     sbyte[] __value = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __value = new sbyte[31];
                         for (int i = 0; i < 31; i++)
@@ -185,9 +185,7 @@ namespace DalbeZa
                 {
                     var __ptr = (global::RecordFooter*)((byte*)NativePtr + 43);
                     global::DalbeZa.RecordFooter __result0;
-                    // The pointer is an offset from NativePtr, so it is null only if that addition
-                    // gives zero; a null NativePtr yields a non-null pointer to address 43.
-                    if (__ptr == null) __result0 = null;
+                    if (NativePtr == null) __result0 = null;
                     else __result0 = new global::DalbeZa.RecordFooter(__ptr);
                     return __result0;
                 }
