@@ -90,7 +90,7 @@ namespace DalbeZa
             {
                 int i = default;
                 sbyte[] __ret = default;
-                if ((IntPtr)this.NativePtr + 64 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[64];
                     for (i = 0; i < 64; i++)
@@ -126,7 +126,7 @@ namespace DalbeZa
             {
                 int i = default;
                 sbyte[] __ret = default;
-                if ((IntPtr)this.NativePtr + 128 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[64];
                     for (i = 0; i < 64; i++)
@@ -175,7 +175,7 @@ namespace DalbeZa
             {
                 int i = default;
                 sbyte[] __ret = default;
-                if ((IntPtr)this.NativePtr + 200 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     // This field is nine bytes, unlike the 64-byte strings above. The setter
                     // demands exactly 9 elements.
@@ -271,7 +271,7 @@ namespace DalbeZa
             {
                 int i = default;
                 sbyte[] __ret = default;
-                if ((IntPtr)this.NativePtr + 223 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     // The 21 bytes run from 223 to 243 and end just before the footer at 244.
                     __ret = new sbyte[21];
@@ -309,7 +309,7 @@ namespace DalbeZa
                 global::ProtxPayment* __ptr = this.NativePtr;
                 // The footer wrapper is non-owning and points inside this record's block.
                 // Disposing it frees nothing, and it must not outlive this record's memory.
-                RecordFooter __value = ((IntPtr)__ptr + 244 == IntPtr.Zero) ? null : new RecordFooter((global::RecordFooter*)((IntPtr)__ptr + 244));
+                RecordFooter __value = ((IntPtr)__ptr == IntPtr.Zero) ? null : new RecordFooter((global::RecordFooter*)((IntPtr)__ptr + 244));
                 return __value;
             }
         }
