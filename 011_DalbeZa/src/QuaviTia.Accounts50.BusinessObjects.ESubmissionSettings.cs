@@ -125,7 +125,7 @@ namespace DalbeZa {
                 // usable only while this record's memory is alive. It covers bytes 24 to 38 and
                 // ends where contactDetails starts.
                 var __ptr = (byte*)NativePtr + 24;
-                global::DalbeZa.EmployerReference __return_val = __ptr == null ? null : new global::DalbeZa.EmployerReference((global::EmployerReference*) __ptr);
+                global::DalbeZa.EmployerReference __return_val = NativePtr == null ? null : new global::DalbeZa.EmployerReference((global::EmployerReference*) __ptr);
                 return __return_val;
             }
         }
@@ -136,7 +136,7 @@ namespace DalbeZa {
             {
                 // Also an in-place view, covering bytes 39 to 428 up to bSubmitAsAgent.
                 var __ptr = (byte*)NativePtr + 39;
-                global::DalbeZa.ESubmissionContactDetails __return_val = __ptr == null ? null : new global::DalbeZa.ESubmissionContactDetails((global::ESubmissionContactDetails*) __ptr);
+                global::DalbeZa.ESubmissionContactDetails __return_val = NativePtr == null ? null : new global::DalbeZa.ESubmissionContactDetails((global::ESubmissionContactDetails*) __ptr);
                 return __return_val;
             }
         }
@@ -248,7 +248,7 @@ namespace DalbeZa {
             get
             {
                 var __ptr = (byte*)NativePtr + 568;
-                global::DalbeZa.RecordFooter __return_val = __ptr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                global::DalbeZa.RecordFooter __return_val = NativePtr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __return_val;
             }
         }
