@@ -220,7 +220,7 @@ namespace DalbeZa {
                 // Footer view at byte 43 (41 + 2). It stays valid only while this row's memory
                 // does.
                 var __ptr = (byte*)NativePtr + 43;
-                global::DalbeZa.RecordFooter __return_val = __ptr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                global::DalbeZa.RecordFooter __return_val = NativePtr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __return_val;
             }
         }
