@@ -159,7 +159,7 @@ namespace DalbeZa
         // Offset 516 follows the two 2-byte fields: 512 + 2 + 2.
         sbyte* __ptr = (sbyte*)((global::System.IntPtr) __nativeInstance + 516).ToPointer();
         sbyte[] __value = default;
-        if (__ptr != null)
+        if (__nativeInstance != null)
         {
         __value = new sbyte[512];
         for (int i = 0; i < 512; i++)
