@@ -256,7 +256,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[61];
                     for (int __i0 = 0; __i0 < 61; ++__i0)
@@ -406,7 +406,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[31];
                     for (int __i0 = 0; __i0 < 31; ++__i0)
@@ -537,7 +537,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[61];
                     for (int __i0 = 0; __i0 < 61; ++__i0)
@@ -669,7 +669,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[61];
                     for (int __i0 = 0; __i0 < 61; ++__i0)
@@ -800,7 +800,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[61];
                     for (int __i0 = 0; __i0 < 61; ++__i0)
@@ -949,7 +949,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 9 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[61];
                     for (int __i0 = 0; __i0 < 61; ++__i0)
@@ -978,7 +978,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 70 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[31];
                     for (int __i0 = 0; __i0 < 31; ++__i0)
@@ -1143,7 +1143,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 16 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[31];
                     for (int __i0 = 0; __i0 < 31; ++__i0)
@@ -1172,7 +1172,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 47 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[4];
                     for (int __i0 = 0; __i0 < 4; ++__i0)
@@ -1202,7 +1202,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 51 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[4];
                     for (int __i0 = 0; __i0 < 4; ++__i0)
@@ -1231,7 +1231,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] _ret = null;
-                if ((IntPtr) NativePtr + 55 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     _ret = new sbyte[4];
                     for (int __i0 = 0; __i0 < 4; ++__i0)
