@@ -101,7 +101,7 @@ namespace DalbeZa
                 // The 9-byte reference buffer starts right after the 256-byte email buffer.
                 var __ptr = ((global::System.SByte*) NativePtr + 256);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __ret = new sbyte[9];
                     for (int i = 0; i < 9; i++)
@@ -131,7 +131,7 @@ namespace DalbeZa
             {
                 // 265 = 256 + 9, so the footer starts at an odd offset with no padding before it.
                 var __ptr = (global::RecordFooter*)( ((IntPtr) NativePtr + 265));
-                return __ptr == null ? null : new RecordFooter(__ptr);
+                return NativePtr == null ? null : new RecordFooter(__ptr);
             }
         }
 
