@@ -806,9 +806,7 @@ public unsafe partial class CBChartSecondaryCategory : global::DalbeZa.CDPersist
     {
         get
         {
-            // The embedded address is NativePtr plus 108, which is null only when NativePtr itself
-            // is null.
-            var __result0 = ((global::datafilemap*) ((byte*) this.NativePtr + 108)) == null ? null : new global::DalbeZa.datafilemap((global::datafilemap*) ((byte*) this.NativePtr + 108));
+            var __result0 = this.NativePtr == null ? null : new global::DalbeZa.datafilemap((global::datafilemap*) ((byte*) this.NativePtr + 108));
             return __result0;
         }
 
