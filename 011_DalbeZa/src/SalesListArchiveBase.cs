@@ -97,7 +97,7 @@ namespace DalbeZa
                 // bytes. The getter returns a copy.
                 var __ptr = ((global::System.SByte*) NativePtr + 8);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __ret = new sbyte[260];
                     for (int i = 0; i < 260; i++)
@@ -128,7 +128,7 @@ namespace DalbeZa
             {
                 // 268 = 8 + 260, directly after the file name buffer.
                 var __ptr = (global::RecordFooter*)( ((IntPtr) NativePtr + 268));
-                return __ptr == null ? null : new RecordFooter(__ptr);
+                return NativePtr == null ? null : new RecordFooter(__ptr);
             }
         }
 
