@@ -197,7 +197,7 @@ namespace DalbeZa
                 int count;
                 sbyte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 4) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new sbyte[38];
                     count = 0;
@@ -459,7 +459,7 @@ namespace DalbeZa
                 int count;
                 byte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 85) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new byte[128];
                     count = 0;
@@ -509,7 +509,7 @@ namespace DalbeZa
             get
             {
                 var __return_value = ((sbyte*)nativeInstance + 213);
-                return __return_value == null ? null : new RecordFooter((global::RecordFooter*)__return_value);
+                return nativeInstance == null ? null : new RecordFooter((global::RecordFooter*)__return_value);
             }
         }
         #endregion
