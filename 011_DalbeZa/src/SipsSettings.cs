@@ -140,7 +140,7 @@ namespace DalbeZa
                 // field, write a whole 50-byte array back through the setter.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 46);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[50];
                     for (var __i = 0; __i < 50; ++__i)
@@ -167,7 +167,7 @@ namespace DalbeZa
                 // 96 = 46 + 50.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 96);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[50];
                     for (var __i = 0; __i < 50; ++__i)
@@ -194,7 +194,7 @@ namespace DalbeZa
                 // 146 = 96 + 50; nine bytes, ending at 155.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 146);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[9];
                     for (var __i = 0; __i < 9; ++__i)
@@ -236,7 +236,7 @@ namespace DalbeZa
                 // 159 = 155 + 4; 101 bytes, ending at 260.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 159);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[101];
                     for (var __i = 0; __i < 101; ++__i)
@@ -263,7 +263,7 @@ namespace DalbeZa
                 // 260 = 159 + 101.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 260);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[101];
                     for (var __i = 0; __i < 101; ++__i)
@@ -290,7 +290,7 @@ namespace DalbeZa
                 // 361 = 260 + 101.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 361);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[50];
                     for (var __i = 0; __i < 50; ++__i)
@@ -317,7 +317,7 @@ namespace DalbeZa
                 // 411 = 361 + 50.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 411);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[38];
                     for (var __i = 0; __i < 38; ++__i)
@@ -344,7 +344,7 @@ namespace DalbeZa
                 // 449 = 411 + 38; 32 bytes, ending at 481.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 449);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[32];
                     for (var __i = 0; __i < 32; ++__i)
@@ -386,7 +386,7 @@ namespace DalbeZa
                 // 482 = 481 + 1.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 482);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[38];
                     for (var __i = 0; __i < 38; ++__i)
@@ -494,7 +494,7 @@ namespace DalbeZa
                 // 542 = 540 + 2.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 542);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[50];
                     for (var __i = 0; __i < 50; ++__i)
@@ -521,7 +521,7 @@ namespace DalbeZa
                 // 592 = 542 + 50; szSynchPaymentsWatermark follows at 642 = 592 + 50.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 592);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[50];
                     for (var __i = 0; __i < 50; ++__i)
@@ -547,7 +547,7 @@ namespace DalbeZa
             get {
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 642);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[50];
                     for (var __i = 0; __i < 50; ++__i)
@@ -602,7 +602,7 @@ namespace DalbeZa
                 // 704 = 696 + 8; 38 bytes, ending at 742.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 704);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[38];
                     for (var __i = 0; __i < 38; ++__i)
@@ -629,7 +629,7 @@ namespace DalbeZa
                 // 742 = 704 + 38; 512 bytes running to the record end at 1254.
                 var __ptr = (byte*)((byte*)this.NativePtr + 742);
                 byte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new byte[512];
                     for (var __i = 0; __i < 512; ++__i)
