@@ -114,7 +114,7 @@ namespace DalbeZa
                 // 9 = 0 + 9.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 9);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[38];
                     for (var __i = 0; __i < 38; ++__i)
@@ -141,7 +141,7 @@ namespace DalbeZa
                 // 47 = 9 + 38; 32 bytes, ending at 79.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 47);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[32];
                     for (var __i = 0; __i < 32; ++__i)
@@ -183,7 +183,7 @@ namespace DalbeZa
                 // 80 = 79 + 1.
                 var __ptr = (sbyte*)((byte*)this.NativePtr + 80);
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new sbyte[38];
                     for (var __i = 0; __i < 38; ++__i)
@@ -225,7 +225,7 @@ namespace DalbeZa
                 // 122 = 118 + 4; 128 bytes, ending at 250 where the footer begins.
                 var __ptr = (byte*)((byte*)this.NativePtr + 122);
                 byte[] __value = null;
-                if (__ptr != null)
+                if (this.NativePtr != null)
                 {
                     __value = new byte[128];
                     for (var __i = 0; __i < 128; ++__i)
@@ -252,7 +252,7 @@ namespace DalbeZa
                 var __ptr = (byte*)this.NativePtr;
                 // A new wrapper is built on every read from the address 250 bytes into this
                 // record, so it is only usable while this record's memory is alive.
-                var __ret = (__ptr + 250 == null) ? null : new RecordFooter((global::RecordFooter*) (__ptr + 250));
+                var __ret = (__ptr == null) ? null : new RecordFooter((global::RecordFooter*) (__ptr + 250));
                 return __ret;
             }
         }
