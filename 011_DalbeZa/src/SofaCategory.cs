@@ -91,7 +91,7 @@ namespace DalbeZa
                     sbyte[] __value35 = default;
                     // The getter copies the 64 bytes into a new array; write changes back through
                     // the setter.
-                    if ((sbyte*)nativePtr + 4 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value35 = new sbyte[64];
                         for (uint i34 = 0; i34 < 64; ++i34)
@@ -123,7 +123,7 @@ namespace DalbeZa
                 // That wrapper is valid only while this record's memory is; disposing an owning
                 // SofaCategory leaves it pointing at freed memory.
                 var __ret = (global::RecordFooter*)((sbyte*)nativePtr + 68);
-                return __ret == null ? null : new RecordFooter(__ret);
+                return nativePtr == null ? null : new RecordFooter(__ret);
             }
         }
 
