@@ -130,7 +130,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((IntPtr) ((sbyte*) NativePtr + 31) == IntPtr.Zero)
+                if ((IntPtr) ((sbyte*) NativePtr) == IntPtr.Zero)
                     return null;
                 // The date field is 11 bytes, starting right after the code at offset 31.
                 var __array = new sbyte[11];
@@ -160,7 +160,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((IntPtr) ((sbyte*) NativePtr + 42) == IntPtr.Zero)
+                if ((IntPtr) ((sbyte*) NativePtr) == IntPtr.Zero)
                     return null;
                 // The reference starts at 42 = 31 + 11 and spans 31 bytes, ending at 73.
                 var __array = new sbyte[31];
