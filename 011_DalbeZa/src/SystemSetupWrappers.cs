@@ -131,7 +131,7 @@ namespace DalbeZa
                 var __ptr = (sbyte*)this.NativePtr + 31;
                 int __index = 0;
                 sbyte[] __ret = null;
-                if(__ptr != null)
+                if(this.NativePtr != null)
                 {
                     __ret = new sbyte[4];
                     do
