@@ -130,7 +130,7 @@ namespace DalbeZa
             get
             {
                 byte[] __value = null;
-                if (((byte*)NativePtr + 12) != null)
+                if ((byte*)NativePtr != null)
                 {
                     __value = new byte[64];
                     for (int i = 0; i < 64; i++)
@@ -162,7 +162,7 @@ namespace DalbeZa
             get
             {
                 global::TableMetadatamap* __ptr = this.NativePtr;
-                return (((byte*)__ptr + 76) == null) ? null : new RecordFooter((global::RecordFooter*) ((byte*)__ptr + 76));
+                return ((byte*)__ptr == null) ? null : new RecordFooter((global::RecordFooter*) ((byte*)__ptr + 76));
             }
         }
         
