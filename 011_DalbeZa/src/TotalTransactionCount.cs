@@ -121,7 +121,7 @@ namespace DalbeZa
                 // The footer is a view into the same native memory, not a copy, so it is only
                 // valid while this record is alive and attached.
                 byte* footer = (byte*)this.nativePtr + 104;
-                if (footer == null)
+                if (this.nativePtr == null)
                 {
                     return null;
                 }
