@@ -128,7 +128,7 @@ protected bool __ownsNativeInstance;
             {
                     var __ptr = (byte*)this.NativePtr + 4;
                     byte[] __value = null;
-                    if ((IntPtr) __ptr != IntPtr.Zero)
+                    if ((IntPtr) this.NativePtr != IntPtr.Zero)
                     {
                         // The getter returns a copy. Changing the returned array does not change
                         // native memory until it is assigned back.
@@ -161,7 +161,7 @@ protected bool __ownsNativeInstance;
             {
                     var __ptr = this.NativePtr;
                     RecordFooter __value;
-                    if ((IntPtr) __ptr + 516 == IntPtr.Zero)
+                    if ((IntPtr) __ptr == IntPtr.Zero)
                         __value = null;
                     else
                         __value = new RecordFooter((global::RecordFooter*) ((byte*) __ptr + 516));
