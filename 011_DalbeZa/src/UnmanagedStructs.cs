@@ -153,7 +153,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 31 is the end of the 31-byte stock code.
-                if ((sbyte*) nativeInstance + 31 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[61];
                     int i0;
@@ -183,7 +183,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __result0 = null;
-                if ((sbyte*) nativeInstance + 92 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     // 11 bytes: room for the ten characters of dd/mm/yyyy plus one more byte.
                     __result0 = new sbyte[11];
@@ -215,7 +215,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 103 is 92 plus the 11 bytes of the date.
-                if ((sbyte*) nativeInstance + 103 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[31];
                     int i0;
@@ -246,7 +246,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 134 is 103 plus the 31 bytes of the reference.
-                if ((sbyte*) nativeInstance + 134 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[13];
                     int i0;
@@ -277,7 +277,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 147 is 134 plus the 13 bytes of the project reference.
-                if ((sbyte*) nativeInstance + 147 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[9];
                     int i0;
@@ -670,7 +670,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __result0 = null;
-                if ((sbyte*) nativeInstance + 31 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[61];
                     int i0;
@@ -700,7 +700,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __result0 = null;
-                if ((sbyte*) nativeInstance + 92 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[11];
                     int i0;
@@ -730,7 +730,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __result0 = null;
-                if ((sbyte*) nativeInstance + 103 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[31];
                     int i0;
@@ -760,7 +760,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __result0 = null;
-                if ((sbyte*) nativeInstance + 134 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[13];
                     int i0;
@@ -790,7 +790,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __result0 = null;
-                if ((sbyte*) nativeInstance + 147 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[9];
                     int i0;
@@ -1193,7 +1193,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 12 comes after the three 4-byte IDs.
-                if ((sbyte*) nativeInstance + 12 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[31];
                     int i0;
@@ -1226,7 +1226,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 43 is 12 plus the 31 bytes of the stock code.
-                if ((sbyte*) nativeInstance + 43 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[61];
                     int i0;
@@ -1257,7 +1257,7 @@ namespace DalbeZa
             {
                 sbyte[] __result0 = null;
                 // Offset 104 is 43 plus the 61 bytes of the details.
-                if ((sbyte*) nativeInstance + 104 != null)
+                if ((sbyte*) nativeInstance != null)
                 {
                     __result0 = new sbyte[31];
                     int i0;
@@ -1375,7 +1375,7 @@ namespace DalbeZa
                 byte[] __result0 = null;
                 // Unlike the text fields, these are unsigned bytes. The block spans 64 bytes, from
                 // 163 to 226.
-                if ((byte*) nativeInstance + 163 != null)
+                if ((byte*) nativeInstance != null)
                 {
                     __result0 = new byte[64];
                     int i0;
@@ -1410,7 +1410,7 @@ namespace DalbeZa
                 // than at separate memory. There is no setter.
                 global::stockAllocation* __ptr = nativeInstance;
                 RecordFooter __result0;
-                if ((byte*) __ptr + 227 == null) __result0 = null;
+                if ((byte*) __ptr == null) __result0 = null;
                 else __result0 = new RecordFooter((global::RecordFooter*) ((byte*) __ptr + 227));
                 return __result0;
             }
