@@ -130,7 +130,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 4) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[33];
                 for (uint i = 0; i < 33; i++)
@@ -161,7 +161,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 37) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new ToolbarButtonHiddenState[64];
                 for (int i = 0; i < 64; i++)
@@ -181,7 +181,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 549) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new GroupDefaultValue[5];
                 for (int i = 0; i < 5; i++)
@@ -194,15 +194,14 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Returns a non-owning wrapper over the footer at byte 589; the test is null only when the
-        /// record pointer makes the sum zero.
+        /// Returns a non-owning wrapper over the footer at byte 589.
         /// </summary>
         public RecordFooter _recordFooter
         {
             get
             {
                 var __ptr = (__Instance + 589).ToPointer();
-                var __ret = __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                var __ret = __Instance == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
