@@ -130,7 +130,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 2) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[100];
                 for (uint i = 0; i < 100; i++)
