@@ -163,7 +163,7 @@ namespace DalbeZa {
         public unsafe RecordFooter _recordFooter {
             get {
                 var native = _native;
-                return ((IntPtr) native + 50 == IntPtr.Zero) ? (RecordFooter) null : new RecordFooter((global::RecordFooter*) ((IntPtr) native + 50));
+                return ((IntPtr) native == IntPtr.Zero) ? (RecordFooter) null : new RecordFooter((global::RecordFooter*) ((IntPtr) native + 50));
             }
         }
         public unsafe int GetPossibleDuplicateEntries() {
