@@ -97,7 +97,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 4 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[21];
                     i = 0;
                     do {
@@ -132,7 +132,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 25 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[61];
                     i = 0;
                     do {
@@ -161,7 +161,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 86 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[61];
                     i = 0;
                     do {
@@ -190,7 +190,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 147 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[61];
                     i = 0;
                     do {
@@ -219,7 +219,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 208 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[61];
                     i = 0;
                     do {
