@@ -91,7 +91,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 9 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[21];
                     i = 0;
                     do {
@@ -126,7 +126,7 @@ namespace DalbeZa {
                 global::VatRevChargeReturn* __ptr;
                 Double[] res = default (Double[]);
                 global::VatRevChargeReturn* __ptr_ = (global::VatRevChargeReturn*) ((IntPtr) _native + 30);
-                if (__ptr_ != null) {
+                if (_native != null) {
                     // Returns a copy, so editing the array leaves the record unchanged until the
                     // whole array is assigned back.
                     res = new Double[12];
