@@ -103,7 +103,7 @@ namespace DalbeZa {
             get {
                 int i;
                 SByte[] res = default (SByte[]);
-                if ((IntPtr) _native + 35 != IntPtr.Zero) {
+                if ((IntPtr) _native != IntPtr.Zero) {
                     res = new SByte[61];
                     i = 0;
                     do {
@@ -147,7 +147,7 @@ namespace DalbeZa {
         public unsafe RecordFooter _recordFooter {
             get {
                 var native = _native;
-                return ((IntPtr) native + 100 == IntPtr.Zero) ? (RecordFooter) null : new RecordFooter((global::RecordFooter*) ((IntPtr) native + 100));
+                return ((IntPtr) native == IntPtr.Zero) ? (RecordFooter) null : new RecordFooter((global::RecordFooter*) ((IntPtr) native + 100));
             }
         }
         /// <summary>
