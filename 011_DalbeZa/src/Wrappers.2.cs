@@ -147,7 +147,7 @@ namespace DalbeZa {
             {
                 sbyte[] __ret = null;
                 var __ptr = (sbyte*) __native + 31;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; i++)
@@ -179,7 +179,7 @@ namespace DalbeZa {
             {
                 sbyte[] __ret = null;
                 var __ptr = (sbyte*) __native + 214;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[9];
                     for (int i = 0; i < 9; i++)
@@ -1144,7 +1144,7 @@ namespace DalbeZa {
                 sbyte[] __ret = null;
                 // Bytes 31-91 follow the 31-byte stock code.
                 var __ptr = (sbyte*) __native + 31;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; i++)
@@ -1189,7 +1189,7 @@ namespace DalbeZa {
             {
                 sbyte[] __ret = null;
                 var __ptr = (sbyte*) __native + 96;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[31];
                     for (int i = 0; i < 31; i++)
@@ -1221,7 +1221,7 @@ namespace DalbeZa {
             {
                 sbyte[] __ret = null;
                 var __ptr = (sbyte*) __native + 127;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[11];
                     for (int i = 0; i < 11; i++)
@@ -1253,7 +1253,7 @@ namespace DalbeZa {
             {
                 sbyte[] __ret = null;
                 var __ptr = (sbyte*) __native + 138;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; i++)
@@ -1468,7 +1468,7 @@ namespace DalbeZa {
             {
                 sbyte[] __ret = null;
                 var __ptr = (sbyte*) __native + 31;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[31];
                     for (int i = 0; i < 31; i++)
@@ -1498,7 +1498,7 @@ namespace DalbeZa {
                 sbyte[] __ret = null;
                 // Starts after two 31-byte codes: 31 + 31 = 62.
                 var __ptr = (sbyte*) __native + 62;
-                if (__ptr != null)
+                if (__native != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; i++)
