@@ -238,7 +238,7 @@ namespace DalbeZa
                 sbyte[] __value = default(sbyte[]);
                 // The getter copies the 9 bytes into a fresh array. Editing that array does not
                 // reach native memory, so assign it back through the setter to store a change.
-                if ((byte*) NativePtr + 4 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[9];
                     for (uint __i0 = 0; __i0 < 9; ++__i0)
@@ -270,7 +270,7 @@ namespace DalbeZa
             get {
                 sbyte[] __value = default(sbyte[]);
                 // The name follows the 9-byte reference directly, so it starts at 4 + 9 = 13.
-                if ((byte*) NativePtr + 13 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[31];
                     for (uint __i0 = 0; __i0 < 31; ++__i0)
@@ -313,7 +313,7 @@ namespace DalbeZa
             get {
                 sbyte[] __value = default(sbyte[]);
                 // The unit buffer follows the 4-byte cost code ID, so it starts at 44 + 4 = 48.
-                if ((byte*) NativePtr + 48 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[31];
                     for (uint __i0 = 0; __i0 < 31; ++__i0)
@@ -360,7 +360,7 @@ namespace DalbeZa
                 byte[] __value = default(byte[]);
                 // The 64 reserved bytes span offsets 87 to 150. The rate at 79 is 8 bytes wide, so
                 // it ends at 86.
-                if ((byte*) NativePtr + 87 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new byte[64];
                     for (uint __i0 = 0; __i0 < 64; ++__i0)
@@ -392,7 +392,7 @@ namespace DalbeZa
                 // is only meaningful while this record stays allocated, and each read builds a new
                 // RecordFooter over the same bytes.
                 var __ptr = (global::RecordFooter*) ((byte*) NativePtr + 151);
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
@@ -713,7 +713,7 @@ namespace DalbeZa
             // setter.
             get {
                 sbyte[] __value = default(sbyte[]);
-                if ((byte*) NativePtr + 4 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[31];
                     for (uint __i0 = 0; __i0 < 31; ++__i0)
@@ -744,7 +744,7 @@ namespace DalbeZa
                 // The footer pointer addresses offset 35 inside this record and is only meaningful
                 // while the record stays allocated. Each read builds a new wrapper.
                 var __ptr = (global::RecordFooter*) ((byte*) NativePtr + 35);
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
@@ -872,7 +872,7 @@ namespace DalbeZa
         public sbyte[] szRefn {
             get {
                 sbyte[] __value = default(sbyte[]);
-                if ((byte*) NativePtr + 4 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[9];
                     for (uint __i0 = 0; __i0 < 9; ++__i0)
@@ -902,7 +902,7 @@ namespace DalbeZa
             get {
                 sbyte[] __value = default(sbyte[]);
                 // The description starts after the 9-byte reference, at 4 + 9 = 13.
-                if ((byte*) NativePtr + 13 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[61];
                     for (uint __i0 = 0; __i0 < 61; ++__i0)
@@ -933,7 +933,7 @@ namespace DalbeZa
                 // The footer pointer addresses offset 74 inside this record and is only meaningful
                 // while the record stays allocated. Each read builds a new wrapper.
                 var __ptr = (global::RecordFooter*) ((byte*) NativePtr + 74);
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
@@ -1212,7 +1212,7 @@ namespace DalbeZa
         public sbyte[] szRefn {
             get {
                 sbyte[] __value = default(sbyte[]);
-                if ((byte*) NativePtr + 4 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[16];
                     for (uint __i0 = 0; __i0 < 16; ++__i0)
@@ -1242,7 +1242,7 @@ namespace DalbeZa
             get {
                 sbyte[] __value = default(sbyte[]);
                 // The name starts after the 16-byte reference, at 4 + 16 = 20.
-                if ((byte*) NativePtr + 20 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new sbyte[31];
                     for (uint __i0 = 0; __i0 < 31; ++__i0)
@@ -1304,7 +1304,7 @@ namespace DalbeZa
             get {
                 byte[] __value = default(byte[]);
                 // The 64 reserved bytes run from 57 to 120, just before the footer at 121.
-                if ((byte*) NativePtr + 57 != null)
+                if ((byte*) NativePtr != null)
                 {
                     __value = new byte[64];
                     for (uint __i0 = 0; __i0 < 64; ++__i0)
@@ -1335,7 +1335,7 @@ namespace DalbeZa
                 // The footer pointer addresses offset 121 inside this record and is only
                 // meaningful while the record stays allocated. Each read builds a new wrapper.
                 var __ptr = (global::RecordFooter*) ((byte*) NativePtr + 121);
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
