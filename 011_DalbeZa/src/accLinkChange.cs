@@ -125,7 +125,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if ((nint) _native + 8 != 0)
+                if ((nint) _native != 0)
                 {
                     __value = new sbyte[61];
                     int __index = 0;
@@ -179,7 +179,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if ((nint) _native + 71 != 0)
+                if ((nint) _native != 0)
                 {
                     __value = new sbyte[9];
                     int __index = 0;
@@ -217,7 +217,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if ((nint) _native + 80 != 0)
+                if ((nint) _native != 0)
                 {
                     __value = new sbyte[61];
                     int __index = 0;
@@ -285,7 +285,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if ((nint) _native + 147 != 0)
+                if ((nint) _native != 0)
                 {
                     __value = new sbyte[256];
                     int __index = 0;
@@ -325,7 +325,7 @@ namespace DalbeZa
             {
                 global::accLinkChange* __ptr = _native;
                 RecordFooter __value;
-                if ((nint) __ptr + 403 == 0)
+                if ((nint) __ptr == 0)
                 {
                     __value = null;
                 } else {
