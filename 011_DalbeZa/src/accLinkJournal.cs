@@ -142,7 +142,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 8 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[9];
                     for (i = 0; i < 9; ++i)
@@ -182,7 +182,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 17 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[61];
                     for (i = 0; i < 61; ++i)
@@ -235,7 +235,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 82 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[61];
                     for (i = 0; i < 61; ++i)
@@ -273,7 +273,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __ret = null;
-                if ((nint)NativePtr + 143 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new sbyte[4];
                     for (i = 0; i < 4; ++i)
@@ -359,7 +359,7 @@ namespace DalbeZa
                 global::accLinkJournal* p = NativePtr;
                 tranheadmap __ret;
 
-                if ((nint)p + 167 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
@@ -382,7 +382,7 @@ namespace DalbeZa
                 global::accLinkJournal* p = NativePtr;
                 transplitmap __ret;
 
-                if ((nint)p + 1193 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
@@ -405,7 +405,7 @@ namespace DalbeZa
                 global::accLinkJournal* p = NativePtr;
                 RecordFooter __ret;
 
-                if ((nint)p + 1802 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
