@@ -134,7 +134,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if ((nint) _native + 12 != 0)
+                if ((nint) _native != 0)
                 {
                     __value = new sbyte[61];
                     int __index = 0;
@@ -212,7 +212,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if ((nint) _native + 85 != 0)
+                if ((nint) _native != 0)
                 {
                     __value = new sbyte[61];
                     int __index = 0;
@@ -253,7 +253,7 @@ namespace DalbeZa
             {
                 global::accLinkUpdate* __ptr = _native;
                 RecordFooter __value;
-                if ((nint) __ptr + 146 == 0)
+                if ((nint) __ptr == 0)
                 {
                     __value = null;
                 } else {
