@@ -124,7 +124,7 @@ namespace DalbeZa
         /// options begins at byte 715 of the record. The wrapper borrows that memory rather than
         /// copying it.
         /// </summary>
-        public unsafe accessoptionsmap options => (nint)NativePtr + 715 != 0 ? new accessoptionsmap((global::accessoptionsmap*)((nint)NativePtr + 715)) : null;
+        public unsafe accessoptionsmap options => (nint)NativePtr != 0 ? new accessoptionsmap((global::accessoptionsmap*)((nint)NativePtr + 715)) : null;
 
         /// <summary>
         /// 128 bytes at 1069 to 1196, with the same copy, null and length rules as szLogOnName.
@@ -133,7 +133,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 1069 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -182,7 +182,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 1197 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -229,7 +229,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 1990 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -275,7 +275,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 2051 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -321,7 +321,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 2112 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -439,7 +439,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 2384 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -485,7 +485,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 2449 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -531,7 +531,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((nint)NativePtr + 2487 == 0)
+                if ((nint)NativePtr == 0)
                 {
                     return null;
                 }
@@ -573,7 +573,7 @@ namespace DalbeZa
         /// <summary>
         /// Footer at 2525, the last field mapped here.
         /// </summary>
-        public unsafe RecordFooter _recordFooter => (nint)NativePtr + 2525 != 0 ? new RecordFooter((global::RecordFooter*)((nint)NativePtr + 2525)) : null;
+        public unsafe RecordFooter _recordFooter => (nint)NativePtr != 0 ? new RecordFooter((global::RecordFooter*)((nint)NativePtr + 2525)) : null;
 
         public unsafe accessoptionsmap RefOptions()
         {
