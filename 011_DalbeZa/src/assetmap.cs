@@ -141,7 +141,7 @@ namespace DalbeZa
             get
             {
                 global::assetmap* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 192) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
@@ -180,7 +180,7 @@ namespace DalbeZa
             get
             {
                 global::assetmap* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 208) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
@@ -220,7 +220,7 @@ namespace DalbeZa
             get
             {
                 global::assetmap* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 269) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
@@ -256,7 +256,7 @@ namespace DalbeZa
             get
             {
                 global::assetmap* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 278) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
@@ -292,7 +292,7 @@ namespace DalbeZa
             get
             {
                 global::assetmap* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 287) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
@@ -540,7 +540,7 @@ namespace DalbeZa
             get
             {
                 global::assetmap* __ptr = this.nativeInstance;
-                if (((byte*)__ptr + 370) == null)
+                if ((byte*)__ptr == null)
                 {
                     return null;
                 }
