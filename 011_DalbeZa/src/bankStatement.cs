@@ -106,7 +106,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 9 != null)
+                if ((byte*) NativePtr != null)
                 {
                     // Each read returns a new 31-byte copy of bytes 9 to 40, as stored.
                     ret = new sbyte[31];
@@ -168,7 +168,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 68 != null)
+                if ((byte*) NativePtr != null)
                 {
                     // szInterestNC covers 68 to 77, so nInterestPosn begins at 77.
                     ret = new sbyte[9];
@@ -216,7 +216,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] ret = null;
-                if ((byte*) NativePtr + 91 != null)
+                if ((byte*) NativePtr != null)
                 {
                     ret = new sbyte[9];
                     for (uint i = 0; i < 9; ++i)
@@ -285,7 +285,7 @@ namespace DalbeZa
                 // The footer wrapper points into this record and is only usable while it lives. A
                 // new wrapper is made on every read.
                 var __ptr = (byte*) NativePtr + 126;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
