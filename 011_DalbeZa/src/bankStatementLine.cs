@@ -126,7 +126,7 @@ namespace DalbeZa
                 // Wraps memory inside this record, so the result is only usable while the record
                 // lives.
                 var __ptr = (byte*) NativePtr + 19;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
