@@ -127,7 +127,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 9 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -155,7 +155,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 70 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -187,7 +187,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 131 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -234,7 +234,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 498 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[11];
                     for (int __i = 0; __i < 11; ++__i)
@@ -262,7 +262,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 509 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[11];
                     for (int __i = 0; __i < 11; ++__i)
@@ -293,7 +293,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 520 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[7];
                     for (int __i = 0; __i < 7; ++__i)
@@ -321,7 +321,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 527 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[7];
                     for (int __i = 0; __i < 7; ++__i)
@@ -411,7 +411,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 547 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[31];
                     for (int __i = 0; __i < 31; ++__i)
@@ -439,7 +439,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 578 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[31];
                     for (int __i = 0; __i < 31; ++__i)
@@ -467,7 +467,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 609 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[31];
                     for (int __i = 0; __i < 31; ++__i)
@@ -498,7 +498,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 640 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[256];
                     for (int __i = 0; __i < 256; ++__i)
@@ -526,7 +526,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 896 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[256];
                     for (int __i = 0; __i < 256; ++__i)
@@ -639,7 +639,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 1172 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -667,7 +667,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 1233 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -695,7 +695,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 1294 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -723,7 +723,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 1355 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[61];
                     for (int __i = 0; __i < 61; ++__i)
@@ -867,7 +867,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::bankdetmap*)NativePtr;
-                var __ret = (IntPtr) __ptr + 1618 == IntPtr.Zero ? null : new BankChargeDefaults((global::BankChargeDefaults*) ((IntPtr) __ptr + 1618));
+                var __ret = (IntPtr) __ptr == IntPtr.Zero ? null : new BankChargeDefaults((global::BankChargeDefaults*) ((IntPtr) __ptr + 1618));
                 return __ret;
             }
         }
@@ -894,7 +894,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 1644 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new sbyte[9];
                     for (int __i = 0; __i < 9; ++__i)
@@ -939,7 +939,7 @@ namespace DalbeZa
             get
             {
                 global::System.Byte[] __ret0 = null;
-                if ((IntPtr) NativePtr + 1657 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     __ret0 = new global::System.Byte[128];
                     for (int __i = 0; __i < 128; ++__i)
