@@ -127,7 +127,7 @@ namespace DalbeZa
                 global::bankmap* p = NativePtr;
                 bankpostmap __ret;
 
-                if ((nint)p + 1785 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
@@ -181,7 +181,7 @@ namespace DalbeZa
                 global::bankmap* p = NativePtr;
                 BankFeedSettings __ret;
 
-                if ((nint)p + 1817 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
@@ -204,7 +204,7 @@ namespace DalbeZa
                 global::bankmap* p = NativePtr;
                 RecordFooter __ret;
 
-                if ((nint)p + 2137 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
