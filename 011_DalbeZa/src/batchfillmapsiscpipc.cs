@@ -128,7 +128,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 2 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[9];
@@ -155,7 +155,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 11 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[2];
@@ -186,7 +186,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 13 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[11];
@@ -213,7 +213,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 24 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[11];
@@ -243,7 +243,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 35 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[31];
@@ -270,7 +270,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 66 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[31];
@@ -297,7 +297,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 97 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[9];
@@ -324,7 +324,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 106 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[9];
@@ -354,7 +354,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 115 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[69];
@@ -381,7 +381,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 184 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[13];
@@ -408,7 +408,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 197 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[9];
@@ -438,7 +438,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 206 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[61];
@@ -485,7 +485,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 275 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[4];
@@ -543,7 +543,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 295 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[11];
@@ -570,7 +570,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 306 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[9];
@@ -597,7 +597,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 315 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[31];
@@ -624,7 +624,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 346 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[61];
@@ -651,7 +651,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 407 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[61];
