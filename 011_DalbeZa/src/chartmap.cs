@@ -144,7 +144,7 @@ namespace DalbeZa
             {
                 int j, i;
                 ChartPrimaryCategory[] __ret = null;
-                if ((nint)NativePtr + 61 != 0)
+                if ((nint)NativePtr != 0)
                 {
                     __ret = new ChartPrimaryCategory[10];
 
@@ -171,7 +171,7 @@ namespace DalbeZa
                 global::chartmap* p = NativePtr;
                 RecordFooter __ret;
 
-                if ((nint)p + 1021 == 0)
+                if ((nint)p == 0)
                 {
                     __ret = null;
                 }
