@@ -238,7 +238,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 4;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[33];
                     for (int i = 0; i < 33; i++)
                         __value[i] = __ptr[i];
@@ -427,7 +427,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (byte*)this.NativePtr + 81;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return this.NativePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
