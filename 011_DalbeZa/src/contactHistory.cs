@@ -88,7 +88,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 5 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     // Each read returns a fresh copy, so editing the returned array does not write
                     // back.
@@ -178,7 +178,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 24 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[31];
 
@@ -216,7 +216,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 55 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[31];
 
@@ -283,7 +283,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 90 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[33];
 
@@ -473,7 +473,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 167 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[256];
 
@@ -559,7 +559,7 @@ namespace DalbeZa {
             get
             {
                 var __ptr = new IntPtr((void*)((IntPtr)(NativePtr) + 923));
-                if (__ptr == IntPtr.Zero)
+                if (NativePtr == null)
                     return null;
                 return new RecordFooter((global::RecordFooter*)__ptr);
 
