@@ -148,7 +148,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)this.NativePtr + 1;
                 sbyte[] __value = null;
-                if ((IntPtr) __ptr != IntPtr.Zero) {
+                if ((IntPtr) this.NativePtr != IntPtr.Zero) {
                     __value = new sbyte[9];
                     for (int i = 0; i < 9; i++)
                         __value[i] = __ptr[i];
