@@ -110,7 +110,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 9 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[9];
 
