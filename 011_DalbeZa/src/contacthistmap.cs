@@ -69,7 +69,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 1 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     // Each read returns a fresh copy, so editing the returned array does not write
                     // back.
@@ -111,7 +111,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 10 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[31];
 
@@ -149,7 +149,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 41 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[31];
 
@@ -187,7 +187,7 @@ namespace DalbeZa {
             get
             {
                 sbyte[] value;
-                if ((IntPtr)(NativePtr) + 72 != IntPtr.Zero)
+                if ((IntPtr)(NativePtr) != IntPtr.Zero)
                 {
                     value = new sbyte[33];
 
@@ -329,7 +329,7 @@ namespace DalbeZa {
             get
             {
                 var __ptr = new IntPtr((void*)((IntPtr)(NativePtr) + 127));
-                if (__ptr == IntPtr.Zero)
+                if (NativePtr == null)
                     return null;
                 return new RecordFooter((global::RecordFooter*)__ptr);
 
