@@ -168,11 +168,9 @@ namespace DalbeZa
         {
             get
             {
-                // The offset is added before the null test, so this check does not detect a
-                // wrapper without a record.
                 var __ptr = (byte*) __nativeInstance + 92;
                 tax[] __array = null;
-                if (__ptr != null)
+                if (__nativeInstance != null)
                 {
                     __array = new tax[100];
                     // i counts entries and 'to' is the byte offset of entry i; for example, entry
@@ -358,7 +356,7 @@ namespace DalbeZa
                 // The footer occupies the final 33 bytes, from 20228 to 20261. The returned
                 // wrapper does not own it.
                 var __ptr = (global::RecordFooter*) ((byte*) __nativeInstance + 20228);
-                var __ret = __ptr != null ? new RecordFooter(__ptr) : null;
+                var __ret = __nativeInstance != null ? new RecordFooter(__ptr) : null;
                 return __ret;
             }
         }
