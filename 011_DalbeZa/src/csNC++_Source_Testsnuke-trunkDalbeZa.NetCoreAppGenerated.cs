@@ -145,7 +145,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[8];
-                if ((IntPtr) NativePtr + 7 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 8; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 7))[i];
@@ -172,7 +172,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[9];
-                if ((IntPtr) NativePtr + 15 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 9; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 15))[i];
@@ -388,7 +388,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[8];
-                if ((IntPtr) NativePtr + 7 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 8; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 7))[i];
@@ -412,7 +412,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[9];
-                if ((IntPtr) NativePtr + 15 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 9; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 15))[i];
@@ -614,7 +614,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[9];
-                if ((IntPtr) NativePtr + 12 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 9; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 12))[i];
@@ -650,7 +650,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[31];
-                if ((IntPtr) NativePtr + 23 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 31; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 23))[i];
@@ -677,7 +677,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[61];
-                if ((IntPtr) NativePtr + 54 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 61; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 54))[i];
@@ -705,7 +705,7 @@ namespace DalbeZa
             get
             {
                 var ret = new sbyte[21];
-                if ((IntPtr) NativePtr + 115 != IntPtr.Zero)
+                if ((IntPtr) NativePtr != IntPtr.Zero)
                 {
                     for (int i = 0; i < 21; i++)
                         ret[i] = ((sbyte*) ((IntPtr) NativePtr + 115))[i];
@@ -820,7 +820,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = NativePtr;
-                return (IntPtr) __ptr + 206 == IntPtr.Zero
+                return (IntPtr) __ptr == IntPtr.Zero
                     ? null
                     : new RecordFooter((global::RecordFooter*) ((IntPtr) __ptr + 206));
             }
