@@ -109,7 +109,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 366) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[256];
                     for (int i = 0; i < 256; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 366)[i];
@@ -131,7 +131,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 622) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[256];
                     for (int i = 0; i < 256; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 622)[i];
@@ -153,7 +153,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 878) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 878)[i];
@@ -175,7 +175,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 909) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 909)[i];
@@ -206,7 +206,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 942) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[3];
                     for (int i = 0; i < 3; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 942)[i];
