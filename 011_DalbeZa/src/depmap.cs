@@ -84,7 +84,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 4) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[61];
                     for (int i = 0; i < 61; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 4)[i];
@@ -106,7 +106,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 65) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[9];
                     for (int i = 0; i < 9; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 65)[i];
@@ -132,7 +132,7 @@ namespace DalbeZa
             get
             {
                 RecordFooter @return = null;
-                if (((IntPtr)NativePtr + 74) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     @return = new RecordFooter((global::RecordFooter*)((byte*)NativePtr + 74));
                 }
                 return @return;
