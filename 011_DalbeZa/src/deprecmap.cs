@@ -98,7 +98,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 1 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     // All 61 bytes are copied, including whatever follows the text's terminator.
                     // The caller gets a copy, not a view.
@@ -133,7 +133,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 62 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     // szNominalCode runs from offset 62 to 70, so 62 + 9 = 71 is where cPostCount
                     // sits.
@@ -238,7 +238,7 @@ namespace DalbeZa
                 // The footer is a view into the last 33 bytes of this same block, not a copy, so
                 // it is usable only while this record's memory is.
                 var __ptr = (byte*)__instancePtr + 98;
-                RecordFooter __ret = __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                RecordFooter __ret = __instancePtr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
