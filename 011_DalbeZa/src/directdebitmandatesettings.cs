@@ -120,7 +120,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 38 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     __ret = new sbyte[38];
                     for (int index = 0; index < 38; ++index)
@@ -198,7 +198,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 87 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     __ret = new sbyte[26];
                     // The reference occupies offsets 87 to 112, so 87 + 26 = 113 is where the
@@ -231,7 +231,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((byte*)__instancePtr + 113 != null)
+                if ((byte*)__instancePtr != null)
                 {
                     // Every read copies the full 256 bytes, whatever the length of the text.
                     __ret = new sbyte[256];
