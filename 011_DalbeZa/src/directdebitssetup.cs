@@ -158,7 +158,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 16 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 16;
                 var __ret = new sbyte[38];
@@ -188,7 +188,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 54 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 54;
                 var __ret = new sbyte[38];
@@ -216,7 +216,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 92 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 92;
                 var __ret = new sbyte[9];
@@ -244,7 +244,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 101 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 101;
                 var __ret = new sbyte[9];
@@ -272,7 +272,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 110 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 110;
                 var __ret = new sbyte[9];
@@ -334,7 +334,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 123 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 123;
                 var __ret = new sbyte[256];
