@@ -126,7 +126,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 5 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 5;
                 var __ret = new sbyte[9];
@@ -155,7 +155,7 @@ namespace DalbeZa
         {
             get
             {
-                if (__Instance + 14 == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __ptr = (sbyte*)__Instance + 14;
                 var __ret = new sbyte[1024];
@@ -185,7 +185,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)__Instance + 1038;
-                var __ret = __ptr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                var __ret = __Instance == IntPtr.Zero ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
