@@ -145,7 +145,7 @@ namespace DalbeZa
                 // while that memory is.
                 global::RecordFooter* __ret = (global::RecordFooter*)((byte*) __ptr + 1032);
                 RecordFooter __result0;
-                if (__ret == null) __result0 = null;
+                if (__ptr == null) __result0 = null;
                 else __result0 = new RecordFooter((global::RecordFooter*) __ret);
                 return __result0;
             }
