@@ -161,7 +161,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 16;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[9];
                     for (int i = 0; i < 9; i++)
@@ -211,7 +211,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 27;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[31];
                     for (int i = 0; i < 31; i++)
@@ -246,7 +246,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 58;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[61];
                     for (int i = 0; i < 61; i++)
@@ -281,7 +281,7 @@ namespace DalbeZa
             {
                 sbyte[] _ret = null;
                 sbyte* __ptr = (sbyte*)this.__nativeInstance + 119;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new sbyte[21];
                     for (int i = 0; i < 21; i++)
@@ -470,7 +470,7 @@ namespace DalbeZa
             {
                 RecordFooter _ret = null;
                 byte* __ptr = (byte*)this.__nativeInstance + 203;
-                if (__ptr != null)
+                if (this.__nativeInstance != null)
                 {
                     _ret = new RecordFooter((global::RecordFooter*)__ptr);
                 }
