@@ -93,7 +93,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] numArray = null;
-                if ((byte*)_native + 3072 != null)
+                if ((byte*)_native != null)
                 {
                     numArray = new sbyte[6500];
                     int num = 0;
