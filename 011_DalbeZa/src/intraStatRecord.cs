@@ -682,7 +682,7 @@ namespace DalbeZa
             {
                 var __native = (sbyte*) this.@__nativeReference + 205;
                 var __ret = (RecordFooter) null;
-                if (__native != null)
+                if (this.@__nativeReference != null)
                 {
                     __ret = new RecordFooter((global::RecordFooter*) __native);
                 }
