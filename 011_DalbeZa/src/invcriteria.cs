@@ -272,7 +272,7 @@ namespace DalbeZa
             {
                 var num = (double*) ((sbyte*) (void*) this.@__nativeReference + 44);
                 var result = (double[]) null;
-                if (num != null)
+                if (this.@__nativeReference != null)
                 {
                     result = new double[2];
                     var i = (long) 0;
