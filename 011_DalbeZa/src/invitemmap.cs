@@ -357,7 +357,7 @@ namespace DalbeZa
                 // The 9-byte nominal code runs from 380 to 388, so cTaxFlag follows at 389.
                 var __ptr = (sbyte*) ((byte*) __nativeInstance + 380);
                 sbyte[] __array = null;
-                if (__ptr != null)
+                if (__nativeInstance != null)
                 {
                     // Exactly 9 bytes are copied whether or not a terminator appears earlier; any
                     // bytes after a terminator come back as well.
@@ -495,7 +495,7 @@ namespace DalbeZa
                 // unaligned.
                 var __ptr = (sbyte*) ((byte*) __nativeInstance + 402);
                 sbyte[] __array = null;
-                if (__ptr != null)
+                if (__nativeInstance != null)
                 {
                     __array = new sbyte[61];
                     for (int i = 0; i < 61; i++)
@@ -552,7 +552,7 @@ namespace DalbeZa
                 // The 31-byte external order reference covers 471 to 501, ahead of the int at 502.
                 var __ptr = (sbyte*) ((byte*) __nativeInstance + 471);
                 sbyte[] __array = null;
-                if (__ptr != null)
+                if (__nativeInstance != null)
                 {
                     __array = new sbyte[31];
                     for (int i = 0; i < 31; i++)
@@ -867,7 +867,7 @@ namespace DalbeZa
                 // The footer covers the final 33 bytes, 578 to 610. The wrapper returned here does
                 // not own it.
                 var __ptr = (global::RecordFooter*) ((byte*) __nativeInstance + 578);
-                var __ret = __ptr != null ? new RecordFooter(__ptr) : null;
+                var __ret = __nativeInstance != null ? new RecordFooter(__ptr) : null;
                 return __ret;
             }
         }
