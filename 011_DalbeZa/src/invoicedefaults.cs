@@ -210,9 +210,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    // The test is on the computed field address, not on _native alone. The getter
-                    // returns null only when that address is zero.
-                    if ((IntPtr)_native + 3 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         // The copy always takes all 61 bytes, whatever terminator lies inside, so
                         // bytes after the end of the text come along too.
@@ -320,7 +318,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 72 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[61];
                         var _idx = 0;
@@ -367,7 +365,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 133 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[9];
                         var _idx = 0;
@@ -446,7 +444,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 148 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -492,7 +490,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 408 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -535,7 +533,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 668 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -578,7 +576,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 928 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -621,7 +619,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 1188 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -664,7 +662,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 1448 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -707,7 +705,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 1708 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -750,7 +748,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 1968 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -793,7 +791,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 2228 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
@@ -836,7 +834,7 @@ namespace DalbeZa
             {
                 SByte[] value;
                 {
-                    if ((IntPtr)_native + 2488 != IntPtr.Zero)
+                    if ((IntPtr)_native != IntPtr.Zero)
                     {
                         value = new SByte[260];
                         var _idx = 0;
