@@ -82,7 +82,7 @@ namespace DalbeZa {
             {
                 global::invoicemap* __ptr = (global::invoicemap*)this.NativePtr;
                 invoicepostmap __result0;
-                if (((IntPtr) __ptr + 2207) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.invoicepostmap.__CreateInstance((IntPtr) __ptr + 2207);
                 return __result0;
             }
@@ -137,7 +137,7 @@ namespace DalbeZa {
             {
                 global::invoicemap* __ptr = (global::invoicemap*)this.NativePtr;
                 RecordFooter __result0;
-                if (((IntPtr) __ptr + 2228) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.RecordFooter.__CreateInstance((IntPtr) __ptr + 2228);
                 return __result0;
             }
