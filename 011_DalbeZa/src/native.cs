@@ -113,7 +113,7 @@ namespace DalbeZa
                 // Returns a fresh copy of the 260 bytes, so changing the returned array does not
                 // change the native record.
                 var __src = (sbyte*)((byte*)NativePtr + 10);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[260];
                 for (int __i = 0; __i < 260; ++__i)
@@ -186,7 +186,7 @@ namespace DalbeZa
             {
                 // 282 = 278 + 4. The 61 bytes run to 342.
                 var __src = (sbyte*)((byte*)NativePtr + 282);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[61];
                 for (int __i = 0; __i < 61; ++__i)
@@ -229,7 +229,7 @@ namespace DalbeZa
             {
                 // 351 = 343 + 8. The 31 bytes end at 381.
                 var __src = (sbyte*)((byte*)NativePtr + 351);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -257,7 +257,7 @@ namespace DalbeZa
             {
                 // 382 = 351 + 31.
                 var __src = (sbyte*)((byte*)NativePtr + 382);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -313,7 +313,7 @@ namespace DalbeZa
             {
                 // 395 = 393 + 2.
                 var __src = (sbyte*)((byte*)NativePtr + 395);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -413,7 +413,7 @@ namespace DalbeZa
             {
                 // 436 = 432 + 4. The 512 bytes end at 947, just before the footer at 948.
                 var __src = (byte*)NativePtr + 436;
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new byte[512];
                 for (int __i = 0; __i < 512; ++__i)
@@ -442,7 +442,7 @@ namespace DalbeZa
                 // The footer wrapper points into this record's own memory at byte 948. It must not
                 // be used after this record is freed or its pointer is replaced.
                 var __ptr = (byte*)NativePtr + 948;
-                return __ptr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
+                return NativePtr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
             }
         }
                 
@@ -778,7 +778,7 @@ namespace DalbeZa
             {
                 // 17 = 15 + 2. Returns a 4-byte copy, not a view.
                 var __src = (sbyte*)((byte*)NativePtr + 17);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[4];
                 for (int __i = 0; __i < 4; ++__i)
@@ -822,7 +822,7 @@ namespace DalbeZa
             {
                 // 23 = 21 + 2. The 33 bytes end at 55.
                 var __src = (sbyte*)((byte*)NativePtr + 23);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[33];
                 for (int __i = 0; __i < 33; ++__i)
@@ -851,7 +851,7 @@ namespace DalbeZa
                 // 56 = 23 + 33. Despite the df prefix, this field is handled as 31 raw bytes and
                 // is never read as a double.
                 var __src = (sbyte*)((byte*)NativePtr + 56);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -893,7 +893,7 @@ namespace DalbeZa
             {
                 // 89 = 87 + 2. The 64 bytes end at 152.
                 var __src = (sbyte*)((byte*)NativePtr + 89);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[64];
                 for (int __i = 0; __i < 64; ++__i)
@@ -950,7 +950,7 @@ namespace DalbeZa
                 // 161 = 157 + 4. The footer wrapper points into this record and must not outlive
                 // it.
                 var __ptr = (byte*)NativePtr + 161;
-                return __ptr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
+                return NativePtr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
             }
         }
                 
@@ -1179,7 +1179,7 @@ namespace DalbeZa
             {
                 // 9 = 0 + 9. The 21 bytes end at 29.
                 var __src = (sbyte*)((byte*)NativePtr + 9);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[21];
                 for (int __i = 0; __i < 21; ++__i)
@@ -1221,7 +1221,7 @@ namespace DalbeZa
             {
                 // 34 = 30 + 4.
                 var __src = (sbyte*)((byte*)NativePtr + 34);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[4];
                 for (int __i = 0; __i < 4; ++__i)
@@ -1249,7 +1249,7 @@ namespace DalbeZa
             {
                 // 38 = 34 + 4.
                 var __src = (sbyte*)((byte*)NativePtr + 38);
-                if (__src == null)
+                if (NativePtr == null)
                     return null;
                 var __ret = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
