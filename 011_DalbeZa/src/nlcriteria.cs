@@ -119,7 +119,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __value = null;
-                if ((IntPtr)this.NativePtr + 4 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __value = new sbyte[4];
                     for (i = 0; i < 4; i = i + 1)
@@ -158,7 +158,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __value = null;
-                if ((IntPtr)this.NativePtr + 26 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __value = new sbyte[61];
                     for (i = 0; i < 61; i = i + 1)
@@ -217,7 +217,7 @@ namespace DalbeZa
                 int i;
                 double[] __value = null;
                 double* __ptrField = (double*)((byte*)this.NativePtr + 88);
-                if (__ptrField != null)
+                if (this.NativePtr != null)
                 {
                     __value = new double[2];
                     for (i = 0; i < 2; i = i + 1) __value[i] = __ptrField[i];
