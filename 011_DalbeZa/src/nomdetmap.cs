@@ -121,7 +121,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __value = null;
-                if ((IntPtr)this.NativePtr + 9 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __value = new sbyte[61];
                     for (i = 0; i < 61; i = i + 1)
@@ -159,7 +159,7 @@ namespace DalbeZa
             {
                 int i;
                 sbyte[] __value = null;
-                if ((IntPtr)this.NativePtr + 70 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __value = new sbyte[21];
                     for (i = 0; i < 21; i = i + 1)
@@ -234,7 +234,7 @@ namespace DalbeZa
                 int i;
                 double[] __value = null;
                 double* __ptrField = (double*)((byte*)this.NativePtr + 573);
-                if (__ptrField != null)
+                if (this.NativePtr != null)
                 {
                     __value = new double[12];
                     for (i = 0; i < 12; i = i + 1) __value[i] = __ptrField[i];
@@ -452,7 +452,7 @@ namespace DalbeZa
             {
                 int i;
                 byte[] __value = null;
-                if ((IntPtr)this.NativePtr + 783 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __value = new byte[256];
                     for (i = 0; i < 256; i = i + 1)
