@@ -78,7 +78,7 @@ namespace DalbeZa {
             {
                 global::nommap* __ptr = (global::nommap*)this.NativePtr;
                 nompostmap __result0;
-                if (((IntPtr) __ptr + 1039) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.nompostmap.__CreateInstance((IntPtr) __ptr + 1039);
                 return __result0;
             }
@@ -133,7 +133,7 @@ namespace DalbeZa {
             {
                 global::nommap* __ptr = (global::nommap*)this.NativePtr;
                 RecordFooter __result0;
-                if (((IntPtr) __ptr + 1407) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.RecordFooter.__CreateInstance((IntPtr) __ptr + 1407);
                 return __result0;
             }
