@@ -103,7 +103,7 @@ namespace DalbeZa
                 int i;
                 double[] __value = null;
                 double* __ptrField = (double*)((byte*)this.NativePtr + 8);
-                if (__ptrField != null)
+                if (this.NativePtr != null)
                 {
                     __value = new double[14];
                     for (i = 0; i < 14; i = i + 1) __value[i] = __ptrField[i];
@@ -142,7 +142,7 @@ namespace DalbeZa
                 int i;
                 double[] __value = null;
                 double* __ptrField = (double*)((byte*)this.NativePtr + 120);
-                if (__ptrField != null)
+                if (this.NativePtr != null)
                 {
                     __value = new double[14];
                     for (i = 0; i < 14; i = i + 1) __value[i] = __ptrField[i];
@@ -181,7 +181,7 @@ namespace DalbeZa
                 int i;
                 double[] __value = null;
                 double* __ptrField = (double*)((byte*)this.NativePtr + 232);
-                if (__ptrField != null)
+                if (this.NativePtr != null)
                 {
                     __value = new double[14];
                     for (i = 0; i < 14; i = i + 1) __value[i] = __ptrField[i];
