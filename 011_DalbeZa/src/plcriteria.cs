@@ -142,7 +142,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(sbyte[]);
-                if ((IntPtr)this.NativePtr + 26 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[26];
                     for (i = 0; i < 26; ++i)
@@ -181,7 +181,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(sbyte[]);
-                if ((IntPtr)this.NativePtr + 70 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[61];
                     for (i = 0; i < 61; ++i)
@@ -220,7 +220,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(sbyte[]);
-                if ((IntPtr)this.NativePtr + 622 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[31];
                     for (i = 0; i < 31; ++i)
@@ -259,7 +259,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(sbyte[]);
-                if ((IntPtr)this.NativePtr + 653 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[31];
                     for (i = 0; i < 31; ++i)
@@ -331,7 +331,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(short[]);
-                if ((IntPtr)this.NativePtr + 687 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new short[2];
                     for (i = 0; i < 2; ++i)
@@ -370,7 +370,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(short[]);
-                if ((IntPtr)this.NativePtr + 691 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new short[2];
                     for (i = 0; i < 2; ++i)
