@@ -144,7 +144,7 @@ namespace DalbeZa
             {
                 int i;
                 var __ret = default(sbyte[]);
-                if ((IntPtr)this.NativePtr + 6 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new sbyte[5];
                     for (i = 0; i < 5; ++i)
@@ -197,7 +197,7 @@ namespace DalbeZa
                 int j;
                 int i;
                 var __ret = default(int[]);
-                if ((IntPtr)this.NativePtr + 12 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new int[2];
                     // i is the byte offset and j the element index: i = 12 gives element 0, i = 16
@@ -237,7 +237,7 @@ namespace DalbeZa
                 int j;
                 int i;
                 var __ret = default(ushort[]);
-                if ((IntPtr)this.NativePtr + 38 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     __ret = new ushort[2];
                     // i = 38 gives element 0, i = 40 gives element 1, and the loop stops at 42,
