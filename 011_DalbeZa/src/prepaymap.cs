@@ -128,10 +128,6 @@ namespace DalbeZa
             }
         }
 
-        /// <summary>
-        /// This test is on the address plus 61, not on the pointer itself. It is non-zero even when
-        /// nativePtr is null, so that case is not guarded here.
-        /// </summary>
         public sbyte[] szNominalCode1
         {
             get
@@ -139,7 +135,7 @@ namespace DalbeZa
                 sbyte[] __value0 = null;
                 {
                     {
-                        if (((IntPtr)nativePtr + 61) != IntPtr.Zero)
+                        if ((IntPtr)nativePtr != IntPtr.Zero)
                         {
                             __value0 = new sbyte[9];
                             for (uint j = 0; j < 9; j++)
@@ -180,7 +176,7 @@ namespace DalbeZa
                 sbyte[] __value0 = null;
                 {
                     {
-                        if (((IntPtr)nativePtr + 70) != IntPtr.Zero)
+                        if ((IntPtr)nativePtr != IntPtr.Zero)
                         {
                             __value0 = new sbyte[9];
                             for (uint j = 0; j < 9; j++)
@@ -317,7 +313,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (IntPtr)nativePtr + 99;
-                var __ret = __ptr == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*)__ptr);
+                var __ret = nativePtr == null ? null : new RecordFooter((global::RecordFooter*)__ptr);
                 return __ret;
             }
         }
