@@ -108,7 +108,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (IntPtr)nativePtr + 1;
-                var __ret = __ptr == IntPtr.Zero ? null : new GraphSettings((global::GraphSettings*)__ptr);
+                var __ret = nativePtr == null ? null : new GraphSettings((global::GraphSettings*)__ptr);
                 return __ret;
             }
         }
