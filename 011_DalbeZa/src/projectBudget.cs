@@ -80,7 +80,7 @@ namespace DalbeZa {
                 global::RecordFooter* __retval;
                 __retval = (global::RecordFooter*)((IntPtr)__ptr + 16);
                 DalbeZa.RecordFooter __result0;
-                if (__retval == null) __result0 = null;
+                if (__ptr == null) __result0 = null;
                 else __result0 = new DalbeZa.RecordFooter(__retval);
                 return __result0;
             }
