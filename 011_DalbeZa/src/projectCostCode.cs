@@ -58,7 +58,7 @@ namespace DalbeZa {
 
         public sbyte[] szRefn {
             get {
-                if ((IntPtr)NativePtr + 4 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     // The getter returns a fresh copy. Editing the returned array changes nothing
@@ -86,7 +86,7 @@ namespace DalbeZa {
         }
         public sbyte[] szDescription {
             get {
-                if ((IntPtr)NativePtr + 13 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     // A copy of the full 61-byte width, including any bytes after the text.
@@ -126,7 +126,7 @@ namespace DalbeZa {
                 global::RecordFooter* __retval;
                 __retval = (global::RecordFooter*)((IntPtr)__ptr + 78);
                 DalbeZa.RecordFooter __result0;
-                if (__retval == null) __result0 = null;
+                if (__ptr == null) __result0 = null;
                 else __result0 = new DalbeZa.RecordFooter(__retval);
                 return __result0;
             }
