@@ -57,7 +57,7 @@ namespace DalbeZa {
 
         public sbyte[] szName {
             get {
-                if ((IntPtr)NativePtr + 4 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     // A copy of all 31 bytes, whatever follows the text inside the field.
@@ -100,7 +100,7 @@ namespace DalbeZa {
                 global::RecordFooter* __retval;
                 __retval = (global::RecordFooter*)((IntPtr)__ptr + 37);
                 DalbeZa.RecordFooter __result0;
-                if (__retval == null) __result0 = null;
+                if (__ptr == null) __result0 = null;
                 else __result0 = new DalbeZa.RecordFooter(__retval);
                 return __result0;
             }
