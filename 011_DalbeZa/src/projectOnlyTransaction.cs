@@ -108,7 +108,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 5;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     // All 31 bytes are copied as they are, with no terminator handling.
                     __value = new sbyte[31];
@@ -150,7 +150,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 36;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[61];
                     var arrayIndex = 0;
@@ -249,7 +249,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 125;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[9];
                     var arrayIndex = 0;
@@ -288,7 +288,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 134;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[61];
                     var arrayIndex = 0;
@@ -327,7 +327,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 195;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[9];
                     var arrayIndex = 0;
@@ -396,7 +396,7 @@ namespace DalbeZa
             {
                 var __ptr = (byte*)NativePtr + 212;
                 byte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new byte[128];
                     var arrayIndex = 0;
@@ -438,7 +438,7 @@ namespace DalbeZa
                 // The footer starts at 340, which is 212 + 128, right after cReserved, and runs to
                 // the record end at 372.
                 global::RecordFooter* __ptr = (global::RecordFooter*)((sbyte*)___ptr + 340);
-                var result = (__ptr == null) ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                var result = (___ptr == null) ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return result;
             }
         }
