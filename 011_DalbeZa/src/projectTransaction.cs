@@ -173,7 +173,7 @@ namespace DalbeZa
             {
                 int i = default;
                 byte[] __ret = default;
-                if ((IntPtr)this.NativePtr + 34 != IntPtr.Zero)
+                if ((IntPtr)this.NativePtr != IntPtr.Zero)
                 {
                     // Each call returns a new 64-byte copy. Writing into the returned array leaves
                     // the native record unchanged, so store changes through the setter.
@@ -215,7 +215,7 @@ namespace DalbeZa
                 // The footer wrapper is built with the non-owning constructor and points inside
                 // this record's own block. Disposing it frees nothing, and it must not be used
                 // after this record's memory is freed.
-                RecordFooter __value = ((IntPtr)__ptr + 98 == IntPtr.Zero) ? null : new RecordFooter((global::RecordFooter*)((IntPtr)__ptr + 98));
+                RecordFooter __value = ((IntPtr)__ptr == IntPtr.Zero) ? null : new RecordFooter((global::RecordFooter*)((IntPtr)__ptr + 98));
                 return __value;
             }
         }
