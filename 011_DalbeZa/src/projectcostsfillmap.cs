@@ -85,7 +85,7 @@ namespace DalbeZa {
         }
         public sbyte[] szDate {
             get {
-                if ((IntPtr)NativePtr + 13 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     var ret = new sbyte[11];
@@ -109,7 +109,7 @@ namespace DalbeZa {
         }
         public sbyte[] szReference {
             get {
-                if ((IntPtr)NativePtr + 24 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     var ret = new sbyte[31];
@@ -133,7 +133,7 @@ namespace DalbeZa {
         }
         public sbyte[] szDetails {
             get {
-                if ((IntPtr)NativePtr + 55 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     var ret = new sbyte[61];
@@ -156,7 +156,7 @@ namespace DalbeZa {
         }
         public sbyte[] szResource {
             get {
-                if ((IntPtr)NativePtr + 116 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     var ret = new sbyte[9];
@@ -179,7 +179,7 @@ namespace DalbeZa {
         }
         public sbyte[] szCostCode {
             get {
-                if ((IntPtr)NativePtr + 125 == IntPtr.Zero)
+                if ((IntPtr)NativePtr == IntPtr.Zero)
                     return null;
 
                     var ret = new sbyte[9];
