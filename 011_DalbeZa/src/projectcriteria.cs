@@ -127,7 +127,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 22;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[22];
                     var arrayIndex = 0;
@@ -167,7 +167,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 62;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[61];
                     var arrayIndex = 0;
@@ -206,7 +206,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)NativePtr + 309;
                 sbyte[] __value = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __value = new sbyte[9];
                     var arrayIndex = 0;
