@@ -130,7 +130,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 2;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -167,7 +167,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 35;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -229,7 +229,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 72;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -278,7 +278,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 83;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -311,7 +311,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 121;
                 byte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -343,7 +343,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 144;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -388,7 +388,7 @@ namespace DalbeZa
         {
             get {
                 var __ptr = (byte*)this.NativePtr + 154;
-                var __ret = __ptr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
+                var __ret = this.NativePtr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
                 return __ret;
             }
         }
