@@ -144,7 +144,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 5;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -181,7 +181,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 14;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -213,7 +213,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 23;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -245,7 +245,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 54;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -467,7 +467,7 @@ namespace DalbeZa
             get {
                 var __ptr = (byte*)this.NativePtr + 153;
                 sbyte[] __value;
-                if (__ptr == null)
+                if (this.NativePtr == null)
                     __value = null;
                 else
                 {
@@ -597,7 +597,7 @@ namespace DalbeZa
         {
             get {
                 var __ptr = (byte*)this.NativePtr + 194;
-                var __ret = __ptr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
+                var __ret = this.NativePtr != null ? new RecordFooter((global::RecordFooter*) __ptr) : null;
                 return __ret;
             }
         }
