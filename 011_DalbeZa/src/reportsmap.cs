@@ -93,7 +93,7 @@ namespace DalbeZa
                 // change the record.
                 var __ptr = ((global::System.SByte*) NativePtr + 4);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __ret = new sbyte[260];
                     for (int i = 0; i < 260; i++)
@@ -167,7 +167,7 @@ namespace DalbeZa
                 // iAppSpecificData begins.
                 var __ptr = ((global::System.SByte*) NativePtr + 276);
                 sbyte[] __ret = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __ret = new sbyte[260];
                     for (int i = 0; i < 260; i++)
@@ -209,7 +209,7 @@ namespace DalbeZa
             {
                 // The footer starts at 540 = 536 + 4, just past the last int field.
                 var __ptr = (global::RecordFooter*)( ((IntPtr) NativePtr + 540));
-                return __ptr == null ? null : new RecordFooter(__ptr);
+                return NativePtr == null ? null : new RecordFooter(__ptr);
             }
         }
 
