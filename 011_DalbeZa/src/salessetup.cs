@@ -81,10 +81,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)(__Instance + 33);
                 sbyte[] __ret = null;
-                // This test compares the field's address, not its contents, so it is false only
-                // when the base pointer plus 33 wraps to zero. A null instance therefore still
-                // gets read from address 33.
-                if (__Instance + 33 != IntPtr.Zero) {
+                if (__Instance != IntPtr.Zero) {
                     // Copies all 9 bytes, including any terminator or padding, so the array always
                     // has 9 elements whatever the text length.
                     __ret = new sbyte[9];
@@ -117,7 +114,7 @@ namespace DalbeZa
             {
                 var __ptr = (sbyte*)(__Instance + 42);
                 sbyte[] __ret = null;
-                if (__Instance + 42 != IntPtr.Zero) {
+                if (__Instance != IntPtr.Zero) {
                     __ret = new sbyte[31];
                     for (uint __i = 0; __i < 31; __i++)
                         __ret[__i] = __ptr[__i];
@@ -187,7 +184,7 @@ namespace DalbeZa
             {
                 var __ptr = (double*)(__Instance + 100);
                 double[] __ret = null;
-                if (__Instance + 100 != IntPtr.Zero) {
+                if (__Instance != IntPtr.Zero) {
                     __ret = new double[10];
                     for (uint __i = 0; __i < 10; __i++)
                         __ret[__i] = __ptr[__i];
@@ -218,7 +215,7 @@ namespace DalbeZa
             {
                 var __ptr = (double*)(__Instance + 180);
                 double[] __ret = null;
-                if (__Instance + 180 != IntPtr.Zero) {
+                if (__Instance != IntPtr.Zero) {
                     __ret = new double[10];
                     for (uint __i = 0; __i < 10; __i++)
                         __ret[__i] = __ptr[__i];
@@ -247,7 +244,7 @@ namespace DalbeZa
             {
                 var __ptr = (Int16*)(__Instance + 260);
                 short[] __ret = null;
-                if (__Instance + 260 != IntPtr.Zero) {
+                if (__Instance != IntPtr.Zero) {
                     __ret = new short[4];
                     for (uint __i = 0; __i < 4; __i++)
                         __ret[__i] = __ptr[__i];
