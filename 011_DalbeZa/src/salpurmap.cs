@@ -78,7 +78,7 @@ namespace DalbeZa {
             {
                 global::salpurmap* __ptr = (global::salpurmap*)this.NativePtr;
                 salpurpostmap __result0;
-                if (((IntPtr) __ptr + 4839) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.salpurpostmap.__CreateInstance((IntPtr) __ptr + 4839);
                 return __result0;
             }
@@ -131,7 +131,7 @@ namespace DalbeZa {
             {
                 global::salpurmap* __ptr = (global::salpurmap*)this.NativePtr;
                 RecordFooter __result0;
-                if (((IntPtr) __ptr + 5341) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.RecordFooter.__CreateInstance((IntPtr) __ptr + 5341);
                 return __result0;
             }
