@@ -167,7 +167,7 @@ namespace DalbeZa
                 // 124, where dfCredits starts.
                 var __ptr = this.__Instance + 12;
                 double[] __ret = null;
-                if ((IntPtr) __ptr != IntPtr.Zero)
+                if ((IntPtr) this.__Instance != IntPtr.Zero)
                 {
                     // The getter always copies all 14 periods into a new managed array. Changing
                     // the returned array does not change native memory; assign the property or use
@@ -213,7 +213,7 @@ namespace DalbeZa
                 // Credits occupy 14 doubles from offset 124 to 236.
                 var __ptr = this.__Instance + 124;
                 double[] __ret = null;
-                if ((IntPtr) __ptr != IntPtr.Zero)
+                if ((IntPtr) this.__Instance != IntPtr.Zero)
                 {
                     // A copy of the 14 native values. Edits to it are not written back.
                     __ret = new double[14];
@@ -258,7 +258,7 @@ namespace DalbeZa
                 // counters begin.
                 var __ptr = this.__Instance + 236;
                 double[] __ret = null;
-                if ((IntPtr) __ptr != IntPtr.Zero)
+                if ((IntPtr) this.__Instance != IntPtr.Zero)
                 {
                     // A copy of the 14 native values. Edits to it are not written back.
                     __ret = new double[14];
@@ -368,7 +368,7 @@ namespace DalbeZa
                 // begins.
                 var __ptr = this.__Instance + 364;
                 double[] __ret = null;
-                if ((IntPtr) __ptr != IntPtr.Zero)
+                if ((IntPtr) this.__Instance != IntPtr.Zero)
                 {
                     // A copy of the 14 native values. Edits to it are not written back.
                     __ret = new double[14];
