@@ -162,7 +162,7 @@ namespace DalbeZa
                 // starts.
                 var __ptr = (byte*) this.__Instance + 3;
                 sbyte[] __ret = null;
-                if ((IntPtr) __ptr != IntPtr.Zero)
+                if ((IntPtr) this.__Instance != IntPtr.Zero)
                 {
                     // The getter always copies all 5 bytes into a new array. Edits to that array
                     // do not reach native memory.
@@ -257,7 +257,7 @@ namespace DalbeZa
                 // cBalance starts.
                 var __ptr = (byte*) this.__Instance + 11;
                 sbyte[] __ret = null;
-                if ((IntPtr) __ptr != IntPtr.Zero)
+                if ((IntPtr) this.__Instance != IntPtr.Zero)
                 {
                     // A copy of the 3 native bytes. Writing to it does not change the record.
                     __ret = new sbyte[3];
