@@ -280,7 +280,7 @@ namespace DalbeZa
                 int count;
                 sbyte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 43) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new sbyte[61];
                     count = 0;
@@ -331,7 +331,7 @@ namespace DalbeZa
                 int count;
                 sbyte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 104) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new sbyte[31];
                     count = 0;
@@ -382,7 +382,7 @@ namespace DalbeZa
                 int count;
                 sbyte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 135) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new sbyte[9];
                     count = 0;
@@ -457,7 +457,7 @@ namespace DalbeZa
                 int count;
                 sbyte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 146) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new sbyte[31];
                     count = 0;
@@ -580,7 +580,7 @@ namespace DalbeZa
                 int count;
                 byte[] __ret;
                 __ret = null;
-                if (((sbyte*)nativeInstance + 193) != null)
+                if ((sbyte*)nativeInstance != null)
                 {
                     __ret = new byte[128];
                     count = 0;
@@ -630,7 +630,7 @@ namespace DalbeZa
             get
             {
                 var __return_value = ((sbyte*)nativeInstance + 321);
-                return __return_value == null ? null : new RecordFooter((global::RecordFooter*)__return_value);
+                return nativeInstance == null ? null : new RecordFooter((global::RecordFooter*)__return_value);
             }
         }
         #endregion
