@@ -180,7 +180,7 @@ namespace DalbeZa
                 var __ptr = (global::System.IntPtr) NativePtr + 3;
                 // The address is NativePtr plus a fixed offset, so the wrapper points inside this
                 // record and is only meaningful while this record is alive.
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.companysetup((global::companysetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.companysetup((global::companysetup*) __ptr);
             }
         }
 
@@ -192,7 +192,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 369;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.addresssetup((global::addresssetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.addresssetup((global::addresssetup*) __ptr);
             }
         }
 
@@ -204,7 +204,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 424;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.salessetup((global::salessetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.salessetup((global::salessetup*) __ptr);
             }
         }
 
@@ -216,7 +216,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 777;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.purchasesetup((global::purchasesetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.purchasesetup((global::purchasesetup*) __ptr);
             }
         }
 
@@ -228,7 +228,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 958;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.nominalsetup((global::nominalsetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.nominalsetup((global::nominalsetup*) __ptr);
             }
         }
 
@@ -240,7 +240,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 991;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.stocksetup((global::stocksetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.stocksetup((global::stocksetup*) __ptr);
             }
         }
 
@@ -252,7 +252,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 1030;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.reportssetup((global::reportssetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.reportssetup((global::reportssetup*) __ptr);
             }
         }
 
@@ -563,7 +563,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 1072;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.invoicedefaults((global::invoicedefaults*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.invoicedefaults((global::invoicedefaults*) __ptr);
             }
         }
 
@@ -575,7 +575,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 3908;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.vatdefaults((global::vatdefaults*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.vatdefaults((global::vatdefaults*) __ptr);
             }
         }
 
@@ -832,7 +832,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 3940);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 // Copies all 31 bytes whatever they hold, including any bytes after the first
                 // zero. Nothing in this loop stops at a terminator.
@@ -871,7 +871,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 3971);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -902,7 +902,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4002);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[21];
                 for (int __i = 0; __i < 21; ++__i)
@@ -933,7 +933,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4023);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[61];
                 for (int __i = 0; __i < 61; ++__i)
@@ -1075,7 +1075,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4098);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1106,7 +1106,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4107);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1212,7 +1212,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4132);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1309,7 +1309,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4167);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1404,7 +1404,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4188);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[256];
                 for (int __i = 0; __i < 256; ++__i)
@@ -1435,7 +1435,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4444);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[256];
                 for (int __i = 0; __i < 256; ++__i)
@@ -1466,7 +1466,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4700);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -1552,7 +1552,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4739);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1583,7 +1583,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 4748;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.startupwizard((global::startupwizard*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.startupwizard((global::startupwizard*) __ptr);
             }
         }
 
@@ -1740,7 +1740,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4775);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1768,7 +1768,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4784);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -1796,7 +1796,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4793);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -2068,7 +2068,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (byte*)((global::System.IntPtr) NativePtr + 4838);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new byte[76];
                 for (int __i = 0; __i < 76; ++__i)
@@ -2100,7 +2100,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4914);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[11];
                 for (int __i = 0; __i < 11; ++__i)
@@ -2128,7 +2128,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4925);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[11];
                 for (int __i = 0; __i < 11; ++__i)
@@ -2156,7 +2156,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4936);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[11];
                 for (int __i = 0; __i < 11; ++__i)
@@ -2187,7 +2187,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 4947);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[50];
                 for (int __i = 0; __i < 50; ++__i)
@@ -2282,7 +2282,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 5014;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.deliveryaddress((global::deliveryaddress*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.deliveryaddress((global::deliveryaddress*) __ptr);
             }
         }
 
@@ -2294,7 +2294,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 5959);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -2325,7 +2325,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 5968;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.stocklabels((global::stocklabels*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.stocklabels((global::stocklabels*) __ptr);
             }
         }
 
@@ -2354,7 +2354,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 6108;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.tagOrderDefaults((global::tagOrderDefaults*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.tagOrderDefaults((global::tagOrderDefaults*) __ptr);
             }
         }
 
@@ -2367,7 +2367,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 6211;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.tagOrderDefaults((global::tagOrderDefaults*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.tagOrderDefaults((global::tagOrderDefaults*) __ptr);
             }
         }
 
@@ -2435,7 +2435,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 6322;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.cashflowdefaults((global::cashflowdefaults*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.cashflowdefaults((global::cashflowdefaults*) __ptr);
             }
         }
 
@@ -2448,7 +2448,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 6364);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[3];
                 for (int __i = 0; __i < 3; ++__i)
@@ -2479,7 +2479,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 6367);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[3];
                 for (int __i = 0; __i < 3; ++__i)
@@ -2582,7 +2582,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 6378);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[38];
                 for (int __i = 0; __i < 38; ++__i)
@@ -2614,7 +2614,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 6416);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[1024];
                 for (int __i = 0; __i < 1024; ++__i)
@@ -2645,7 +2645,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 7440);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[1024];
                 for (int __i = 0; __i < 1024; ++__i)
@@ -2676,7 +2676,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 8464);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[1024];
                 for (int __i = 0; __i < 1024; ++__i)
@@ -2736,7 +2736,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9490);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -2764,7 +2764,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9499);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -2795,7 +2795,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9508);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -2823,7 +2823,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9539);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -2851,7 +2851,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9570);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -2986,7 +2986,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9627);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[3];
                 for (int __i = 0; __i < 3; ++__i)
@@ -3101,7 +3101,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 9648);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[1024];
                 for (int __i = 0; __i < 1024; ++__i)
@@ -3203,7 +3203,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10688);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -3263,7 +3263,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10725);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3291,7 +3291,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10734);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3336,7 +3336,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (byte*)((global::System.IntPtr) NativePtr + 10744);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new byte[35];
                 for (int __i = 0; __i < 35; ++__i)
@@ -3367,7 +3367,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10779);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[11];
                 for (int __i = 0; __i < 11; ++__i)
@@ -3437,7 +3437,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10798);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -3468,7 +3468,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10829);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[10];
                 for (int __i = 0; __i < 10; ++__i)
@@ -3512,7 +3512,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 10843);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[256];
                 for (int __i = 0; __i < 256; ++__i)
@@ -3543,7 +3543,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11099);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[21];
                 for (int __i = 0; __i < 21; ++__i)
@@ -3587,7 +3587,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11124);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3615,7 +3615,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11133);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[41];
                 for (int __i = 0; __i < 41; ++__i)
@@ -3659,7 +3659,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11176);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3753,7 +3753,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11196);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[11];
                 for (int __i = 0; __i < 11; ++__i)
@@ -3781,7 +3781,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11207);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[61];
                 for (int __i = 0; __i < 61; ++__i)
@@ -3825,7 +3825,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11270);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3853,7 +3853,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11279);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3900,7 +3900,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11290);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -3974,7 +3974,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11307);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[41];
                 for (int __i = 0; __i < 41; ++__i)
@@ -4005,7 +4005,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11348);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[128];
                 for (int __i = 0; __i < 128; ++__i)
@@ -4036,7 +4036,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11476);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[128];
                 for (int __i = 0; __i < 128; ++__i)
@@ -4111,7 +4111,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11618);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -4210,7 +4210,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11667);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[41];
                 for (int __i = 0; __i < 41; ++__i)
@@ -4238,7 +4238,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 11708);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -4270,7 +4270,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 11717;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.financialSettings((global::financialSettings*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.financialSettings((global::financialSettings*) __ptr);
             }
         }
 
@@ -4282,7 +4282,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 11723;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.checkDataSummary((global::checkDataSummary*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.checkDataSummary((global::checkDataSummary*) __ptr);
             }
         }
 
@@ -4294,7 +4294,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 11752;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.DirectWriteOptions((global::DirectWriteOptions*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.DirectWriteOptions((global::DirectWriteOptions*) __ptr);
             }
         }
 
@@ -4306,7 +4306,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 11778;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.OpeningBalanceState((global::OpeningBalanceState*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.OpeningBalanceState((global::OpeningBalanceState*) __ptr);
             }
         }
 
@@ -4336,7 +4336,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 11828;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
             }
         }
 
@@ -4348,7 +4348,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 13373;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
             }
         }
 
@@ -4360,7 +4360,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 14918;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
             }
         }
 
@@ -4372,7 +4372,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 16463;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
             }
         }
 
@@ -4385,7 +4385,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 18008;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.EmailSettingsArtefact((global::EmailSettingsArtefact*) __ptr);
             }
         }
 
@@ -4457,7 +4457,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 19566;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.GASDSCharitySettings((global::GASDSCharitySettings*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.GASDSCharitySettings((global::GASDSCharitySettings*) __ptr);
             }
         }
 
@@ -4485,7 +4485,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 19598;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.SipsSettings((global::SipsSettings*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.SipsSettings((global::SipsSettings*) __ptr);
             }
         }
 
@@ -4497,7 +4497,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 20852);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -4541,7 +4541,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 20863);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[41];
                 for (int __i = 0; __i < 41; ++__i)
@@ -4569,7 +4569,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 20904);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[31];
                 for (int __i = 0; __i < 31; ++__i)
@@ -4597,7 +4597,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 20935);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[9];
                 for (int __i = 0; __i < 9; ++__i)
@@ -4729,7 +4729,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 20970;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.overdrivesetup((global::overdrivesetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.overdrivesetup((global::overdrivesetup*) __ptr);
             }
         }
 
@@ -4741,7 +4741,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 20984);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[97];
                 for (int __i = 0; __i < 97; ++__i)
@@ -4769,7 +4769,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 21081);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[97];
                 for (int __i = 0; __i < 97; ++__i)
@@ -4800,7 +4800,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 21178);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[38];
                 for (int __i = 0; __i < 38; ++__i)
@@ -4870,7 +4870,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 21228);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[38];
                 for (int __i = 0; __i < 38; ++__i)
@@ -4898,7 +4898,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 21266);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[100];
                 for (int __i = 0; __i < 100; ++__i)
@@ -4926,7 +4926,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 21366);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[38];
                 for (int __i = 0; __i < 38; ++__i)
@@ -4957,7 +4957,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 21404;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.directdebitssetup((global::directdebitssetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.directdebitssetup((global::directdebitssetup*) __ptr);
             }
         }
 
@@ -4998,7 +4998,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 21876;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.AuthServiceSetup((global::AuthServiceSetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.AuthServiceSetup((global::AuthServiceSetup*) __ptr);
             }
         }
 
@@ -5010,7 +5010,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 22214;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.InvoicePaymentsSetup((global::InvoicePaymentsSetup*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.InvoicePaymentsSetup((global::InvoicePaymentsSetup*) __ptr);
             }
         }
 
@@ -5039,7 +5039,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 22260;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.VersionNumberParts((global::VersionNumberParts*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.VersionNumberParts((global::VersionNumberParts*) __ptr);
             }
         }
 
@@ -5136,7 +5136,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 22288);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[15];
                 for (int __i = 0; __i < 15; ++__i)
@@ -5251,7 +5251,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 22331);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new sbyte[16];
                 for (int __i = 0; __i < 16; ++__i)
@@ -5283,7 +5283,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 22347;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.ConnectedCloudSettings((global::ConnectedCloudSettings*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.ConnectedCloudSettings((global::ConnectedCloudSettings*) __ptr);
             }
         }
 
@@ -5311,7 +5311,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (byte*)((global::System.IntPtr) NativePtr + 23057);
-                if (__ptr == null)
+                if (NativePtr == null)
                     return null;
                 var __arr = new byte[528];
                 for (int __i = 0; __i < 528; ++__i)
@@ -5342,7 +5342,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::System.IntPtr) NativePtr + 23585;
-                return __ptr == global::System.IntPtr.Zero ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                return NativePtr == null ? null : new global::DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
