@@ -125,7 +125,7 @@ namespace DalbeZa
             {
                 {
                     sbyte[] __value1 = default;
-                    if ((sbyte*)nativePtr + 26 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value1 = new sbyte[26];
                         for (uint i2 = 0; i2 < 26; ++i2)
@@ -157,7 +157,7 @@ namespace DalbeZa
             {
                 {
                     sbyte[] __value2 = default;
-                    if ((sbyte*)nativePtr + 70 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value2 = new sbyte[61];
                         for (uint i4 = 0; i4 < 61; ++i4)
@@ -191,7 +191,7 @@ namespace DalbeZa
             {
                 {
                     sbyte[] __value3 = default;
-                    if ((sbyte*)nativePtr + 622 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value3 = new sbyte[31];
                         for (uint i6 = 0; i6 < 31; ++i6)
@@ -219,7 +219,7 @@ namespace DalbeZa
             {
                 {
                     sbyte[] __value4 = default;
-                    if ((sbyte*)nativePtr + 653 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value4 = new sbyte[31];
                         for (uint i8 = 0; i8 < 31; ++i8)
@@ -281,7 +281,7 @@ namespace DalbeZa
             {
                 {
                     short[] __value5 = default;
-                    if ((sbyte*)nativePtr + 687 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value5 = new short[2];
                         for (uint i10 = 0; i10 < 2; ++i10)
@@ -309,7 +309,7 @@ namespace DalbeZa
             {
                 {
                     short[] __value6 = default;
-                    if ((sbyte*)nativePtr + 691 != null)
+                    if ((sbyte*)nativePtr != null)
                     {
                         __value6 = new short[2];
                         for (uint i12 = 0; i12 < 2; ++i12)
@@ -341,7 +341,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value7 = default;
-                    if ((double*)((sbyte*)nativePtr + 695) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value7 = new double[2];
                         double* __pointer8 = (double*)((sbyte*)nativePtr + 695);
@@ -371,7 +371,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value10 = default;
-                    if ((double*)((sbyte*)nativePtr + 711) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value10 = new double[2];
                         double* __pointer11 = (double*)((sbyte*)nativePtr + 711);
@@ -401,7 +401,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value13 = default;
-                    if ((double*)((sbyte*)nativePtr + 727) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value13 = new double[2];
                         double* __pointer14 = (double*)((sbyte*)nativePtr + 727);
@@ -431,7 +431,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value16 = default;
-                    if ((double*)((sbyte*)nativePtr + 743) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value16 = new double[2];
                         double* __pointer17 = (double*)((sbyte*)nativePtr + 743);
@@ -461,7 +461,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value19 = default;
-                    if ((double*)((sbyte*)nativePtr + 759) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value19 = new double[2];
                         double* __pointer20 = (double*)((sbyte*)nativePtr + 759);
@@ -491,7 +491,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value22 = default;
-                    if ((double*)((sbyte*)nativePtr + 775) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value22 = new double[2];
                         double* __pointer23 = (double*)((sbyte*)nativePtr + 775);
@@ -521,7 +521,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value25 = default;
-                    if ((double*)((sbyte*)nativePtr + 791) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value25 = new double[2];
                         double* __pointer26 = (double*)((sbyte*)nativePtr + 791);
@@ -551,7 +551,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value28 = default;
-                    if ((double*)((sbyte*)nativePtr + 807) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value28 = new double[2];
                         double* __pointer29 = (double*)((sbyte*)nativePtr + 807);
@@ -581,7 +581,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value31 = default;
-                    if ((double*)((sbyte*)nativePtr + 823) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value31 = new double[2];
                         double* __pointer32 = (double*)((sbyte*)nativePtr + 823);
@@ -611,7 +611,7 @@ namespace DalbeZa
             {
                 {
                     double[] __value34 = default;
-                    if ((double*)((sbyte*)nativePtr + 839) != null)
+                    if ((double*)((sbyte*)nativePtr) != null)
                     {
                         __value34 = new double[2];
                         double* __pointer35 = (double*)((sbyte*)nativePtr + 839);
