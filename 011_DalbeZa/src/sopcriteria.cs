@@ -245,10 +245,8 @@ namespace DalbeZa
             get
             {
                 double[] __result0 = default(double[]);
-                // The null test is on NativePtr + 42, so it is not a guard against a null
-                // NativePtr.
                 var __ptr = ((__IntPtr) NativePtr + 42).ToPointer();
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __result0 = new double[2];
                     for (uint i = 0; i < 2; i++, __ptr = (void*) ((__IntPtr) __ptr + 8))
