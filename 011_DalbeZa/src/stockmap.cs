@@ -93,7 +93,7 @@ namespace DalbeZa
         /// posting lives at byte 5648 inside the same block and is borrowed in the same way as
         /// details.
         /// </summary>
-        public unsafe stockpostmap posting => (nint)NativePtr + 5648 != 0 ? new stockpostmap((global::stockpostmap*)((nint)NativePtr + 5648)) : null;
+        public unsafe stockpostmap posting => (nint)NativePtr != 0 ? new stockpostmap((global::stockpostmap*)((nint)NativePtr + 5648)) : null;
 
         public unsafe int lModify
         {
@@ -127,7 +127,7 @@ namespace DalbeZa
         /// <summary>
         /// Footer starts at 5724 = 5716 + 8, straight after the time stamp.
         /// </summary>
-        public unsafe RecordFooter _recordFooter => (nint)NativePtr + 5724 != 0 ? new RecordFooter((global::RecordFooter*)((nint)NativePtr + 5724)) : null;
+        public unsafe RecordFooter _recordFooter => (nint)NativePtr != 0 ? new RecordFooter((global::RecordFooter*)((nint)NativePtr + 5724)) : null;
 
         public unsafe stockdetmap RefDetails()
         {
