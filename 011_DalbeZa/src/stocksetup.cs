@@ -155,7 +155,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 9) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[9];
                     for (int i = 0; i < 9; ++i)
@@ -222,7 +222,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 24) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[9];
                     for (int i = 0; i < 9; ++i)
