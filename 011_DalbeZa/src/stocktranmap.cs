@@ -154,7 +154,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 31) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; ++i)
@@ -182,7 +182,7 @@ namespace DalbeZa
                 sbyte[] __ret = null;
                 // The reference starts at 92, which is 31 + 61. The doubles follow at 123 = 92 +
                 // 31.
-                if (((sbyte*) NativePtr + 92) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[31];
                     for (int i = 0; i < 31; ++i)
@@ -347,7 +347,7 @@ namespace DalbeZa
             {
                 sbyte[] __ret = null;
                 // The description occupies 61 bytes from 175, so iProjectID begins at 236.
-                if (((sbyte*) NativePtr + 175) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; ++i)
@@ -473,7 +473,7 @@ namespace DalbeZa
                 byte[] __ret = null;
                 // The reserved block is copied as unsigned bytes, unlike the sbyte text fields.
                 // All 64 bytes are copied as stored.
-                if (((byte*) NativePtr + 259) != null)
+                if ((byte*) NativePtr != null)
                 {
                     __ret = new byte[64];
                     for (int i = 0; i < 64; ++i)
@@ -502,7 +502,7 @@ namespace DalbeZa
                 // Returns a wrapper over bytes inside this record, not a copy. Writes through it
                 // change this record, and it is usable only while this record's memory is. A new
                 // wrapper is made on every read.
-                var __ret = ((byte*) NativePtr + 323) == null ? null : new RecordFooter((global::RecordFooter*) ((byte*) NativePtr + 323));
+                var __ret = (byte*) NativePtr == null ? null : new RecordFooter((global::RecordFooter*) ((byte*) NativePtr + 323));
                 return __ret;
             }
         }
