@@ -109,7 +109,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if (((sbyte*)NativePtr + 4) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[3];
                     for (int i = 0; i < 3; i++)
@@ -137,7 +137,7 @@ namespace DalbeZa
             {
                 sbyte[] __value = null;
                 // Bytes 7 to 17.
-                if (((sbyte*)NativePtr + 7) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[11];
                     for (int i = 0; i < 11; i++)
@@ -166,7 +166,7 @@ namespace DalbeZa
                 sbyte[] __value = null;
                 // Bytes 18 to 26. This reference is 9 bytes, not the 31 used in
                 // tagSTOCKTRANFILLMAP.
-                if (((sbyte*)NativePtr + 18) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[9];
                     for (int i = 0; i < 9; i++)
@@ -194,7 +194,7 @@ namespace DalbeZa
             {
                 sbyte[] __value = null;
                 // Bytes 27 to 87, ending just before the first double at 88.
-                if (((sbyte*)NativePtr + 27) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[61];
                     for (int i = 0; i < 61; i++)
