@@ -150,7 +150,7 @@ namespace DalbeZa
             {
                 global::tagACCSTATUS* __ptr = _native;
                 RecordFooter __value;
-                if ((nint) __ptr + 62 == 0)
+                if ((nint) __ptr == 0)
                 {
                     __value = null;
                 } else {
