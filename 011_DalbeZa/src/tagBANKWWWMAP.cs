@@ -105,7 +105,7 @@ namespace DalbeZa {
         public sbyte[] WwwData {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0x3d != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[256];
                     for (uint index = 0; index < 256; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0x3d))[index];
@@ -137,7 +137,7 @@ namespace DalbeZa {
         public sbyte[] szSearch {
             get {
                 sbyte[] ret = null;
-                if (__Instance + 0x13d != global::System.IntPtr.Zero) {
+                if (__Instance != global::System.IntPtr.Zero) {
                     ret = new sbyte[256];
                     for (uint index = 0; index < 256; index++) {
                         ret[index] = ((sbyte*) (((byte*) __Instance) + 0x13d))[index];
@@ -169,7 +169,7 @@ namespace DalbeZa {
         public RecordFooter _recordFooter {
             get {
                 var __ptr = (byte*) __Instance + 573;
-                return __ptr == null ? null : new RecordFooter((global::RecordFooter*) __ptr);
+                return __Instance == global::System.IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) __ptr);
             }
         }
 
