@@ -112,7 +112,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 9 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[61];
@@ -139,7 +139,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((sbyte*) NativePtr + 70 == null)
+                if ((sbyte*) NativePtr == null)
                     return null;
 
                 var __ret = new sbyte[9];
@@ -307,7 +307,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::RecordFooter*) ((byte*) this.NativePtr + 123);
-                var __ret = __ptr == null ? null : new RecordFooter(__ptr);
+                var __ret = this.NativePtr == null ? null : new RecordFooter(__ptr);
                 return __ret;
             }
         }
