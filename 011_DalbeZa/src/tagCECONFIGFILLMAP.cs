@@ -132,9 +132,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] result = null;
-                // The test is on the field address, so a wrapper with a pointer always gets an
-                // array.
-                if ((IntPtr) _native + 31 != IntPtr.Zero)
+                if ((IntPtr) _native != IntPtr.Zero)
                 {
                     result = new sbyte[256];
                     for (int i = 0; i < 256; ++i)
@@ -174,7 +172,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] result = null;
-                if ((IntPtr) _native + 287 != IntPtr.Zero)
+                if ((IntPtr) _native != IntPtr.Zero)
                 {
                     result = new sbyte[256];
                     for (int i = 0; i < 256; ++i)
