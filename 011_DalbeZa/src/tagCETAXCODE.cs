@@ -192,8 +192,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] result = null;
-                // The field address is never zero while _native is set, so an array is returned.
-                if ((IntPtr) _native + 16 != IntPtr.Zero)
+                if ((IntPtr) _native != IntPtr.Zero)
                 {
                     // 61 bytes at offsets 16 to 76.
                     result = new sbyte[61];
