@@ -124,7 +124,7 @@ namespace DalbeZa
             {
                 byte* __ptr = (byte*) NativePtr + 16;
                 byte[] __szType = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __szType = new byte[131];
                     for (uint i = 0; i < 131; i++)
