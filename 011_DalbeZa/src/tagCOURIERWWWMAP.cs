@@ -141,7 +141,7 @@ public class tagCOURIERWWWMAP : ICppInstance, IDisposable
         get
         {
             sbyte[] array = null;
-            if ((byte*)_native + 61 != null)
+            if ((byte*)_native != null)
             {
                 array = new sbyte[256];
                 int num = 0;
@@ -179,7 +179,7 @@ public class tagCOURIERWWWMAP : ICppInstance, IDisposable
         get
         {
             sbyte[] array = null;
-            if ((byte*)_native + 317 != null)
+            if ((byte*)_native != null)
             {
                 array = new sbyte[256];
                 int num = 0;
@@ -221,7 +221,7 @@ public class tagCOURIERWWWMAP : ICppInstance, IDisposable
         {
             global::tagCOURIERWWWMAP* ptr = _native;
             RecordFooter result;
-            if ((byte*)ptr + 573 == null)
+            if ((byte*)ptr == null)
             {
                 result = null;
             }
