@@ -151,7 +151,7 @@ public class tagCREDITRATEMAP : ICppInstance, IDisposable
         {
             global::tagCREDITRATEMAP* ptr = _native;
             RecordFooter result;
-            if ((byte*)ptr + 20 == null)
+            if ((byte*)ptr == null)
             {
                 result = null;
             }
