@@ -134,7 +134,7 @@ public class tagCREDITWWWMAP : ICppInstance, IDisposable
         get
         {
             sbyte[] array = null;
-            if ((byte*)_native + 61 != null)
+            if ((byte*)_native != null)
             {
                 array = new sbyte[256];
                 int num = 0;
@@ -175,7 +175,7 @@ public class tagCREDITWWWMAP : ICppInstance, IDisposable
         get
         {
             sbyte[] array = null;
-            if ((byte*)_native + 317 != null)
+            if ((byte*)_native != null)
             {
                 array = new sbyte[256];
                 int num = 0;
@@ -216,7 +216,7 @@ public class tagCREDITWWWMAP : ICppInstance, IDisposable
         {
             global::tagCREDITWWWMAP* ptr = _native;
             RecordFooter result;
-            if ((byte*)ptr + 573 == null)
+            if ((byte*)ptr == null)
             {
                 result = null;
             }
