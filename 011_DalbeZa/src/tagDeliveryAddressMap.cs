@@ -123,7 +123,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 21) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[61];
                     for (int i = 0; i < 61; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 21)[i];
@@ -145,7 +145,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 82) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[61];
                     for (int i = 0; i < 61; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 82)[i];
@@ -170,7 +170,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 143) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[9];
                     for (int i = 0; i < 9; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 143)[i];
@@ -192,7 +192,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 457) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 457)[i];
@@ -214,7 +214,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 488) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 488)[i];
@@ -236,7 +236,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 519) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 519)[i];
@@ -261,7 +261,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 550) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[256];
                     for (int i = 0; i < 256; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 550)[i];
@@ -288,7 +288,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 808) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[3];
                     for (int i = 0; i < 3; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 808)[i];
@@ -310,7 +310,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 811) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[21];
                     for (int i = 0; i < 21; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 811)[i];
@@ -341,7 +341,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 833) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 833)[i];
@@ -366,7 +366,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 864) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[201];
                     for (int i = 0; i < 201; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 864)[i];
@@ -388,7 +388,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] tmp = null;
-                if (((IntPtr)NativePtr + 1065) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     tmp = new sbyte[31];
                     for (int i = 0; i < 31; i++)
                             tmp[i] = (sbyte)((sbyte*)NativePtr + 1065)[i];
@@ -414,7 +414,7 @@ namespace DalbeZa
             get
             {
                 RecordFooter @return = null;
-                if (((IntPtr)NativePtr + 1096) != IntPtr.Zero) {
+                if ((IntPtr)NativePtr != IntPtr.Zero) {
                     @return = new RecordFooter((global::RecordFooter*)((byte*)NativePtr + 1096));
                 }
                 return @return;
