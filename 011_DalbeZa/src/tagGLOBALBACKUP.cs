@@ -173,9 +173,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 14);
-                // This check never fires for a nonzero base, since adding 14 to a pointer does not
-                // give null.
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
                     __array[i] = *(__ptr + i);
@@ -205,7 +203,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 274);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
                     __array[i] = *(__ptr + i);
@@ -234,7 +232,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 534);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
                     __array[i] = *(__ptr + i);
@@ -361,7 +359,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 900);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
                     __array[i] = *(__ptr + i);
@@ -421,7 +419,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::tagFILE*)((global::System.IntPtr) NativePtr + 1165);
-                return __ptr == null ? null : new tagFILE((global::tagFILE*)__ptr);
+                return NativePtr == null ? null : new tagFILE((global::tagFILE*)__ptr);
             }
         }
         
@@ -433,7 +431,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (global::tagHEADER*)((global::System.IntPtr) NativePtr + 1439);
-                return __ptr == null ? null : new tagHEADER((global::tagHEADER*)__ptr);
+                return NativePtr == null ? null : new tagHEADER((global::tagHEADER*)__ptr);
             }
         }
         
@@ -475,7 +473,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 1715);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[32];
                 for (uint i = 0; i < 32; i++)
                     __array[i] = *(__ptr + i);
@@ -503,7 +501,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 1747);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[203];
                 for (uint i = 0; i < 203; i++)
                     __array[i] = *(__ptr + i);
@@ -531,7 +529,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 1950);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[21];
                 for (uint i = 0; i < 21; i++)
                     __array[i] = *(__ptr + i);
@@ -622,7 +620,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 1982);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[61];
                 for (uint i = 0; i < 61; i++)
                     __array[i] = *(__ptr + i);
@@ -647,7 +645,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (sbyte*)((global::System.IntPtr) NativePtr + 2043);
-                if (__ptr == null) return null;
+                if (NativePtr == null) return null;
                 var __array = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
                     __array[i] = *(__ptr + i);
