@@ -52,7 +52,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] numArray = null;
-                if ((byte*)_native + 92 != null)
+                if ((byte*)_native != null)
                 {
                     numArray = new sbyte[11];
                     int num = 0;
@@ -95,7 +95,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] numArray = null;
-                if ((byte*)_native + 124 != null)
+                if ((byte*)_native != null)
                 {
                     numArray = new sbyte[8];
                     int num = 0;
@@ -179,7 +179,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] numArray = null;
-                if ((byte*)_native + 31 != null)
+                if ((byte*)_native != null)
                 {
                     numArray = new sbyte[61];
                     int num = 0;
@@ -218,7 +218,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] numArray = null;
-                if ((byte*)_native + 103 != null)
+                if ((byte*)_native != null)
                 {
                     numArray = new sbyte[21];
                     int num = 0;
