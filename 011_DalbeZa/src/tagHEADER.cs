@@ -141,7 +141,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((IntPtr) ((byte*) NativePtr + 17) != IntPtr.Zero)
+                if ((IntPtr) ((byte*) NativePtr) != IntPtr.Zero)
                 {
                     var arr = new sbyte[32];
                     for (var i = 0; i < 32; ++i)
@@ -173,7 +173,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((IntPtr) ((byte*) NativePtr + 49) != IntPtr.Zero)
+                if ((IntPtr) ((byte*) NativePtr) != IntPtr.Zero)
                 {
                     var arr = new sbyte[203];
                     for (var i = 0; i < 203; ++i)
@@ -205,7 +205,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((IntPtr) ((byte*) NativePtr + 252) != IntPtr.Zero)
+                if ((IntPtr) ((byte*) NativePtr) != IntPtr.Zero)
                 {
                     var arr = new sbyte[21];
                     for (var i = 0; i < 21; ++i)
