@@ -101,9 +101,7 @@ namespace DalbeZa
                 // The block starts at 40 bytes, just after the five tax rate doubles (5 × 8 = 40).
                 double* __ptr = (double*)((byte*) NativePtr + 40);
                 double[] __dfNetAmount = null;
-                // With a null NativePtr the pointer becomes 40, not null, so this check does not
-                // guard a missing record.
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __dfNetAmount = new double[5];
                     for (uint i = 0; i < 5; i++)
@@ -133,7 +131,7 @@ namespace DalbeZa
                 // 80). It ends at 120, the size passed to delete.
                 double* __ptr = (double*)((byte*) NativePtr + 80);
                 double[] __dfTaxAmount = null;
-                if (__ptr != null)
+                if (NativePtr != null)
                 {
                     __dfTaxAmount = new double[5];
                     for (uint i = 0; i < 5; i++)
