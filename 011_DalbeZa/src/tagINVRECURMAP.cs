@@ -103,7 +103,7 @@ namespace DalbeZa {
             {
                 global::tagINVRECURMAP* __ptr = (global::tagINVRECURMAP*)this.NativePtr;
                 sbyte[] __value = null;
-                if (((IntPtr) __ptr + 12) != IntPtr.Zero)
+                if ((IntPtr) __ptr != IntPtr.Zero)
                 {
                     __value = new sbyte[61];
                     for (uint __i = 0; __i < 61; ++__i)
@@ -279,7 +279,7 @@ namespace DalbeZa {
                 invoicemap __result0;
                 // The returned invoicemap borrows this memory. Disposing it never frees anything,
                 // and it becomes invalid once this record is freed.
-                if (((IntPtr) __ptr + 93) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.invoicemap.__CreateInstance((IntPtr) __ptr + 93);
                 return __result0;
             }
@@ -372,7 +372,7 @@ namespace DalbeZa {
             {
                 global::tagINVRECURMAP* __ptr = (global::tagINVRECURMAP*)this.NativePtr;
                 RecordFooter __result0;
-                if (((IntPtr) __ptr + 2368) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.RecordFooter.__CreateInstance((IntPtr) __ptr + 2368);
                 return __result0;
             }
