@@ -120,9 +120,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                // This tests the address 24 bytes past NativePtr, not NativePtr itself, so it is
-                // non-null even when NativePtr is null.
-                if ((IntPtr)NativePtr + 24 != IntPtr.Zero)
+                if ((IntPtr)NativePtr != IntPtr.Zero)
                 {
                     __value = new sbyte[1024];
                     for (int i = 0; i < 1024; i++)
