@@ -98,7 +98,7 @@ namespace DalbeZa
                     // change the record.
                     sbyte* __ptr = (sbyte*) NativePtr + 61;
                     sbyte[] __ret = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __ret = new sbyte[256];
                         for (int i = 0; i < 256; ++i)
@@ -130,7 +130,7 @@ namespace DalbeZa
                     // szSearch covers bytes 317 to 572, directly after WebAddress.
                     sbyte* __ptr = (sbyte*) NativePtr + 317;
                     sbyte[] __ret = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __ret = new sbyte[256];
                         for (int i = 0; i < 256; ++i)
@@ -161,7 +161,7 @@ namespace DalbeZa
                 // The footer is a view into this record at offset 573 and is valid only while this
                 // record's memory is.
                 var __ptr = (byte*) NativePtr + 573;
-                var __ret = __ptr == null ? null : new DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
+                var __ret = NativePtr == null ? null : new DalbeZa.RecordFooter((global::RecordFooter*) __ptr);
                 return __ret;
             }
         }
