@@ -79,7 +79,7 @@ namespace DalbeZa
 
         public unsafe sbyte[] szName
         {
-            get { if (((byte*)NativePtr + 9) == null) { return default; }; var __ret = new sbyte[61]; { var __p = (sbyte*)((byte*)NativePtr + 9); for (int i = 0; i < 61; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[61]; { var __p = (sbyte*)((byte*)NativePtr + 9); for (int i = 0; i < 61; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 61) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 9); for (int i = 0; i < 61; ++i) __to[i] = value[i]; } }
         }
 
@@ -95,19 +95,19 @@ namespace DalbeZa
 
         public unsafe sbyte[] szFundRef
         {
-            get { if (((byte*)NativePtr + 72) == null) { return default; }; var __ret = new sbyte[69]; { var __p = (sbyte*)((byte*)NativePtr + 72); for (int i = 0; i < 69; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[69]; { var __p = (sbyte*)((byte*)NativePtr + 72); for (int i = 0; i < 69; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 69) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 72); for (int i = 0; i < 69; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] szDetails
         {
-            get { if (((byte*)NativePtr + 141) == null) { return default; }; var __ret = new sbyte[61]; { var __p = (sbyte*)((byte*)NativePtr + 141); for (int i = 0; i < 61; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[61]; { var __p = (sbyte*)((byte*)NativePtr + 141); for (int i = 0; i < 61; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 61) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 141); for (int i = 0; i < 61; ++i) __to[i] = value[i]; } }
         }
 
         public unsafe sbyte[] szTaxCode
         {
-            get { if (((byte*)NativePtr + 202) == null) { return default; }; var __ret = new sbyte[4]; { var __p = (sbyte*)((byte*)NativePtr + 202); for (int i = 0; i < 4; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[4]; { var __p = (sbyte*)((byte*)NativePtr + 202); for (int i = 0; i < 4; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 4) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 202); for (int i = 0; i < 4; ++i) __to[i] = value[i]; } }
         }
 
@@ -129,7 +129,7 @@ namespace DalbeZa
 
         public unsafe sbyte[] szExRef
         {
-            get { if (((byte*)NativePtr + 222) == null) { return default; }; var __ret = new sbyte[31]; { var __p = (sbyte*)((byte*)NativePtr + 222); for (int i = 0; i < 31; i++) __ret[i] = __p[i]; } return __ret; }
+            get { if ((byte*)NativePtr == null) { return default; }; var __ret = new sbyte[31]; { var __p = (sbyte*)((byte*)NativePtr + 222); for (int i = 0; i < 31; i++) __ret[i] = __p[i]; } return __ret; }
             set { if (value == null) { return; }; if (value.Length != 31) { throw new global::System.InvalidOperationException("Source array size must equal destination array size."); }; { var __to = (sbyte*)((byte*)NativePtr + 222); for (int i = 0; i < 31; ++i) __to[i] = value[i]; } }
         }
 
