@@ -125,7 +125,7 @@ namespace DalbeZa
                 {
                     var __ptr = (sbyte*)((byte*)NativePtr + 8);
                     sbyte[] __value = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __value = new sbyte[9];
                         for (int i = 0; i < 9; i++)
@@ -197,7 +197,7 @@ namespace DalbeZa
                 {
                     var __ptr = (sbyte*)((byte*)NativePtr + 25);
                     sbyte[] __value = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __value = new sbyte[9];
                         for (int i = 0; i < 9; i++)
@@ -233,7 +233,7 @@ namespace DalbeZa
                 {
                     var __ptr = (sbyte*)((byte*)NativePtr + 34);
                     sbyte[] __value = null;
-                    if (__ptr != null)
+                    if (NativePtr != null)
                     {
                         __value = new sbyte[61];
                         for (int i = 0; i < 61; i++)
