@@ -110,7 +110,7 @@ namespace DalbeZa
                 sbyte[] __value0 = null;
                 {
                     {
-                        if (((IntPtr)nativePtr + 1) != IntPtr.Zero)
+                        if ((IntPtr)nativePtr != IntPtr.Zero)
                         {
                             __value0 = new sbyte[9];
                             for (uint j = 0; j < 9; j++)
