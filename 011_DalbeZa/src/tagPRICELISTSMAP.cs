@@ -100,8 +100,7 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Sits at 1..9, after the one-byte cType. The null test is on the offset address, so it is
-        /// always non-zero.
+        /// Sits at 1..9, after the one-byte cType.
         /// </summary>
         public sbyte[] Reference
         {
@@ -110,7 +109,7 @@ namespace DalbeZa
                 sbyte[] __value0 = null;
                 {
                     {
-                        if (((IntPtr)nativePtr + 1) != IntPtr.Zero)
+                        if ((IntPtr)nativePtr != IntPtr.Zero)
                         {
                             __value0 = new sbyte[9];
                             for (uint j = 0; j < 9; j++)
@@ -151,7 +150,7 @@ namespace DalbeZa
                 sbyte[] __value0 = null;
                 {
                     {
-                        if (((IntPtr)nativePtr + 10) != IntPtr.Zero)
+                        if ((IntPtr)nativePtr != IntPtr.Zero)
                         {
                             __value0 = new sbyte[61];
                             for (uint j = 0; j < 61; j++)
@@ -241,7 +240,7 @@ namespace DalbeZa
                 sbyte[] __value0 = null;
                 {
                     {
-                        if (((IntPtr)nativePtr + 76) != IntPtr.Zero)
+                        if ((IntPtr)nativePtr != IntPtr.Zero)
                         {
                             __value0 = new sbyte[260];
                             for (uint j = 0; j < 260; j++)
@@ -280,7 +279,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = (IntPtr)nativePtr + 336;
-                var __ret = __ptr == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*)__ptr);
+                var __ret = nativePtr == null ? null : new RecordFooter((global::RecordFooter*)__ptr);
                 return __ret;
             }
         }
