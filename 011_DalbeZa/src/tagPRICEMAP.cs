@@ -118,7 +118,7 @@ namespace DalbeZa {
             {
                 global::tagPRICEMAP* __ptr = (global::tagPRICEMAP*)this.NativePtr;
                 sbyte[] __value = null;
-                if (((IntPtr) __ptr + 41) != IntPtr.Zero)
+                if ((IntPtr) __ptr != IntPtr.Zero)
                 {
                     __value = new sbyte[9];
                     for (uint __i = 0; __i < 9; ++__i)
@@ -154,7 +154,7 @@ namespace DalbeZa {
             {
                 global::tagPRICEMAP* __ptr = (global::tagPRICEMAP*)this.NativePtr;
                 sbyte[] __value = null;
-                if (((IntPtr) __ptr + 50) != IntPtr.Zero)
+                if ((IntPtr) __ptr != IntPtr.Zero)
                 {
                     __value = new sbyte[31];
                     for (uint __i = 0; __i < 31; ++__i)
@@ -249,7 +249,7 @@ namespace DalbeZa {
             {
                 global::tagPRICEMAP* __ptr = (global::tagPRICEMAP*)this.NativePtr;
                 tagRounder __result0;
-                if (((IntPtr) __ptr + 101) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.tagRounder.__CreateInstance((IntPtr) __ptr + 101);
                 return __result0;
             }
@@ -264,7 +264,7 @@ namespace DalbeZa {
             {
                 global::tagPRICEMAP* __ptr = (global::tagPRICEMAP*)this.NativePtr;
                 RecordFooter __result0;
-                if (((IntPtr) __ptr + 119) == IntPtr.Zero) __result0 = null;
+                if ((IntPtr) __ptr == IntPtr.Zero) __result0 = null;
                 else __result0 = global::DalbeZa.RecordFooter.__CreateInstance((IntPtr) __ptr + 119);
                 return __result0;
             }
