@@ -187,7 +187,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((new global::System.IntPtr((byte*)wrappers_NativePtr + 12) != global::System.IntPtr.Zero))
+                if ((new global::System.IntPtr((byte*)wrappers_NativePtr) != global::System.IntPtr.Zero))
                 {
                     __ret = new sbyte[8];
                     for (int i = 0; (i < 8); i = (i + 1))
@@ -223,7 +223,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((new global::System.IntPtr((byte*)wrappers_NativePtr + 20) != global::System.IntPtr.Zero))
+                if ((new global::System.IntPtr((byte*)wrappers_NativePtr) != global::System.IntPtr.Zero))
                 {
                     __ret = new sbyte[8];
                     for (int i = 0; (i < 8); i = (i + 1))
