@@ -154,7 +154,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 31) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[31];
                     for (int i = 0; i < 31; ++i)
