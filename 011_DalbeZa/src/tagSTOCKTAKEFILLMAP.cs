@@ -154,7 +154,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 31) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[61];
                     for (int i = 0; i < 61; ++i)
@@ -180,7 +180,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 92) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     // The 11 bytes are copied exactly as stored. No date parsing or checking
                     // happens here.
@@ -208,7 +208,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if (((sbyte*) NativePtr + 103) != null)
+                if ((sbyte*) NativePtr != null)
                 {
                     __ret = new sbyte[31];
                     for (int i = 0; i < 31; ++i)
