@@ -123,7 +123,7 @@ namespace DalbeZa
             {
                 sbyte[] __value = null;
                 // Bytes 31 to 91, right after the 31-byte code.
-                if (((sbyte*)NativePtr + 31) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[61];
                     for (int i = 0; i < 61; i++)
@@ -151,7 +151,7 @@ namespace DalbeZa
             {
                 sbyte[] __value = null;
                 // Bytes 92 to 102.
-                if (((sbyte*)NativePtr + 92) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[11];
                     for (int i = 0; i < 11; i++)
@@ -179,7 +179,7 @@ namespace DalbeZa
             {
                 sbyte[] __value = null;
                 // Bytes 103 to 133, the last text field before the doubles.
-                if (((sbyte*)NativePtr + 103) != null)
+                if ((sbyte*)NativePtr != null)
                 {
                     __value = new sbyte[31];
                     for (int i = 0; i < 31; i++)
