@@ -93,7 +93,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if (((IntPtr) __native + 61) != IntPtr.Zero)
+                if ((IntPtr) __native != IntPtr.Zero)
                 {
                     __value = new sbyte[61];
                     for (uint __i0 = 0; __i0 < 61; __i0++)
@@ -118,7 +118,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if (((IntPtr) __native + 122) != IntPtr.Zero)
+                if ((IntPtr) __native != IntPtr.Zero)
                 {
                     // Offset 122 is 61 + 61. This buffer is 33 bytes, so the next starts at 155.
                     __value = new sbyte[33];
@@ -144,7 +144,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                if (((IntPtr) __native + 155) != IntPtr.Zero)
+                if ((IntPtr) __native != IntPtr.Zero)
                 {
                     __value = new sbyte[31];
                     for (uint __i0 = 0; __i0 < 31; __i0++)
@@ -242,7 +242,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = this.__native;
-                var __ret = ((IntPtr) __ptr + 200) == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((byte*) __ptr + 200));
+                var __ret = (IntPtr) __ptr == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((byte*) __ptr + 200));
                 return __ret;
             }
         }
