@@ -150,9 +150,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                // This tests the field address, not the record pointer, so it is true even when
-                // the record pointer is null and the loop would then read address 4.
-                if ((nint) __native + 4 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[61];
                     {
