@@ -140,9 +140,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = default(sbyte[]);
-                // This test compares an address with the field offset added, not NativePtr itself,
-                // so it does not guard against a null NativePtr.
-                if ((byte*)NativePtr + 10 != null)
+                if ((byte*)NativePtr != null)
                 {
                     // Always copies all 10 bytes, including any bytes after a terminator; the
                     // result is a copy, so editing the array does not change native memory.
@@ -175,7 +173,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = default(sbyte[]);
-                if ((byte*)NativePtr + 20 != null)
+                if ((byte*)NativePtr != null)
                 {
                     __value = new sbyte[10];
                     for (int __index = 0; __index < 10; ++__index)
@@ -203,7 +201,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = default(sbyte[]);
-                if ((byte*)NativePtr + 30 != null)
+                if ((byte*)NativePtr != null)
                 {
                     __value = new sbyte[10];
                     for (int __index = 0; __index < 10; ++__index)
@@ -231,7 +229,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = default(sbyte[]);
-                if ((byte*)NativePtr + 40 != null)
+                if ((byte*)NativePtr != null)
                 {
                     __value = new sbyte[10];
                     for (int __index = 0; __index < 10; ++__index)
