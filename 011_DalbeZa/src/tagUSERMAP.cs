@@ -174,9 +174,7 @@ namespace DalbeZa
         {
             get
             {
-                // With a non-zero offset this test is false for any real pointer, so it does not
-                // catch a zero pointer here.
-                if ((__Instance + 33) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -202,7 +200,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 293) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -228,7 +226,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 553) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -254,7 +252,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 813) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -280,7 +278,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 1073) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -306,7 +304,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 1333) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -332,7 +330,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 1593) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -358,7 +356,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 1853) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -384,7 +382,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 2113) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -410,7 +408,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 2373) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -436,7 +434,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 2633) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -462,7 +460,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 2893) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -488,7 +486,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 3153) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -514,7 +512,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 3413) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -540,7 +538,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 3673) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -566,7 +564,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 3933) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -592,7 +590,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 4193) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
@@ -618,7 +616,7 @@ namespace DalbeZa
         {
             get
             {
-                if ((__Instance + 4453) == IntPtr.Zero)
+                if (__Instance == IntPtr.Zero)
                     return null;
                 var __value = new sbyte[260];
                 for (uint i = 0; i < 260; i++)
