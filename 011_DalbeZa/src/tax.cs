@@ -155,9 +155,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                // This tests the field address, not the pointer itself, so a null record still
-                // goes on to the copy.
-                if (((IntPtr) __native + 12) != IntPtr.Zero)
+                if ((IntPtr) __native != IntPtr.Zero)
                 {
                     __value = new sbyte[61];
                     for (uint __i0 = 0; __i0 < 61; __i0++)
@@ -313,7 +311,7 @@ namespace DalbeZa
             get
             {
                 byte[] __value = null;
-                if (((IntPtr) __native + 104) != IntPtr.Zero)
+                if ((IntPtr) __native != IntPtr.Zero)
                 {
                     __value = new byte[64];
                     for (uint __i0 = 0; __i0 < 64; __i0++)
@@ -342,7 +340,7 @@ namespace DalbeZa
             get
             {
                 var __ptr = this.__native;
-                var __ret = ((IntPtr) __ptr + 168) == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((byte*) __ptr + 168));
+                var __ret = (IntPtr) __ptr == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((byte*) __ptr + 168));
                 return __ret;
             }
         }
