@@ -94,9 +94,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __value = null;
-                // This tests the field address, not the record pointer, so a null record is still
-                // read here.
-                if (((IntPtr) __native + 61) != IntPtr.Zero)
+                if ((IntPtr) __native != IntPtr.Zero)
                 {
                     __value = new sbyte[13];
                     for (uint __i0 = 0; __i0 < 13; __i0++)
