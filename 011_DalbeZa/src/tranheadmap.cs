@@ -126,7 +126,7 @@ namespace DalbeZa
                 // class follows from the same packed arithmetic.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 1 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     // The getter always builds a new array, so changing its elements does not
                     // change the record. Changes must be written back through the setter.
@@ -165,7 +165,7 @@ namespace DalbeZa
                 // 10 + 9 = 19, where the invoice reference starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 10 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[9];
                     for (uint _i0 = 0; _i0 < 9; ++_i0)
@@ -196,7 +196,7 @@ namespace DalbeZa
                 // 19 + 31 = 50, where the details field starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 19 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[31];
                     for (uint _i0 = 0; _i0 < 31; ++_i0)
@@ -227,7 +227,7 @@ namespace DalbeZa
                 // 50 + 61 = 111, where the run of one-byte flags begins.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 50 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[61];
                     for (uint _i0 = 0; _i0 < 61; ++_i0)
@@ -323,7 +323,7 @@ namespace DalbeZa
                 // 115 + 33 = 148, where the transaction date starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 115 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[33];
                     for (uint _i0 = 0; _i0 < 33; ++_i0)
@@ -771,7 +771,7 @@ namespace DalbeZa
                 // 256 + 61 = 317, where iDisputed starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 256 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[61];
                     for (uint _i0 = 0; _i0 < 61; ++_i0)
@@ -928,7 +928,7 @@ namespace DalbeZa
                 // 355 + 61 = 416, where the two-byte forecast date starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 355 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[61];
                     for (uint _i0 = 0; _i0 < 61; ++_i0)
@@ -1017,7 +1017,7 @@ namespace DalbeZa
                 // 432 + 38 = 470, where the bank charge account starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 432 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[38];
                     for (uint _i0 = 0; _i0 < 38; ++_i0)
@@ -1048,7 +1048,7 @@ namespace DalbeZa
                 // 470 + 9 = 479, where the two-byte customer flag starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 470 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[9];
                     for (uint _i0 = 0; _i0 < 9; ++_i0)
@@ -1096,7 +1096,7 @@ namespace DalbeZa
                 // 481 + 38 = 519 for the submission id, and 519 + 38 = 557 for the discount flag.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 481 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[38];
                     for (uint _i0 = 0; _i0 < 38; ++_i0)
@@ -1126,7 +1126,7 @@ namespace DalbeZa
             {
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 519 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[38];
                     for (uint _i0 = 0; _i0 < 38; ++_i0)
@@ -1207,7 +1207,7 @@ namespace DalbeZa
                 // 563 + 64 = 627, where the practice reference starts.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 563 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[64];
                     for (uint _i0 = 0; _i0 < 64; ++_i0)
@@ -1238,7 +1238,7 @@ namespace DalbeZa
                 // 627 + 61 = 688, where the recurring entry links start.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 627 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[61];
                     for (uint _i0 = 0; _i0 < 61; ++_i0)
@@ -1346,7 +1346,7 @@ namespace DalbeZa
                 // 704 + 3 = 707, where the tax id starts. 707 + 21 = 728.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 704 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[3];
                     for (uint _i0 = 0; _i0 < 3; ++_i0)
@@ -1376,7 +1376,7 @@ namespace DalbeZa
             {
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 707 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[21];
                     for (uint _i0 = 0; _i0 < 21; ++_i0)
@@ -1451,7 +1451,7 @@ namespace DalbeZa
                 // Read and written as a 38-byte buffer. 736 + 38 = 774.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 736 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[38];
                     for (uint _i0 = 0; _i0 < 38; ++_i0)
@@ -1516,7 +1516,7 @@ namespace DalbeZa
                 // 780 + 33 = 813.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 780 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[33];
                     for (uint _i0 = 0; _i0 < 33; ++_i0)
@@ -1708,7 +1708,7 @@ namespace DalbeZa
                 // 835 + 38 = 873, where the reserved bytes start.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 sbyte[] _arr = null;
-                if ((IntPtr) __instance + 835 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new sbyte[38];
                     for (uint _i0 = 0; _i0 < 38; ++_i0)
@@ -1740,7 +1740,7 @@ namespace DalbeZa
                 // footer begins.
                 global::tranheadmap* __instance = (global::tranheadmap*) __Instance;
                 byte[] _arr = null;
-                if ((IntPtr) __instance + 873 != IntPtr.Zero)
+                if ((IntPtr) __instance != IntPtr.Zero)
                 {
                     _arr = new byte[120];
                     for (uint _i0 = 0; _i0 < 120; ++_i0)
@@ -1772,7 +1772,7 @@ namespace DalbeZa
                 // The footer wrapper points inside this record's memory rather than at a copy. It
                 // is only valid while this record is allocated and this wrapper has not been
                 // disposed.
-                return ((IntPtr) __instance + 993) == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((IntPtr) __instance + 993));
+                return (IntPtr) __instance == IntPtr.Zero ? null : new RecordFooter((global::RecordFooter*) ((IntPtr) __instance + 993));
             }
         }
 
