@@ -345,7 +345,7 @@ public unsafe class transplitmap : ICppInstance, IDisposable
             var footer = (byte*) instancePtr + 576;
             // The result is a pointer to the footer inside the record, and the RecordFooter is
             // built over that memory without taking a separate copy.
-            return footer == null ? null : new RecordFooter((global::RecordFooter*) footer);
+            return instancePtr == null ? null : new RecordFooter((global::RecordFooter*) footer);
         }
     }
 
