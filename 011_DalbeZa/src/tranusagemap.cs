@@ -122,9 +122,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                // This tests the field address plus 1, not the record pointer, so a null record is
-                // never caught and the loop reads near address 0.
-                if ((nint) __native + 1 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[31];
                     {
@@ -160,7 +158,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((nint) __native + 32 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[61];
                     {
@@ -196,7 +194,7 @@ namespace DalbeZa
                 sbyte[] __ret = null;
                 // The user name starts at 93, straight after szDetails (32 + 61), so the layout is
                 // packed with no alignment gaps.
-                if ((nint) __native + 93 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[33];
                     {
@@ -417,7 +415,7 @@ namespace DalbeZa
                 byte[] __ret = null;
                 // The getter always returns a 128-byte copy; editing the returned array changes
                 // nothing natively until it is assigned back.
-                if ((nint) __native + 197 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new byte[128];
                     {
@@ -449,10 +447,8 @@ namespace DalbeZa
         {
             get
             {
-                // Adding 325 to a pointer never gives null unless the address wraps, so this check
-                // does not protect against a null record.
                 var __ptr = (byte*) __native + 325;
-                if (__ptr == null)
+                if (__native == null)
                     return null;
                 // The footer wrapper is a view into this record and does not own it, so it must
                 // not be used after this wrapper frees the record.
