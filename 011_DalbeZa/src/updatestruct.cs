@@ -144,9 +144,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                // This tests the field address at offset 9, which is non-zero even for a null
-                // record, so it never guards the read.
-                if ((nint) __native + 9 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[11];
                     {
@@ -182,7 +180,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((nint) __native + 20 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[9];
                     {
@@ -216,7 +214,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((nint) __native + 29 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[9];
                     {
@@ -250,7 +248,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((nint) __native + 38 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[61];
                     {
@@ -284,7 +282,7 @@ namespace DalbeZa
             get
             {
                 sbyte[] __ret = null;
-                if ((nint) __native + 99 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[31];
                     {
@@ -320,7 +318,7 @@ namespace DalbeZa
                 sbyte[] __ret = null;
                 // The error buffer runs from 130 to 389, straight after szCode (99 + 31), and the
                 // getter always copies all 260 bytes.
-                if ((nint) __native + 130 != 0)
+                if ((nint) __native != 0)
                 {
                     __ret = new sbyte[260];
                     {
