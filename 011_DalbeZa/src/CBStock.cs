@@ -56,7 +56,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return (bool) op_Equality(this, (CBStock) obj);
+            return (bool) op_Equality(this, obj as CBStock);
         }
 
         public unsafe void ClearNonDuplicateFields()
