@@ -339,7 +339,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return this == (CDFieldValue)obj;
+            return this == (obj as CDFieldValue);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool operator !=(CDFieldValue __op, CDFieldValue pValue)
