@@ -65,12 +65,12 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Casts obj to CBPrice and compares with ==, so the result depends on how == is defined
-        /// for CBPrice.
+        /// Converts obj to CBPrice with as and compares with ==, so the result depends on how ==
+        /// is defined for CBPrice; an object of another type compares as unequal.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return this == (DalbeZa.CBPrice) obj;
+            return this == (obj as DalbeZa.CBPrice);
         }
     }
 }
