@@ -77,8 +77,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.I1)]
         public override bool Equals(object obj)
         {
-            // A non-CBInvoiceUpdateInfo argument makes the cast throw.
-            return this == ((global::DalbeZa.CBInvoiceUpdateInfo)obj);
+            // A non-CBInvoiceUpdateInfo argument compares as unequal.
+            return this == (obj as global::DalbeZa.CBInvoiceUpdateInfo);
         }
 
         /// <summary>
