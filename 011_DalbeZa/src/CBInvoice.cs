@@ -81,9 +81,9 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.I1)]
         public override bool Equals(object obj)
         {
-            // Throws InvalidCastException for a non-CBInvoice argument. A null argument returns
-            // false unless this is also null.
-            return this == ((global::DalbeZa.CBInvoice)obj);
+            // A non-CBInvoice argument compares as unequal. A null argument returns false
+            // unless this is also null.
+            return this == (obj as global::DalbeZa.CBInvoice);
         }
 
         /// <summary>
