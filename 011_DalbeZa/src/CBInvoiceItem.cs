@@ -54,9 +54,7 @@ namespace DalbeZa
         /// </remarks>
         public override bool Equals(object obj)
         {
-            // Goes through the CBInvoiceItem cast, so passing an object of another type throws
-            // instead of returning false.
-            return this == ((global::DalbeZa.CBInvoiceItem)obj);
+            return this == (obj as global::DalbeZa.CBInvoiceItem);
         }
 
         /// <summary>
