@@ -610,12 +610,11 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Casting obj throws InvalidCastException for any object that is not a CBSalesOrderItem;
-        /// null casts without error.
+        /// Any object that is not a CBSalesOrderItem, and null, compares as unequal.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return this == (CBSalesOrderItem) obj;
+            return this == (obj as CBSalesOrderItem);
         }
     
         [HandleProcessCorruptedStateExceptions]
