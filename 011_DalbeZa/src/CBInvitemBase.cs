@@ -96,9 +96,9 @@ namespace DalbeZa
         /// </remarks>
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is another type. The result then comes
-            // from whichever == overload resolves for CBInvitemBase.
-            return this == ((global::DalbeZa.CBInvitemBase)obj);
+            // An obj of another type compares as unequal. The result comes from whichever ==
+            // overload resolves for CBInvitemBase.
+            return this == (obj as global::DalbeZa.CBInvitemBase);
         }
 
         /// <summary>
