@@ -52,9 +52,9 @@ namespace DalbeZa
         
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException if obj is some other type; a null obj gives
-            // false unless this is null, which cannot happen on an instance call.
-            return this == (DalbeZa.CBCurrency) obj;
+            // An obj of some other type compares as unequal; a null obj gives false unless
+            // this is null, which cannot happen on an instance call.
+            return this == (obj as DalbeZa.CBCurrency);
         }
         
         public bool IsEuro()
