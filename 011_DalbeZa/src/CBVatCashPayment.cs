@@ -93,8 +93,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.I1)]
         public override bool Equals(object obj)
         {
-            // Throws InvalidCastException when obj is not a CBVatCashPayment.
-            return this == ((DalbeZa.CBVatCashPayment)obj);
+            // An obj that is not a CBVatCashPayment compares as unequal.
+            return this == (obj as DalbeZa.CBVatCashPayment);
         }
 
         /// <summary>
