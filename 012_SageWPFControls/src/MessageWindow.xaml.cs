@@ -35,12 +35,11 @@ namespace Sage.WPF.Controls
 				WindowStartupLocation = WindowStartupLocation.CenterScreen;
 			}
 
-			if (configuration.MessageWindowType == MessageWindowType.YesNo || configuration.MessageWindowType == MessageWindowType.OKCancel)
+			if (configuration.MessageWindowType == MessageWindowType.YesNo)
 			{
-				bool okCancel = configuration.MessageWindowType == MessageWindowType.OKCancel;
 				OkButton.Visibility = Visibility.Collapsed;
-				ApplyStyle(YesButton, configuration.YesButtonStyle, okCancel ? "_OK" : "_Yes");
-				ApplyStyle(NoButton, configuration.NoButtonStyle, okCancel ? "_Cancel" : "_No");
+				ApplyStyle(YesButton, configuration.YesButtonStyle, "_Yes");
+				ApplyStyle(NoButton, configuration.NoButtonStyle, "_No");
 				// Escape answers No; Enter presses Yes unless a style asks for No.
 				NoButton.IsCancel = true;
 				YesButton.IsDefault = !NoButton.IsDefault;

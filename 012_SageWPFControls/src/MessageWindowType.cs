@@ -1,8 +1,8 @@
 namespace Sage.WPF.Controls
 {
 	/// <summary>
-	/// The buttons a message window offers. The one-button types show the OK button; the
-	/// two-button types show the Yes and No buttons.
+	/// The buttons a message window offers. The one-button types show the OK button; YesNo
+	/// shows the Yes and No buttons.
 	/// </summary>
 	public enum MessageWindowType
 	{
@@ -10,7 +10,6 @@ namespace Sage.WPF.Controls
 		OK,
 		Ok,
 		MessageBoxOk,
-		OKCancel,
 		YesNo
 	}
 }
