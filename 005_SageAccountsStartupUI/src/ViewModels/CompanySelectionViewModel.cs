@@ -188,10 +188,10 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			{
 				UpdateCompanyList(false);
 
-				// The lookup compares paths exactly, so the new entry must be in the refreshed
-				// list; a non-empty search that hides it leaves null here.
-				CompanyListEntryViewModel companyListEntryViewModel = CompanyList.FirstOrDefault(c => c.DataPath == strNewCompanyPath);
-				Model.OpenCompany(companyListEntryViewModel.Model);
+				// The lookup compares paths exactly, in the model's whole list, so a search that
+				// hides the new entry from the shown list does not stop it being opened.
+				CompanyListEntry newCompany = Model.GetCompanyList().FirstOrDefault(c => c.DataPath == strNewCompanyPath);
+				Model.OpenCompany(newCompany);
 			}
 		}
 
