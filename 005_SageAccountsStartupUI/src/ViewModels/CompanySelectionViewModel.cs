@@ -440,11 +440,14 @@ namespace Sage.Accounts.Startup.UI.ViewModels
 			// against null and finds no match.
 			CompanyListEntryViewModel selectedEntry = CompanyList.FirstOrDefault(c => c.DataPath.ToLower() == lastSelectedCompany?.DataPath.ToLower());
 			selectedEntry ??= CompanyList.FirstOrDefault(c => c.Model.IsUserCompany);
-			// Falls back to a user company, then to the first entry. An empty list throws here.
-			selectedEntry ??= CompanyList[0];
+			// Falls back to a user company, then to the first entry. An empty list selects nothing.
+			selectedEntry ??= CompanyList.FirstOrDefault();
 
-			SelectedEntry = selectedEntry;
-			SelectedEntry.IsSelected = true;
+			if (selectedEntry != null)
+			{
+				SelectedEntry = selectedEntry;
+				SelectedEntry.IsSelected = true;
+			}
 		}
 
 		public ICommand ResolveCompanyCommand { get; private set; }
