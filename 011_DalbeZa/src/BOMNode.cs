@@ -126,7 +126,7 @@ namespace DalbeZa
 
             set
             {
-                *(int*) __native = (int) value.__native;
+                *(int*) __native = ReferenceEquals(value, null) ? 0 : (int) value.__native;
             }
         }
 
@@ -267,7 +267,7 @@ namespace DalbeZa
 
             set
             {
-                *(int*) ((byte*) __native + 105) = (int) value.NativePtr;
+                *(int*) ((byte*) __native + 105) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 

@@ -126,7 +126,7 @@ namespace DalbeZa.MetaData
 
             set
             {
-                *(global::MetaData.CDFieldExpression**) ((IntPtr) _native + 8) = value._native;
+                *(global::MetaData.CDFieldExpression**) ((IntPtr) _native + 8) = ReferenceEquals(value, null) ? null : value._native;
             }
         }
 
@@ -150,7 +150,7 @@ namespace DalbeZa.MetaData
 
             set
             {
-                *(global::MetaData.CDFieldExpression**) ((IntPtr) _native + 12) = value._native;
+                *(global::MetaData.CDFieldExpression**) ((IntPtr) _native + 12) = ReferenceEquals(value, null) ? null : value._native;
             }
         }
 

@@ -296,7 +296,7 @@ namespace DalbeZa.MetaData
 
             set
             {
-                *(global::MetaData.CDEnumerationStruct**) ((IntPtr) _native + 95) = value.NativePtr;
+                *(global::MetaData.CDEnumerationStruct**) ((IntPtr) _native + 95) = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 

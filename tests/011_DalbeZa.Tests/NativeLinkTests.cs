@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.InteropServices;
+using DalbeZa;
+using DalbeZa.MetaData;
+using Xunit;
+
+namespace DalbeZa.Tests
+{
+    /// <summary>
+    /// A link that reads a zero pointer as null is cleared by assigning null. Each test wraps a
+    /// record in unmanaged memory without ownership.
+    /// </summary>
+    public sealed class NativeLinkTests : IDisposable
+    {
+        private const int RecordSize = 200;
+        private readonly IntPtr _record = Marshal.AllocHGlobal(RecordSize);
+
+        public NativeLinkTests()
+        {
+            for (var i = 0; i < RecordSize; i++)
+                Marshal.WriteByte(_record, i, 1);
+        }
+
+        public void Dispose()
+        {
+            Marshal.FreeHGlobal(_record);
+        }
+
+        [Fact]
+        public void BomNodeLinksAreClearedByNull()
+        {
+            var node = BOMNode.__CreateInstance(_record);
+
+            node.lpNext = null;
+            node.lpPtr = null;
+
+            Assert.Null(node.lpNext);
+            Assert.Null(node.lpPtr);
+        }
+
+        [Fact]
+        public void FieldExpressionArgumentsAreClearedByNull()
+        {
+            var expression = CDFieldExpression.__CreateInstance(_record);
+
+            expression.pArg2 = null;
+            expression.pArg1 = null;
+
+            Assert.Null(expression.pArg1);
+            Assert.Null(expression.pArg2);
+        }
+
+        [Fact]
+        public void FieldEnumerationIsClearedByNull()
+        {
+            var field = CDFieldStruct.__CreateInstance(_record);
+
+            field.pEnumeration = null;
+
+            Assert.Null(field.pEnumeration);
+        }
+    }
+}
