@@ -5,8 +5,8 @@ using System.Runtime.ExceptionServices;
 namespace DalbeZa
 {
     /// <summary>
-    /// All member fields sit at offset zero, so at most one of the five views holds a value, and
-    /// writing through the struct replaces whichever view was stored before.
+    /// Each of the five views has its own 8-byte slot, so every view keeps the wrapper of its own
+    /// type; the native bytes behind them are shared.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Pack = 8)]
     public unsafe struct tagSTKUNIONMAP
@@ -14,16 +14,16 @@ namespace DalbeZa
         [FieldOffset(0)]
         private tagSTOCKTAKEFILLMAP __take;
 
-        [FieldOffset(0)]
+        [FieldOffset(8)]
         private tagSTOCKTRANFILLMAP __transfer;
 
-        [FieldOffset(0)]
+        [FieldOffset(16)]
         private tagSTOCKRETURNFILLMAP __returns;
 
-        [FieldOffset(0)]
+        [FieldOffset(24)]
         private tagSTOCKADJINFILLMAP __adjin;
 
-        [FieldOffset(0)]
+        [FieldOffset(32)]
         private tagSTOCKADJOUTFILLMAP __adjout;
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace DalbeZa
     }
 
     /// <summary>
-    /// Same shape as the stock union: every ledger record view overlays offset zero, so only the
-    /// last value assigned survives in the managed struct.
+    /// Same shape as the stock union: every ledger record view has its own 8-byte slot, so each
+    /// keeps the wrapper of its own type.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Pack = 8)]
     public unsafe struct spnunionmap
@@ -93,67 +93,67 @@ namespace DalbeZa
         [FieldOffset(0)]
         private salpurmap __sales;
 
-        [FieldOffset(0)]
+        [FieldOffset(8)]
         private salpurmap __purchase;
 
-        [FieldOffset(0)]
+        [FieldOffset(16)]
         private nommap __nominal;
 
-        [FieldOffset(0)]
+        [FieldOffset(24)]
         private stockmap __stock;
 
-        [FieldOffset(0)]
+        [FieldOffset(32)]
         private invoicemap __invoice;
 
-        [FieldOffset(0)]
+        [FieldOffset(40)]
         private bankmap __bank;
 
-        [FieldOffset(0)]
+        [FieldOffset(48)]
         private tranheadmap __header;
 
-        [FieldOffset(0)]
+        [FieldOffset(56)]
         private transplitmap __split;
 
-        [FieldOffset(0)]
+        [FieldOffset(64)]
         private tranusagemap __usage;
 
-        [FieldOffset(0)]
+        [FieldOffset(72)]
         private invitemmap __invitem;
 
-        [FieldOffset(0)]
+        [FieldOffset(80)]
         private stocktranmap __stocktran;
 
-        [FieldOffset(0)]
+        [FieldOffset(88)]
         private recurrmap __recurr;
 
-        [FieldOffset(0)]
+        [FieldOffset(96)]
         private assetmap __asset;
 
-        [FieldOffset(0)]
+        [FieldOffset(104)]
         private projectRecord __project;
 
-        [FieldOffset(0)]
+        [FieldOffset(112)]
         private projectCostCode __projectCostCode;
 
-        [FieldOffset(0)]
+        [FieldOffset(120)]
         private projectResource __projectResource;
 
-        [FieldOffset(0)]
+        [FieldOffset(128)]
         private depmap __department;
 
-        [FieldOffset(0)]
+        [FieldOffset(136)]
         private Fund __fund;
 
-        [FieldOffset(0)]
+        [FieldOffset(144)]
         private FundType __fundtype;
 
-        [FieldOffset(0)]
+        [FieldOffset(152)]
         private SofaCategory __sofacategory;
 
-        [FieldOffset(0)]
+        [FieldOffset(160)]
         private CISSubcontractor __cisSubcontractor;
 
-        [FieldOffset(0)]
+        [FieldOffset(168)]
         private VATLedgerRecord __vatLedgerRecord;
 
         /// <summary>

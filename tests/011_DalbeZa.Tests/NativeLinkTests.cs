@@ -7,8 +7,8 @@ using Xunit;
 namespace DalbeZa.Tests
 {
     /// <summary>
-    /// A link that reads a zero pointer as null is cleared by assigning null. Each test wraps a
-    /// record in unmanaged memory without ownership.
+    /// A link that reads a zero pointer as null is cleared by assigning null; a union keeps each
+    /// view it is given. Each test wraps a record in unmanaged memory without ownership.
     /// </summary>
     public sealed class NativeLinkTests : IDisposable
     {
@@ -58,6 +58,31 @@ namespace DalbeZa.Tests
             field.pEnumeration = null;
 
             Assert.Null(field.pEnumeration);
+        }
+
+        [Fact]
+        public void StockUnionKeepsEachView()
+        {
+            var take = tagSTOCKTAKEFILLMAP.__CreateInstance(_record);
+            var adjout = tagSTOCKADJOUTFILLMAP.__CreateInstance(_record);
+            var union = new tagSTKUNIONMAP { take = take, adjout = adjout };
+
+            // Compared by reference alone: a view of the wrong type must not be read.
+            Assert.True(ReferenceEquals(take, union.take));
+            Assert.True(ReferenceEquals(adjout, union.adjout));
+        }
+
+        [Fact]
+        public void LedgerUnionKeepsEachView()
+        {
+            var sales = salpurmap.__CreateInstance(_record);
+            var bank = bankmap.__CreateInstance(_record);
+            var vat = VATLedgerRecord.__CreateInstance(_record);
+            var union = new spnunionmap { sales = sales, bank = bank, vatLedgerRecord = vat };
+
+            Assert.True(ReferenceEquals(sales, union.sales));
+            Assert.True(ReferenceEquals(bank, union.bank));
+            Assert.True(ReferenceEquals(vat, union.vatLedgerRecord));
         }
     }
 }
