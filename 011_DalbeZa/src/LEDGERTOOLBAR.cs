@@ -120,9 +120,9 @@ namespace DalbeZa
             set
             {
                 var __ptr = (global::LEDGERTOOLBAR*)this.NativePtr;
-                // Stores only the pointer, so value must be non-null. If value owns its struct,
+                // Stores only the pointer, and null as a null pointer. If value owns its struct,
                 // disposing it leaves this field pointing at freed memory.
-                __ptr->ledgerBarMap = value.NativePtr;
+                __ptr->ledgerBarMap = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
         
@@ -154,9 +154,9 @@ namespace DalbeZa
             set
             {
                 var __ptr = (global::LEDGERTOOLBAR*)this.NativePtr;
-                // Same rule as ledgerBarMap: value must be non-null and must outlive its use
-                // through this toolbar.
-                __ptr->ledgerBarGroup = value.NativePtr;
+                // Same rule as ledgerBarMap: null stores a null pointer, and value must outlive its
+                // use through this toolbar.
+                __ptr->ledgerBarGroup = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
         

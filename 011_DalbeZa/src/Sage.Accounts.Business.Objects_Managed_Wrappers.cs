@@ -398,7 +398,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDFlatFileStruct*) this.NativePtr;
-                *(int*) ((IntPtr) __ptr + 20) = (int) value.NativePtr;
+                *(int*) ((IntPtr) __ptr + 20) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -438,7 +438,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDFlatFileStruct*) this.NativePtr;
-                *(int*) ((IntPtr) __ptr + 28) = (int) value.NativePtr;
+                *(int*) ((IntPtr) __ptr + 28) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -733,7 +733,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDIndexStruct*) this.NativePtr;
-                *(int*) ((IntPtr) __ptr + 14) = (int) value.NativePtr;
+                *(int*) ((IntPtr) __ptr + 14) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -767,7 +767,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDIndexStruct*) this.NativePtr;
-                *(int*) ((IntPtr) __ptr + 22) = (int) value.NativePtr;
+                *(int*) ((IntPtr) __ptr + 22) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -900,7 +900,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDMetaDataStruct*) this.NativePtr;
-                *(int*) __ptr = (int) value.NativePtr;
+                *(int*) __ptr = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -937,7 +937,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDMetaDataStruct*) this.NativePtr;
-                *(int*) ((IntPtr) __ptr + 8) = (int) value.NativePtr;
+                *(int*) ((IntPtr) __ptr + 8) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -973,7 +973,7 @@ namespace DalbeZa.MetaData
             set
             {
                 var __ptr = (global::MetaData.CDMetaDataStruct*) this.NativePtr;
-                *(int*) ((IntPtr) __ptr + 16) = (int) value.NativePtr;
+                *(int*) ((IntPtr) __ptr + 16) = ReferenceEquals(value, null) ? 0 : (int) value.NativePtr;
             }
         }
 

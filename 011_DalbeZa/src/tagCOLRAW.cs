@@ -78,10 +78,10 @@ namespace DalbeZa
                 return __ret;
             }
             
-            // This stores the column pointer only. A null value throws.
+            // This stores the column pointer only. A null value stores a null pointer.
             set
             {
-                *(global::tagStgColumn**)((byte*) NativePtr + 2) = value.NativePtr;
+                *(global::tagStgColumn**)((byte*) NativePtr + 2) = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
         

@@ -100,10 +100,10 @@ namespace DalbeZa
             }
             
             // Only the pointer is stored. The column is not copied and ownership does not move. A
-            // null value throws because value.NativePtr is read.
+            // null value stores a null pointer.
             set
             {
-                *(global::tagStgColumn**)((byte*) NativePtr + 8) = value.NativePtr;
+                *(global::tagStgColumn**)((byte*) NativePtr + 8) = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
         

@@ -61,6 +61,22 @@ namespace DalbeZa.Tests
         }
 
         [Fact]
+        public void MetaDataLinksAreClearedByNull()
+        {
+            var metaData = CDMetaDataStruct.__CreateInstance(_record);
+            var table = CDTableStruct.__CreateInstance(_record);
+            var enumeration = CDEnumerationStruct.__CreateInstance(_record);
+
+            metaData.pTables = null;
+            table.pFields = null;
+            enumeration.pEnumValues = null;
+
+            Assert.Null(metaData.pTables);
+            Assert.Null(table.pFields);
+            Assert.Null(enumeration.pEnumValues);
+        }
+
+        [Fact]
         public void StockUnionKeepsEachView()
         {
             var take = tagSTOCKTAKEFILLMAP.__CreateInstance(_record);

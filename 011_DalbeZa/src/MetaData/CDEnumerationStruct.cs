@@ -132,11 +132,11 @@ namespace DalbeZa.MetaData
                 return __ret;
             }
 
-            // Only the address is stored. Value must be non-null, and its native record must
+            // Only the address is stored, and null as a null pointer. Value's native record must
             // outlive this one.
             set
             {
-                ((IntPtr*) ((byte*) NativePtr + 8))[0] = (IntPtr) value.NativePtr;
+                ((IntPtr*) ((byte*) NativePtr + 8))[0] = ReferenceEquals(value, null) ? IntPtr.Zero : (IntPtr) value.NativePtr;
             }
         }
 

@@ -111,7 +111,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pField = value.NativePtr;
+                NativePtr->pField = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 

@@ -105,7 +105,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pDataFlatFile = value.NativePtr;
+                NativePtr->pDataFlatFile = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 
@@ -119,7 +119,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pStringFlatFile = value.NativePtr;
+                NativePtr->pStringFlatFile = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 
@@ -185,7 +185,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pIndexes = value.NativePtr;
+                NativePtr->pIndexes = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 
@@ -226,7 +226,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pFields = value.NativePtr;
+                NativePtr->pFields = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 
@@ -240,7 +240,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pMetaData = value.NativePtr;
+                NativePtr->pMetaData = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 
@@ -278,7 +278,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                NativePtr->pAutoNumberField = value.NativePtr;
+                NativePtr->pAutoNumberField = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
 

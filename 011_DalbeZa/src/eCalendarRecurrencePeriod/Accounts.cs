@@ -1075,7 +1075,7 @@ namespace DalbeZa
             set
             {
                 global::NewModuleAccessRights* __native = this.nativeInstance;
-                *(global::AccessOptions**) (((byte*) __native) + 5u) = value.NativePtr;
+                *(global::AccessOptions**) (((byte*) __native) + 5u) = ReferenceEquals(value, null) ? null : value.NativePtr;
             }
         }
         [HandleProcessCorruptedStateExceptionsAttribute()]
