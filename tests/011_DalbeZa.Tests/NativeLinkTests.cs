@@ -27,50 +27,29 @@ namespace DalbeZa.Tests
         }
 
         [Fact]
-        public void BomNodeLinksAreClearedByNull()
+        public void LinksAreClearedByNull()
         {
             var node = BOMNode.__CreateInstance(_record);
-
-            node.lpNext = null;
-            node.lpPtr = null;
-
-            Assert.Null(node.lpNext);
-            Assert.Null(node.lpPtr);
-        }
-
-        [Fact]
-        public void FieldExpressionArgumentsAreClearedByNull()
-        {
             var expression = CDFieldExpression.__CreateInstance(_record);
-
-            expression.pArg2 = null;
-            expression.pArg1 = null;
-
-            Assert.Null(expression.pArg1);
-            Assert.Null(expression.pArg2);
-        }
-
-        [Fact]
-        public void FieldEnumerationIsClearedByNull()
-        {
             var field = CDFieldStruct.__CreateInstance(_record);
-
-            field.pEnumeration = null;
-
-            Assert.Null(field.pEnumeration);
-        }
-
-        [Fact]
-        public void MetaDataLinksAreClearedByNull()
-        {
             var metaData = CDMetaDataStruct.__CreateInstance(_record);
             var table = CDTableStruct.__CreateInstance(_record);
             var enumeration = CDEnumerationStruct.__CreateInstance(_record);
 
+            node.lpNext = null;
+            node.lpPtr = null;
+            expression.pArg2 = null;
+            expression.pArg1 = null;
+            field.pEnumeration = null;
             metaData.pTables = null;
             table.pFields = null;
             enumeration.pEnumValues = null;
 
+            Assert.Null(node.lpNext);
+            Assert.Null(node.lpPtr);
+            Assert.Null(expression.pArg1);
+            Assert.Null(expression.pArg2);
+            Assert.Null(field.pEnumeration);
             Assert.Null(metaData.pTables);
             Assert.Null(table.pFields);
             Assert.Null(enumeration.pEnumValues);
