@@ -1,5 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
 using DalbeZa;
 using DalbeZa.MetaData;
 using Xunit;
@@ -10,20 +8,11 @@ namespace DalbeZa.Tests
     /// A link that reads a zero pointer as null is cleared by assigning null; a union keeps each
     /// view it is given. Each test wraps a record in unmanaged memory without ownership.
     /// </summary>
-    public sealed class NativeLinkTests : IDisposable
+    public sealed class NativeLinkTests : UnmanagedRecordTests
     {
-        private const int RecordSize = 200;
-        private readonly IntPtr _record = Marshal.AllocHGlobal(RecordSize);
-
         public NativeLinkTests()
+            : base(200, 1)
         {
-            for (var i = 0; i < RecordSize; i++)
-                Marshal.WriteByte(_record, i, 1);
-        }
-
-        public void Dispose()
-        {
-            Marshal.FreeHGlobal(_record);
         }
 
         [Fact]

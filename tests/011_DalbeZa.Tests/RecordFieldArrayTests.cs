@@ -9,20 +9,11 @@ namespace DalbeZa.Tests
     /// The record wrappers copy fixed-width array fields in and out of a native record at fixed
     /// offsets. Each test lays a zeroed record in unmanaged memory and wraps it without ownership.
     /// </summary>
-    public sealed class RecordFieldArrayTests : IDisposable
+    public sealed class RecordFieldArrayTests : UnmanagedRecordTests
     {
-        private const int RecordSize = 700;
-        private readonly IntPtr _record = Marshal.AllocHGlobal(RecordSize);
-
         public RecordFieldArrayTests()
+            : base(700, 0)
         {
-            for (var i = 0; i < RecordSize; i++)
-                Marshal.WriteByte(_record, i, 0);
-        }
-
-        public void Dispose()
-        {
-            Marshal.FreeHGlobal(_record);
         }
 
         private byte At(int offset)
